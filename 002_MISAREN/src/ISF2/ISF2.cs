@@ -76,6 +76,16 @@ namespace MISAREN.ISF2
         //报文头长度 700字节
         public const uint MESSAGEHEADER_LENGTH = 700;
 
+        // 各字段在消息头中的偏移和长度（与 SerializeISFMessageHeader 的布局一致）
+        public const uint UserNameOffset = 5, UserNameLen = 64;
+        public const uint GroupNameOffset = 69, GroupNameLen = 64;
+        public const uint RecvTimeOffset = 133, RecvTimeLen = 6;
+        public const uint BizSvcOffset = 139, BizSvcLen = 8;
+        public const uint MsgIDOffset = 147, MsgIDLen = 64;
+        public const uint ResultCodeOffset = 239, ResultCodeLen = 8;
+        public const uint DescriptionOffset = 247, DescriptionLen = 200;
+        public const uint CommonOffset = 447, CommonLen = 253;
+
         /// <summary>
         /// 序列化 ISFMessageHeader 类
         /// </summary>

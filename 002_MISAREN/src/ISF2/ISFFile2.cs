@@ -9,7 +9,7 @@ namespace MISAREN.ISF2
 {
     /// <summary>
     /// Message store backed by two files: an index file of fixed-size headers
-    /// (ISFMessageHeader2.Len bytes each) at the given path, and a data file at path + ".dat2".
+    /// (ISFMessageHeader2.MESSAGEHEADER_LENGTH bytes each) at the given path, and a data file at path + ".dat2".
     /// Each data record is a '#' byte followed by the message body. Every method that moves a file
     /// position takes mutexObject, because the seek and the following read or write share one
     /// stream position.
@@ -74,12 +74,12 @@ namespace MISAREN.ISF2
                 }
 
                 ulong indexLen = (ulong)indexFile.Length;
-                if (0 != indexLen % (ulong)ISFMessageHeader2.Len)
+                if (0 != indexLen % (ulong)ISFMessageHeader2.MESSAGEHEADER_LENGTH)
                 {
-                    logger.PublishMsg(LogLevel.LOGLEVEL_ERROR, "获取ISF文件记录数失败，索引文件" + this.filePath + "数据损坏,索引文件长度:" + indexLen + ",MsgHeader长度:" + ISFMessageHeader2.Len);
+                    logger.PublishMsg(LogLevel.LOGLEVEL_ERROR, "获取ISF文件记录数失败，索引文件" + this.filePath + "数据损坏,索引文件长度:" + indexLen + ",MsgHeader长度:" + ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                     return 0;
                 }
-                return indexLen / (ulong)ISFMessageHeader2.Len;
+                return indexLen / (ulong)ISFMessageHeader2.MESSAGEHEADER_LENGTH;
             }
         }
 
@@ -164,9 +164,9 @@ namespace MISAREN.ISF2
                     iLen = (ulong)indexFile.Length;
                     // A partial trailing header means the index cannot be split into records, so
                     // opening stops here.
-                    if (0 != iLen % (ulong)ISFMessageHeader2.Len)
+                    if (0 != iLen % (ulong)ISFMessageHeader2.MESSAGEHEADER_LENGTH)
                     {
-                        logger.PublishMsg(LogLevel.LOGLEVEL_ERROR, "初始化" + _path + "失败,索引文件长度:" + iLen + ",MsgHeader长度:" + ISFMessageHeader2.Len);
+                        logger.PublishMsg(LogLevel.LOGLEVEL_ERROR, "初始化" + _path + "失败,索引文件长度:" + iLen + ",MsgHeader长度:" + ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                         return -10;
                     }
 
@@ -209,7 +209,7 @@ namespace MISAREN.ISF2
                         {
                             // Seek to the start of the last header. With 5 records this is offset
                             // 4 * Len.
-                            indexFile.Seek(ISFMessageHeader2.Len * ((long)RecNum - 1), SeekOrigin.Begin);
+                            indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * ((long)RecNum - 1), SeekOrigin.Begin);
                         }
                         catch (Exception e)
                         {
@@ -217,12 +217,12 @@ namespace MISAREN.ISF2
                             return -7;
                         }
 
-                        byte[] buffer = new byte[ISFMessageHeader2.Len];
+                        byte[] buffer = new byte[ISFMessageHeader2.MESSAGEHEADER_LENGTH];
                         try
                         {
                             // ReadBytes returns fewer bytes rather than throwing when the file is
                             // short. The null check below only covers a null result.
-                            buffer = idxFileReader.ReadBytes((int)ISFMessageHeader2.Len);
+                            buffer = idxFileReader.ReadBytes((int)ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                         }
                         catch (Exception e)
                         {
@@ -346,7 +346,7 @@ namespace MISAREN.ISF2
                 {
                     // The header is written at the end of the index, so record numbers are
                     // assigned in append order starting at 0.
-                    idxFileWriter.Write(buffer, 0, (int)ISFMessageHeader2.Len);
+                    idxFileWriter.Write(buffer, 0, (int)ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                 }
                 catch (Exception e)
                 {
@@ -377,7 +377,7 @@ namespace MISAREN.ISF2
                 {
                     // Header offset = Len * idx, so record 0 starts at byte 0 and record 2 at byte
                     // 2 * Len.
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -391,7 +391,7 @@ namespace MISAREN.ISF2
                 //读取本条记录的头信息
                 try
                 {
-                    buffer = idxFileReader.ReadBytes((int)ISFMessageHeader2.Len);
+                    buffer = idxFileReader.ReadBytes((int)ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                 }
                 catch (Exception e)
                 {
@@ -434,7 +434,7 @@ namespace MISAREN.ISF2
                 //定位索引到本记录的消息头位置进行读取
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -635,7 +635,7 @@ namespace MISAREN.ISF2
                 //定位索引到本记录的消息头位置进行改写
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -683,7 +683,7 @@ namespace MISAREN.ISF2
 
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx + ISFMessageHeader2.ResultCodeOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + ISFMessageHeader2.ResultCodeOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -716,7 +716,7 @@ namespace MISAREN.ISF2
                 {
                     // Each field is located by seeking again to record start + field offset, so
                     // reads do not depend on field order within the header.
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx + ISFMessageHeader2.DescriptionOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + ISFMessageHeader2.DescriptionOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -747,7 +747,7 @@ namespace MISAREN.ISF2
 
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx + ISFMessageHeader2.CommonOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + ISFMessageHeader2.CommonOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -796,7 +796,7 @@ namespace MISAREN.ISF2
                 {
                     try
                     {
-                        indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.ResultCodeOffset, SeekOrigin.Begin);
+                        indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.ResultCodeOffset, SeekOrigin.Begin);
                     }
                     catch (Exception e)
                     {
@@ -830,7 +830,7 @@ namespace MISAREN.ISF2
                 {
                     try
                     {
-                        indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.DescriptionOffset, SeekOrigin.Begin);
+                        indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.DescriptionOffset, SeekOrigin.Begin);
                     }
                     catch (Exception e)
                     {
@@ -862,7 +862,7 @@ namespace MISAREN.ISF2
                 {
                     try
                     {
-                        indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.GroupNameOffset, SeekOrigin.Begin);
+                        indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.GroupNameOffset, SeekOrigin.Begin);
                     }
                     catch (Exception e)
                     {
@@ -911,7 +911,7 @@ namespace MISAREN.ISF2
 
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.UserNameOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.UserNameOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -983,7 +983,7 @@ namespace MISAREN.ISF2
 
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx + ISFMessageHeader2.CommonOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + ISFMessageHeader2.CommonOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1028,7 +1028,7 @@ namespace MISAREN.ISF2
                 byte[] buf = null;
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx + ISFMessageHeader2.GroupNameOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + ISFMessageHeader2.GroupNameOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1057,7 +1057,7 @@ namespace MISAREN.ISF2
                 }
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx + ISFMessageHeader2.RecvTimeOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + ISFMessageHeader2.RecvTimeOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1086,7 +1086,7 @@ namespace MISAREN.ISF2
                 }
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx + ISFMessageHeader2.BizSvcOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + ISFMessageHeader2.BizSvcOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1162,7 +1162,7 @@ namespace MISAREN.ISF2
                 {
                     try
                     {
-                        indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.GroupNameOffset, SeekOrigin.Begin);
+                        indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.GroupNameOffset, SeekOrigin.Begin);
                     }
                     catch (Exception e)
                     {
@@ -1192,7 +1192,7 @@ namespace MISAREN.ISF2
                 {
                     try
                     {
-                        indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.RecvTimeOffset, SeekOrigin.Begin);
+                        indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.RecvTimeOffset, SeekOrigin.Begin);
                     }
                     catch (Exception e)
                     {
@@ -1222,7 +1222,7 @@ namespace MISAREN.ISF2
                 {
                     try
                     {
-                        indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.BizSvcOffset, SeekOrigin.Begin);
+                        indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.BizSvcOffset, SeekOrigin.Begin);
                     }
                     catch (Exception e)
                     {
@@ -1316,7 +1316,7 @@ namespace MISAREN.ISF2
 
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_idx + ISFMessageHeader2.MsgIDOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + ISFMessageHeader2.MsgIDOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1364,7 +1364,7 @@ namespace MISAREN.ISF2
 
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.MsgIDOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.MsgIDOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1415,7 +1415,7 @@ namespace MISAREN.ISF2
                 //SetCommon
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.CommonOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.CommonOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1457,7 +1457,7 @@ namespace MISAREN.ISF2
                 //SetResultCode
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.ResultCodeOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.ResultCodeOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1503,7 +1503,7 @@ namespace MISAREN.ISF2
 
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx + ISFMessageHeader2.DescriptionOffset, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + ISFMessageHeader2.DescriptionOffset, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1549,7 +1549,7 @@ namespace MISAREN.ISF2
                 //定位索引到本记录的消息头位置进行改写
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.Len * (long)_msgIdx, SeekOrigin.Begin);
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1632,7 +1632,7 @@ namespace MISAREN.ISF2
                 try
                 {
                     msg.RecIndex = _idx;
-                    indexFile.Seek((long)(_idx * ISFMessageHeader2.Len), SeekOrigin.Begin);
+                    indexFile.Seek((long)(_idx * ISFMessageHeader2.MESSAGEHEADER_LENGTH), SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -1645,7 +1645,7 @@ namespace MISAREN.ISF2
                 byte[] buffer = null;
                 try
                 {
-                    buffer = idxFileReader.ReadBytes((int)ISFMessageHeader2.Len);
+                    buffer = idxFileReader.ReadBytes((int)ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                 }
                 catch (Exception e)
                 {
