@@ -25,6 +25,7 @@ namespace MISAREN.Client
             Controls.Add(Parts_TabControl);
             Controls.Add(Log_TextBox);
             ConfigHost.Add(this);
+            InfoHost.Add(this);
         }
 
         #region 日志
@@ -135,7 +136,7 @@ namespace MISAREN.Client
             return null;
         }
 
-        /// <summary>数据文件里每张表交给与表同名的属性：DataTable/DataView/object 属性得到表，表格属性绑定表，树属性按 (父节点, 节点) 建节点。</summary>
+        /// <summary>数据文件里每张表交给与表同名的属性：DataTable/DataView/object 属性得到表，表格属性绑定表，树属性按 (父节点, 节点) 建节点，下拉框属性绑定表（值取第一列，显示取最后一列）。</summary>
         public void LoadData(object part, string dataName)
         {
             string dir = DataDirectory();
@@ -150,9 +151,17 @@ namespace MISAREN.Client
                 else if (p.CanWrite && p.PropertyType == typeof(DataView)) p.SetValue(part, table.DefaultView, null);
                 else if (typeof(DataGridView).IsAssignableFrom(p.PropertyType)) ((DataGridView)p.GetValue(part, null)).DataSource = table;
                 else if (typeof(TreeView).IsAssignableFrom(p.PropertyType)) FillTree((TreeView)p.GetValue(part, null), table);
+                else if (typeof(ComboBox).IsAssignableFrom(p.PropertyType)) FillCombo((ComboBox)p.GetValue(part, null), table);
                 else { Log("数据 " + table.TableName + ": 不能交给 " + p.PropertyType.Name); continue; }
                 Log("数据 " + table.TableName + ": " + table.Rows.Count + " 行");
             }
+        }
+
+        private static void FillCombo(ComboBox box, DataTable table)
+        {
+            box.DisplayMember = table.Columns[table.Columns.Count - 1].ColumnName;
+            box.ValueMember = table.Columns[0].ColumnName;
+            box.DataSource = table;
         }
 
         private static void FillTree(TreeView tree, DataTable table)

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BankConnect;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using MISAREN.UI.MetroUI;

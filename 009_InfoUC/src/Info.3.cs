@@ -3,13 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SSCCACC;
-using MISARENService;
-using ExtendMethod;
-using MISARENAttribute;
-using MISARENDatarow;
-using MISARENFilter;
-using MISARENLog;
 
 namespace InfoUC {
 	public partial class Info : UserControl {
