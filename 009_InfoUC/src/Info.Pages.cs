@@ -1066,7 +1066,7 @@ namespace InfoUC
         }
         //批量余额查询是否记忆勾选的账户
         [Description("批量余额查询是否记忆勾选的账户")]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool BatchBalanceMemory
         {
             get { return BB_Memory_Checkbox.Checked; }
@@ -1902,7 +1902,7 @@ namespace InfoUC
         }
         //衍生品余额查询是否记忆勾选的账户
         [Description("衍生品余额查询是否记忆勾选的账户")]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool DerivativeBalanceMemory
         {
             get { return DB_Memory_Checkbox.Checked; }
