@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using MISAREN.Client;
@@ -25,6 +26,37 @@ namespace MISAREN.Tests
             var button = Find<Button>(root, name);
             button.PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>运行会弹出模态对话框的操作，对话框出现时以 result 关闭它；返回对话框上的文字（没有对话框时为 null）。</summary>
+        public static string Answer(DialogResult result, Action action)
+        {
+            string seen = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null) return;
+                timer.Stop();
+                // Mono 的消息框把正文存在自己的私有字段里，不放在子控件上
+                var fields = dialog.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(f => f.FieldType == typeof(string));
+                seen = dialog.Text + "|" + string.Join("|", Texts(dialog).Concat(fields.Select(f => (string)f.GetValue(dialog))));
+                dialog.DialogResult = result;
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            Application.DoEvents();
+            return seen;
+        }
+
+        private static System.Collections.Generic.IEnumerable<string> Texts(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                if (child.Text != "") yield return child.Text;
+                foreach (string t in Texts(child)) yield return t;
+            }
         }
     }
 }

@@ -460,7 +460,6 @@ namespace ConfigUC
             this.Convert_Config_Path.FontEx = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Convert_Config_Path.Lines = new string[0];
             this.Convert_Config_Path.Location = new System.Drawing.Point(146, 49);
-            this.Convert_Config_Path.MaxLength = 1;
             this.Convert_Config_Path.Name = "Convert_Config_Path";
             this.Convert_Config_Path.PasswordChar = '\0';
             this.Convert_Config_Path.ScrollBars = System.Windows.Forms.ScrollBars.None;

@@ -131,8 +131,11 @@ namespace ConfigUC
         }
         private void Rights_TreeView_AfterCheck(object sender, TreeViewEventArgs e)
         {
-
-
+            // 用户勾选节点时通知宿主；级联时程序设置的勾选（Action 为 Unknown）不通知
+            if (e.Action != TreeViewAction.Unknown)
+            {
+                OnCheckClick(sender, e);
+            }
         }
         /// <summary>
         /// Ticking cascades one level only. A parent's children take its state, and a child updates
