@@ -134,6 +134,9 @@ namespace CustomInstall
         /// <param name="_targetFile"></param>
         private void RenameNonAssemblyFile(string _sourceFile, string _targetFile)
         {
+            //没有源文件时保留目标文件
+            if (!File.Exists(_sourceFile))
+                return;
             //删除目标文件
             if (File.Exists(_targetFile))
                 File.Delete(_targetFile);
@@ -147,7 +150,7 @@ namespace CustomInstall
             try
             {
                 // Each .tmp file becomes the active file, replacing any existing target. A missing
-                // .tmp makes File.Move throw, so the commit fails.
+                // .tmp leaves the existing target as it is.
                 RenameNonAssemblyFile(dir + @"\Config\VersionInfo.cfg.tmp", dir + @"\Config\VersionInfo.cfg");
                 RenameNonAssemblyFile(dir + @"\Help\D-COM终端用户使用手册.chm.tmp", dir + @"\Help\D-COM终端用户使用手册.chm");
             }
