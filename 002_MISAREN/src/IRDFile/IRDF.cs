@@ -151,6 +151,21 @@ namespace MISAREN.IRDFile
         {
             lock (mutexObject)
             {
+                // 打开失败时关闭已打开的文件，下次 Open 会重新打开和校验
+                int ret = OpenFiles(_path, _idxRec);
+                if (ret < 0)
+                {
+                    CloseFile();
+                    filePath = _path;
+                }
+                return ret;
+            }
+        }
+
+        private int OpenFiles(String _path, IndexRecord _idxRec)
+        {
+            lock (mutexObject)
+            {
                 //获取锁
 
                 //保存_path，以便出错信息能包含文件名

@@ -42,7 +42,7 @@ namespace MISAREN.ISF2
 
         #region public static readonly变量
         /// <summary>
-        /// Status byte values stored in a header's first byte (the CLBZ field) and used with
+        /// Status byte values stored in a header's CLBZ byte (offset 4) and used with
         /// GetCLBZ and SetCLBZ. Each value is the single-byte code of the given character.
         /// </summary>
         public static readonly byte NOTSEND = Convert.ToByte('z');
@@ -128,6 +128,21 @@ namespace MISAREN.ISF2
         {
             lock (mutexObject)
             {
+                // 打开失败时关闭已打开的文件，下次 Open 会重新打开和校验
+                int ret = OpenFiles(_path);
+                if (ret < 0)
+                {
+                    CloseFile();
+                    filePath = _path;
+                }
+                return ret;
+            }
+        }
+
+        private int OpenFiles(string _path)
+        {
+            lock (mutexObject)
+            {
                 // filePath is set before any check, so FilePath shows the path even when Open
                 // fails.
                 filePath = _path;
@@ -170,8 +185,6 @@ namespace MISAREN.ISF2
                         return -10;
                     }
 
-                    // Any return after this point leaves the index file open; only a later
-                    // CloseFile releases it.
                     if (dataFile == null)
                     {
                         if (File.Exists(tmpFilePath))
@@ -434,7 +447,8 @@ namespace MISAREN.ISF2
                 //定位索引到本记录的消息头位置进行读取
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx, SeekOrigin.Begin);
+                    // CLBZ 在消息头的第 4 字节（0-3 字节是版本号）
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_idx + 4, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
@@ -649,7 +663,7 @@ namespace MISAREN.ISF2
                 {
                     buf = ISFMessageHeader2.SerializeISFMessageHeader(_msgHeader);
 
-                    idxFileWriter.Write(buf, 0, 8);
+                    idxFileWriter.Write(buf, 0, (int)ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                     idxFileWriter.Flush();
                     indexFile.Flush();
                 }
@@ -699,7 +713,7 @@ namespace MISAREN.ISF2
                 {
                     byte[] resultCode = null;
                     resultCode = idxFileReader.ReadBytes((int)ISFMessageHeader2.ResultCodeLen);
-                    _resultCode = Encoding.ASCII.GetString(resultCode);
+                    _resultCode = Encoding.ASCII.GetString(resultCode).Replace("\0", "");
                 }
                 catch (Exception e)
                 {
@@ -732,7 +746,7 @@ namespace MISAREN.ISF2
                 {
                     byte[] description = null;
                     description = idxFileReader.ReadBytes((int)ISFMessageHeader2.DescriptionLen);
-                    _description = Encoding.GetEncoding("UTF-8").GetString(description);
+                    _description = Encoding.GetEncoding("UTF-8").GetString(description).Replace("\0", "");
                 }
                 catch (Exception e)
                 {
@@ -1043,7 +1057,7 @@ namespace MISAREN.ISF2
                 try
                 {
                     buf = idxFileReader.ReadBytes((int)ISFMessageHeader2.GroupNameLen);
-                    _groupName = Encoding.ASCII.GetString(buf);
+                    _groupName = Encoding.ASCII.GetString(buf).Replace("\0", "");
                 }
                 catch (Exception e)
                 {
@@ -1072,7 +1086,7 @@ namespace MISAREN.ISF2
                 try
                 {
                     buf = idxFileReader.ReadBytes((int)ISFMessageHeader2.RecvTimeLen);
-                    _recvTime = Encoding.ASCII.GetString(buf);
+                    _recvTime = Encoding.ASCII.GetString(buf).Replace("\0", "");
                 }
                 catch (Exception e)
                 {
@@ -1100,7 +1114,7 @@ namespace MISAREN.ISF2
                 try
                 {
                     buf = idxFileReader.ReadBytes((int)ISFMessageHeader2.BizSvcLen);
-                    _bizSvc = Encoding.ASCII.GetString(buf);
+                    _bizSvc = Encoding.ASCII.GetString(buf).Replace("\0", "");
 
                 }
                 catch (Exception e)
@@ -1330,7 +1344,7 @@ namespace MISAREN.ISF2
                 {
                     byte[] resultCode = null;
                     resultCode = idxFileReader.ReadBytes((int)ISFMessageHeader2.MsgIDLen);
-                    _msgID = Encoding.ASCII.GetString(resultCode);
+                    _msgID = Encoding.ASCII.GetString(resultCode).Replace("\0", "");
                 }
                 catch (Exception e)
                 {
@@ -1549,7 +1563,8 @@ namespace MISAREN.ISF2
                 //定位索引到本记录的消息头位置进行改写
                 try
                 {
-                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx, SeekOrigin.Begin);
+                    // CLBZ 在消息头的第 4 字节（0-3 字节是版本号）
+                    indexFile.Seek(ISFMessageHeader2.MESSAGEHEADER_LENGTH * (long)_msgIdx + 4, SeekOrigin.Begin);
                 }
                 catch (Exception e)
                 {
