@@ -205,7 +205,7 @@ namespace MISAREN.OnlineUpgrade
                 if (theInstanceIsLastVersion() == true)
                 {
                     String strTargetDir = Application.StartupPath;
-                    strTargetDir = strTargetDir.Substring(0, strTargetDir.LastIndexOf(@"\"));
+                    strTargetDir = Path.GetDirectoryName(strTargetDir);
                     onlineUpgrateConfigFile.LoadConfigFile(strTargetDir);
                 }
                 else
@@ -244,8 +244,7 @@ namespace MISAREN.OnlineUpgrade
             bool isLastVersion = false;
 
             String onlineUpgrateExeDir = Application.StartupPath;
-            String existDirName = onlineUpgrateExeDir.Substring(onlineUpgrateExeDir.LastIndexOf('\\') + 1,
-                onlineUpgrateExeDir.Length - onlineUpgrateExeDir.LastIndexOf('\\') - 1);
+            String existDirName = Path.GetFileName(onlineUpgrateExeDir);
             if (existDirName.ToLower() == "lastvertemp")
             {
                 isLastVersion = true;
