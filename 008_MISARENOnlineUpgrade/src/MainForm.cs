@@ -39,10 +39,11 @@ namespace MISAREN.OnlineUpgrade
 
 			CurrentVersion_Label.Text = "当前版本：" + manager.GetCurrentTargetVersion();
 			LastVersion_Label.Text = "新版本：" + lastVersion;
-			Explanation_TextBox.Text = manager.GetLastTargetVersionExplanation();
+			Explanation_TextBox.Text = manager.GetLastTargetVersionExplanation().Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
 
 			Controls.AddRange(new Control[] { CurrentVersion_Label, LastVersion_Label, Explanation_TextBox, Status_Label, Process_ProgressBar, Upgrade_Button, Cancel_Button });
 			AcceptButton = Upgrade_Button;
+			ActiveControl = Upgrade_Button;
 
 			Upgrade_Button.Click += Upgrade_Button_Click;
 			Cancel_Button.Click += Cancel_Button_Click;

@@ -354,7 +354,7 @@ namespace MISAREN.OnlineUpgrade
             logger.PublishMsg(LogLevel.DEBUG, true, "prepareUpgrateSelf,begin.");
             
             //Design a clean dir to updating.
-            String onlineUpgrateDirName = Application.StartupPath + @"\lastvertemp";
+            String onlineUpgrateDirName = Path.Combine(Application.StartupPath, "lastvertemp");
             String backupDir = Application.StartupPath + @"\backuptemp";
 
             // 1:warning if the onlineUpdate files is not exist.
@@ -374,7 +374,7 @@ namespace MISAREN.OnlineUpgrade
             if (ret == false) return;
 
 			// 3:Change the current process directory from upgradeTemp to system main directory,and update current process file.
-            string newProcess = onlineUpgrateDirName + @"\OnlineUpgrade.exe"; //the new program for updating
+            string newProcess = Path.Combine(onlineUpgrateDirName, "OnlineUpgrade.exe"); //the new program for updating
 
             startProgram(newProcess);
 
@@ -824,7 +824,7 @@ namespace MISAREN.OnlineUpgrade
             string startPath = Application.StartupPath;
             string lastVerPath = startPath.Substring(0, startPath.Length - "lastvertemp".Length - 1);
 
-            string lastVerUpgrateProgram = lastVerPath + @"\OnlineUpgrade.exe";
+            string lastVerUpgrateProgram = Path.Combine(lastVerPath, "OnlineUpgrade.exe");
             string logFileName = Application.StartupPath + @"\Log\" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             if (File.Exists(logFileName)) File.Copy(logFileName, lastVerPath + @"\Log\" + DateTime.Now.ToString("yyyy-MM-dd") + ".log.ugs", true);
             logger.PublishMsg(LogLevel.DEBUG, true, "正在启动更新成功的在线升级程序" + lastVerUpgrateProgram + "...");

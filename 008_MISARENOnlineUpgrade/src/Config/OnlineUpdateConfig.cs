@@ -204,7 +204,7 @@ namespace MISAREN.OnlineUpdate.Config
 		public static bool UpdateFileIsExist(ref string _patternPath, ref bool _exist)
 		{
 			int pos = Math.Max(_patternPath.LastIndexOf('\\'), _patternPath.LastIndexOf('/'));
-			string dir = _patternPath.Substring(0, pos + 1);
+			string dir = _patternPath.Substring(0, Math.Max(pos, 0));
 			string pattern = _patternPath.Substring(pos + 1);
 
 			_exist = false;
