@@ -78,12 +78,24 @@ namespace MISAREN.OnlineUpgrade
 
 		private void Cancel_Button_Click(object sender, EventArgs e)
 		{
-			if (!Completed)
+			Close();
+		}
+
+		/// <summary>
+		/// 没开始升级就关窗口算用户不升级；升级进行中不能关窗口。
+		/// </summary>
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			if (Upgrade_Button.Enabled)
 			{
 				manager.UserChooseNotToUpdate(lastVersion);
 			}
+			else if (!Completed)
+			{
+				e.Cancel = true;
+			}
 
-			Close();
+			base.OnFormClosing(e);
 		}
 		#endregion
 
