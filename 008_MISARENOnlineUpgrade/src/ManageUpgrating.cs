@@ -205,7 +205,7 @@ namespace MISAREN.OnlineUpgrade
                 if (theInstanceIsLastVersion() == true)
                 {
                     String strTargetDir = Application.StartupPath;
-                    strTargetDir = strTargetDir.Substring(0, strTargetDir.LastIndexOf(@"\"));
+                    strTargetDir = Path.GetDirectoryName(strTargetDir);
                     onlineUpgrateConfigFile.LoadConfigFile(strTargetDir);
                 }
                 else
@@ -244,8 +244,7 @@ namespace MISAREN.OnlineUpgrade
             bool isLastVersion = false;
 
             String onlineUpgrateExeDir = Application.StartupPath;
-            String existDirName = onlineUpgrateExeDir.Substring(onlineUpgrateExeDir.LastIndexOf('\\') + 1,
-                onlineUpgrateExeDir.Length - onlineUpgrateExeDir.LastIndexOf('\\') - 1);
+            String existDirName = Path.GetFileName(onlineUpgrateExeDir);
             if (existDirName.ToLower() == "lastvertemp")
             {
                 isLastVersion = true;
@@ -355,7 +354,7 @@ namespace MISAREN.OnlineUpgrade
             logger.PublishMsg(LogLevel.DEBUG, true, "prepareUpgrateSelf,begin.");
             
             //Design a clean dir to updating.
-            String onlineUpgrateDirName = Application.StartupPath + @"\lastvertemp";
+            String onlineUpgrateDirName = Path.Combine(Application.StartupPath, "lastvertemp");
             String backupDir = Application.StartupPath + @"\backuptemp";
 
             // 1:warning if the onlineUpdate files is not exist.
@@ -375,7 +374,7 @@ namespace MISAREN.OnlineUpgrade
             if (ret == false) return;
 
 			// 3:Change the current process directory from upgradeTemp to system main directory,and update current process file.
-            string newProcess = onlineUpgrateDirName + @"\OnlineUpgrade.exe"; //the new program for updating
+            string newProcess = Path.Combine(onlineUpgrateDirName, "OnlineUpgrade.exe"); //the new program for updating
 
             startProgram(newProcess);
 
@@ -825,7 +824,7 @@ namespace MISAREN.OnlineUpgrade
             string startPath = Application.StartupPath;
             string lastVerPath = startPath.Substring(0, startPath.Length - "lastvertemp".Length - 1);
 
-            string lastVerUpgrateProgram = lastVerPath + @"\OnlineUpgrade.exe";
+            string lastVerUpgrateProgram = Path.Combine(lastVerPath, "OnlineUpgrade.exe");
             string logFileName = Application.StartupPath + @"\Log\" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             if (File.Exists(logFileName)) File.Copy(logFileName, lastVerPath + @"\Log\" + DateTime.Now.ToString("yyyy-MM-dd") + ".log.ugs", true);
             logger.PublishMsg(LogLevel.DEBUG, true, "正在启动更新成功的在线升级程序" + lastVerUpgrateProgram + "...");
