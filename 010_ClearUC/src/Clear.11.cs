@@ -2,29 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Export;
-using Settings_Init;
-using INIT;
-using Authorizations;
 using MISAREN.UI;
-using Settings;
-using log_info;
-using ReadFZInterface;
-using MarketData;
 using System.Collections.Generic;
-using SWF1_3;
 
-using CRMJSINTERFACELib;
-using SWIFT_Parser;
-using MISAREN.UI.Domain;
-using MISAREN.UI.DeburringData;
 
-using SSCCSE.JiFenJiChu.Instance;
-using SSCCSE.JiFenJiChu.QYFW;
-using SSCCSE.JiFenJiChu.BHQC;
-using SSCCSE.JiFenJiChu;
-using SetP;
-using MISAREN.UI.MetroUI.Control;
  
  
 namespace ClearUC {

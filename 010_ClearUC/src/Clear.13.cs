@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Media;
 using System.Security.Cryptography;
 using System.Drawing;
-using Common;
 using MISAREN.UI;
-using MISAREN.UI.ClientData;
 using MISAREN.UI.MetroUI;
 
 namespace ClearUC

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.XPath;
 using MISAREN.UI.MetroUI;
-using MISAREN.Com;
-using MISAREN.ControlSys;
-using MISAREN.IParseXml;
 
 namespace ClearUC
 {

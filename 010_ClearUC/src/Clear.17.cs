@@ -1,9 +1,5 @@
 namespace ClearUC
 {
-    using Seed.Common;
-    using Seed.EntityData;
-    using Seed.UIProvider;
-    using Seed.UIProvider.MetroUI;
     using System.Windows.Forms;
 
     public partial class Clear : UserControl, ClearCmd

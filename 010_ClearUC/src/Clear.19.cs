@@ -824,14 +824,8 @@ namespace ClearUC
         /// grid-related ones carry the matching DataGridView event argument type.
         /// </summary>
         public delegate void ClickEventHandler(object sender, EventArgs e);
-        public delegate void FillCellBeginEditHandler(object sender, DataGridViewCellCancelEventArgs e);
-        public delegate void FillHFXHEditedHandler(object sender, DataGridViewCellEventArgs e);
-        public delegate void FillHFXHValidatingHandler(object sender, DataGridViewCellValidatingEventArgs e);
 
         public delegate void FillAllCheckChangedHandler(object sender, EventArgs e);
-        public delegate void FillCheckHandler(object sender, EventArgs e);
-        public delegate void FillHandInHandler(object sender, EventArgs e);
-        public delegate void FillSearchHandler(object sender, EventArgs e);
         public delegate void JJSBCYRBMTextHandler(object sender, EventArgs e);
 
         public delegate void JJCXExportHandler(object sender, EventArgs e);
@@ -845,8 +839,6 @@ namespace ClearUC
         public delegate void CellFormattingDlg(object sender, DataGridViewCellFormattingEventArgs e);
 
         public delegate void FillClickHandler(object sender, EventArgs e);
-        public delegate void CheckCancelHandler(object sender, EventArgs e);
-        public delegate void CheckHandInHandler(object sender, EventArgs e);
 
         /// <summary>
         /// Takes DataGridViewCellEventArgs rather than EventArgs, so the handler gets the row and
@@ -871,10 +863,7 @@ namespace ClearUC
         public delegate void BG2LTGDYLeaveHandler(object sender, EventArgs e);
         public delegate void BG2LJSJELeaveEventHandler(object sender, EventArgs e);
         public delegate void BG2LJSGSLeaveEventHandler(object sender, EventArgs e);
-        public delegate void BG2LHandinHandler(object sender, EventArgs e);
-        public delegate void BG2LJGExportHandler(object sender, EventArgs e);
 
-        public delegate void BG7GHandinHandler(object sender, EventArgs e);
         /// <summary>
         /// Values are implicit, running FILLED = 0 through ERROR = 7. Reordering or inserting
         /// members changes the numbers of every member after the change.

@@ -44,35 +44,25 @@ namespace ClearUC
 
         public delegate void RTGSFillGotoPageTextChangedHandler(object sender, EventArgs e);
 
-        public delegate void RTGSFillPageRefreshHandler(object sender, EventArgs e);
 
         public delegate void RTGSRG03GotoPageClickHandler(object sender, EventArgs e);
 
-        public delegate void RTGSRG03GotoPageTextChangedHandler(object sender, EventArgs e);
 
-        public delegate void RTGSRG03PageRefreshHandler(object sender, EventArgs e);
 
         public delegate void RTGSRG03SearchHandler(object sender, EventArgs e);
 
         public delegate void RTGSSentGotoPageClickHandler(object sender, EventArgs e);
 
-        public delegate void RTGSSentGotoPageTextChangedHandler(object sender, EventArgs e);
 
-        public delegate void RTGSSentPageRefreshHandler(object sender, EventArgs e);
 
         public delegate void RTGSSentSearchHandler(object sender, EventArgs e);
 
-        public delegate void RTGSSetcbChooseAccountSelectedIndexChangedHandler(object sender, EventArgs e);
 
-        public delegate void RTGSSetDelButtonClickHandler(object sender, EventArgs e);
 
         public delegate void RTGSSetHandinButtonClickHandler(object sender, EventArgs e);
 
-        public delegate void RTGSSetModButtonClickHandler(object sender, EventArgs e);
 
-        public delegate void RTGSSetOKButtonClickHandler(object sender, EventArgs e);
 
-        public delegate void RTGSSetSetTotalButtonClickHandler(object sender, EventArgs e);
 
         public delegate void RefreshClickHandler(object sender, EventArgs e);
 
@@ -82,37 +72,23 @@ namespace ClearUC
 
         public delegate void ShortSellingAlertExportHandler(object sender, EventArgs e);
 
-        public delegate void ShortSellingAlertPrintAllHandler(object sender, EventArgs e);
 
-        public delegate void ShortSellingAlertPrintHandler(object sender, EventArgs e);
 
         public delegate void StepHandinClickEventHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWCheckCancelHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWCheckHandInHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWCheckSearchHandler(object sender, EventArgs e);
 
         public delegate void ZDYWFillAllCheckChangedHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWFillCheckHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWFillHandInHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWFillNextPageClickHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWFillPrePageClickHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWFillSearchHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWSendSearchHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWSentNextPageClickHandler(object sender, EventArgs e);
 
-        public delegate void ZDYWSentPrePageClickHandler(object sender, EventArgs e);
 
-        public delegate void ZGEDCGSBImportClickEventHandler(object sender, EventArgs e);
 
         // Nested Types
         public enum OPType

@@ -759,8 +759,6 @@ namespace ClearUC
         #endregion
         #region 公共事件
         
-        /// <summary>录入提交事件的委托</summary>
-        public delegate void FillHandInHandler(object sender, EventArgs e);
         /// <summary>录入提交按钮触发的事件</summary>
         [Description("录入提交")]
         public event FillHandInHandler FillHandIn;

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Util;
-using ClearSql;
 using MISAREN.UI;
 using System.Drawing.Printing;
-using FundMsg;
 
 namespace ClearUC
 {

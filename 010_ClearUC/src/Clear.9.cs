@@ -3,18 +3,9 @@
 
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using BLL;
-using Model;
-using Model.ClearingModels;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
 using MISAREN.UI;
 using MISAREN.UI.MetroUI;
 using MISAREN.UI.MetroUI.Controls;
-using MISAREN.UI.MetroUI.Controls.MessageControl;
-using MISAREN.UI.MetroUI.Controls.MessageControl.EnumClass;
-using MISAREN.UI.Print;
-using MSG_Info = MISAREN.UI.MetroUI.Controls.MessageControl.MSG_Info;
 
 #endregion
 

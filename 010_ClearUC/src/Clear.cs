@@ -380,6 +380,9 @@ namespace ClearUC
         private MetroComboBox _7G_ZJHZLB_ComboBox;
         private MetroLabel label10;
         private MetroTextBox _7G_ID_TextBox;
+        private MetroLabel SummaryLabel2;
+        private MetroLabel SummaryLabel3;
+        private MetroLabel SummaryLabel5;
         private TabPage SET_tabPage;
         private MetroButton RTGSSet_Handin_Button;
         public MetroLabel label12;
