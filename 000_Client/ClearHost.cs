@@ -1,0 +1,53 @@
+using System.Linq;
+using ClearUC;
+
+namespace MISAREN.Client
+{
+    /// <summary>010_ClearUC：清算控件的宿主页。</summary>
+    static class ClearHost
+    {
+        /// <summary>控件的 25 个页面，按 Main_TabControl 的页序。</summary>
+        static readonly string[] Pages =
+        {
+            "流程设置", "业务列表", "变更一类(1L)", "变更二类(2L)", "卖空预警",
+            "RTGS录入勾选", "RTGS指令申报", "RTGS查看回报", "确定不交收原因", "7G",
+            "RTGS账户设置", "指定业务录入", "指定业务申报", "指定业务回报", "指定不交收原因",
+            "二类变更结果", "RTGS自动处理设置", "RG03", "最高额度常规申报", "最高额度常规查询",
+            "最高额度降级申报", "最高额度降级查询", "最高额度降级撤销", "RG04", "最高额度常规导入"
+        };
+
+        /// <summary>业务（标题, ClearType 值）：打开时经 ClearCmd 建列表页签、绑定列、复位表单。</summary>
+        static readonly string[][] Businesses =
+        {
+            new[] { "变更一类", "5" }, new[] { "变更二类", "6" }, new[] { "7G", "22" },
+            new[] { "最高额度常规申报", "38" }, new[] { "最高额度常规查询", "39" }, new[] { "最高额度降级申报", "40" },
+            new[] { "最高额度降级查询", "41" }, new[] { "最高额度降级撤销", "42" }
+        };
+
+        public static void Add(MainForm form)
+        {
+            var clear = new Clear { Name = "Clear" };
+            ClearCmd cmd = clear;
+            var page = form.AddPart("清算", clear, "Clear");
+            form.AddPages(page, Pages, i => clear.SelectedIndex = i);
+            form.AddPages(page, Businesses.Select(b => b[0]).ToArray(), i =>
+            {
+                int type = int.Parse(Businesses[i][1]);
+                clear.CurrentYW = type;
+                clear.CurrentTitle = Businesses[i][0];
+                cmd.InitClearListTabs(clear.Step_Fill_Checked, clear.Step_Check_Checked, clear.Step_Auth_Check, clear.Step_Send_Check);
+                cmd.BindColumns(type);
+                cmd.ResetTab(type);
+                clear.SelectedIndex = 1;
+            }).Name = "Businesses";
+            form.AddPages(page, new[] { "RTGS交收", "确定不交收", "指定不交收", "指定资金用途" }, i =>
+            {
+                if (i < 2) { clear.CurrentRTGSBizType = i; clear.SelectedIndex = 5; }
+                else { clear.CurrentZDYWBizType = i - 2; clear.SelectedIndex = 11; }
+            }).Name = "BizTypes";
+            form.AddCommand(page, "列表页签", () => cmd.InitClearListTabs(clear.Step_Fill_Checked, clear.Step_Check_Checked, clear.Step_Auth_Check, clear.Step_Send_Check));
+            form.AddCommand(page, "绑定列", () => cmd.BindColumns(clear.CurrentYW));
+            form.AddCommand(page, "复位", () => cmd.ResetTab(clear.CurrentYW));
+        }
+    }
+}
