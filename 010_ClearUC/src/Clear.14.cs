@@ -473,6 +473,7 @@ namespace ClearUC
             this.CGCX_Page_ComboBox.Size = new System.Drawing.Size(38, 24);
             this.CGCX_Page_ComboBox.TabIndex = 104;
             this.CGCX_Page_ComboBox.UseSelectable = true;
+            this.CGCX_Page_ComboBox.SelectedIndexChanged += new System.EventHandler(this.CGCX_Page_ComboBox_SelectedIndexChanged);
             this.CGCX_Page_ComboBox.Visible = false;
             // 
             // BankAccount_Button3

@@ -17,9 +17,9 @@ namespace ClearUC
         {
             // Raises only when the host has subscribed. With no handler the click does nothing and
             // gives no warning.
-            if (FillHandIn3 != null)
+            if (FillHandIn != null)
             {
-                FillHandIn3(this, e);
+                FillHandIn(this, e);
             }
         }
         private void Fill_HandIn_Button_Click(object sender, EventArgs e)
@@ -197,6 +197,36 @@ namespace ClearUC
         private void btZDYWSentNextPage_Click(object sender, EventArgs e)
         {
             OnZDYWSentNextPageClick(e);
+        }
+        #endregion
+
+        #region 指令申报页前一页/后一页
+        /// <summary>
+        /// 指令申报页前一页
+        /// </summary>
+        [Description("前一页")]
+        public event ClickEventHandler ZDYWCheckPrePageClick;
+
+        private void btZDYWCheckPrePage_Click(object sender, EventArgs e)
+        {
+            if (ZDYWCheckPrePageClick != null)
+            {
+                ZDYWCheckPrePageClick(this, e);
+            }
+        }
+
+        /// <summary>
+        /// 指令申报页后一页
+        /// </summary>
+        [Description("后一页")]
+        public event ClickEventHandler ZDYWCheckNextPageClick;
+
+        private void btZDYWCheckNextPage_Click(object sender, EventArgs e)
+        {
+            if (ZDYWCheckNextPageClick != null)
+            {
+                ZDYWCheckNextPageClick(this, e);
+            }
         }
         #endregion
 

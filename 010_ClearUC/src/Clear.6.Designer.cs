@@ -434,7 +434,7 @@ namespace ClearUC
             this.btZDYWCheckNextPage.Theme = MISAREN.UI.MetroUI.MetroThemeStyle.Dark;
             this.btZDYWCheckNextPage.UseSelectable = true;
             this.btZDYWCheckNextPage.Visible = false;
-            this.btZDYWCheckNextPage.Click += new System.EventHandler(this.btZDYWFillNextPage_Click);
+            this.btZDYWCheckNextPage.Click += new System.EventHandler(this.btZDYWCheckNextPage_Click);
             // 
             // btZDYWCheckPrePage
             // 
@@ -452,7 +452,7 @@ namespace ClearUC
             this.btZDYWCheckPrePage.Theme = MISAREN.UI.MetroUI.MetroThemeStyle.Dark;
             this.btZDYWCheckPrePage.UseSelectable = true;
             this.btZDYWCheckPrePage.Visible = false;
-            this.btZDYWCheckPrePage.Click += new System.EventHandler(this.btZDYWFillPrePage_Click);
+            this.btZDYWCheckPrePage.Click += new System.EventHandler(this.btZDYWCheckPrePage_Click);
             // 
             // ZDYW_Check_label
             // 

@@ -496,7 +496,7 @@ namespace ClearUC
             {
                 // Only the state column is rewritten. Other columns keep the grid's default
                 // formatting.
-                if (e.ColumnIndex == this.RG03_DGV.Columns["RG03_State"].Index)
+                if (e.ColumnIndex == this.RG03_DGV.Columns["RG03_state"].Index)
                 {
                     string instrTp = this.RG03_DGV.Rows[e.RowIndex].Cells["RG03_InstrTp"].Value.ToString();
                     string instrString = string.Empty;
@@ -534,7 +534,7 @@ namespace ClearUC
                         case 4:
                             // An empty error message gives the plain failure text without a
                             // trailing colon.
-                            string msg = this.RG03_DGV.Rows[e.RowIndex].Cells["RG03_ErrMsg"].Value.ToString();
+                            string msg = this.RG03_DGV.Rows[e.RowIndex].Cells["RG03_errMsg"].Value.ToString();
                             if (!string.IsNullOrEmpty(msg))
                             {
                                 e.Value = instrString + "已失败：" + msg;
