@@ -45,9 +45,27 @@ namespace MISAREN.Client
                 if (i < 2) { clear.CurrentRTGSBizType = i; clear.SelectedIndex = 5; }
                 else { clear.CurrentZDYWBizType = i - 2; clear.SelectedIndex = 11; }
             }).Name = "BizTypes";
+            Lookups(clear);
             form.AddCommand(page, "列表页签", () => cmd.InitClearListTabs(clear.Step_Fill_Checked, clear.Step_Check_Checked, clear.Step_Auth_Check, clear.Step_Send_Check));
             form.AddCommand(page, "绑定列", () => cmd.BindColumns(clear.CurrentYW));
             form.AddCommand(page, "复位", () => cmd.ResetTab(clear.CurrentYW));
+        }
+
+        /// <summary>
+        /// 后台代码表的替身：证券代码框的自动完成项为“代码 简称”，托管单元框为“6 位代码、两个空格、简称”
+        /// （控件从第 8 个字符起取简称）。
+        /// </summary>
+        static void Lookups(Clear clear)
+        {
+            string[] securities = { "900901 云赛B股", "900902 市北B股", "900903 大众B股" };
+            string[] units = { "123450  国泰托管", "123451  海通托管", "543210  申万托管" };
+            clear.LegOneSecurityCode.AutoCompleteCustomSource.AddRange(securities);
+            clear.LegTwoSecurityCode.AutoCompleteCustomSource.AddRange(securities);
+            foreach (var box in new System.Windows.Forms.ComboBox[] { clear.CustodianUnitBox, clear.CustodyUnitBox, clear.CounterpartyUnitBox })
+            {
+                box.AutoCompleteCustomSource.AddRange(units);
+                box.Items.AddRange(units);
+            }
         }
     }
 }

@@ -70,6 +70,7 @@ namespace MISAREN.Client
             foreach (EventInfo ev in part.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
             {
                 MethodInfo invoke = ev.EventHandlerType.GetMethod("Invoke");
+                if (invoke.GetParameters().Any(p => p.ParameterType == typeof(DataGridViewCellFormattingEventArgs))) continue; // 逐格绘制时转发的格式化事件不是用户操作，不记入日志
                 ParameterExpression[] ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
                 Expression body = Expression.Call(Expression.Constant(this), typeof(MainForm).GetMethod("LogEvent"), Expression.Constant(ev.Name),
                     Expression.NewArrayInit(typeof(object), ps.Select(p => (Expression)Expression.Convert(p, typeof(object)))));
