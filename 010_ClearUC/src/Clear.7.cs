@@ -37,9 +37,7 @@ namespace ClearUC
         private void ZGEDCGSB_Import_OpenFileButton_Click(object sender, EventArgs e)
         {
             // The browse dialog is seeded from the application startup folder's "templet"
-            // subfolder, while the save-template link reads from Environment.CurrentDirectory; the
-            // two resolve to the same folder only when the process was started from its own
-            // directory.
+            // subfolder, the same folder the save-template link copies its templates from.
             this.ImportFileDialog.InitialDirectory = Application.StartupPath + "\\templet";
             this.ImportFileDialog.FileName = Application.StartupPath + "\\templet\\最高额度常规申报导入模板.xlsx";
             this.ImportFileDialog.Filter = "最高额度常规申报导入数据文件|*.xls;*.xlsx;*.csv";
@@ -60,8 +58,8 @@ namespace ClearUC
         {
             // Both templates must exist before the save dialog opens, so a missing CSV blocks
             // saving the XLSX as well, and the reverse.
-            string oldfile_xlsx = Environment.CurrentDirectory + "\\templet\\最高额度常规申报导入模板.xlsx";
-            string oldfile_csv = Environment.CurrentDirectory + "\\templet\\最高额度常规申报导入模板.csv";
+            string oldfile_xlsx = Application.StartupPath + "\\templet\\最高额度常规申报导入模板.xlsx";
+            string oldfile_csv = Application.StartupPath + "\\templet\\最高额度常规申报导入模板.csv";
             if (!File.Exists(oldfile_xlsx))
             {
                 MetroMessageBox.Show(this, "“最高额度常规申报导入模板.xlsx”文件丢失！");
