@@ -38,6 +38,7 @@ namespace MISAREN.Client
                 cmd.InitClearListTabs(clear.Step_Fill_Checked, clear.Step_Check_Checked, clear.Step_Auth_Check, clear.Step_Send_Check);
                 cmd.BindColumns(type);
                 cmd.ResetTab(type);
+                clear.List_ImportButton.Visible = type == 38; // 常规申报可从列表页导入（导入页 24）
                 clear.SelectedIndex = 1;
             }).Name = "Businesses";
             form.AddPages(page, new[] { "RTGS交收", "确定不交收", "指定不交收", "指定资金用途" }, i =>
@@ -46,6 +47,7 @@ namespace MISAREN.Client
                 else { clear.CurrentZDYWBizType = i - 2; clear.SelectedIndex = 11; }
             }).Name = "BizTypes";
             Lookups(clear);
+            clear.ListImport += (s, e) => clear.SelectedIndex = 24;
             form.AddCommand(page, "列表页签", () => cmd.InitClearListTabs(clear.Step_Fill_Checked, clear.Step_Check_Checked, clear.Step_Auth_Check, clear.Step_Send_Check));
             form.AddCommand(page, "绑定列", () => cmd.BindColumns(clear.CurrentYW));
             form.AddCommand(page, "复位", () => cmd.ResetTab(clear.CurrentYW));
