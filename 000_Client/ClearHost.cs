@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Windows.Forms;
 using ClearUC;
 
 namespace MISAREN.Client
@@ -48,9 +50,27 @@ namespace MISAREN.Client
             }).Name = "BizTypes";
             Lookups(clear);
             clear.ListImport += (s, e) => clear.SelectedIndex = 24;
+            // 表格只读，勾选由宿主处理：单击勾选列切换该行，全选框勾上或取消全部行；划付序号由宿主放开编辑。
+            clear.FillCheck += (s, e) => Toggle(clear.RTGS_FillDGV, "Fill_CheckBox", ((DataGridViewCellEventArgs)e).RowIndex);
+            clear.ZDYWFillCheck += (s, e) => Toggle(clear.ZDYW_FillDGV, "ZDYW_Fill_check", ((DataGridViewCellEventArgs)e).RowIndex);
+            clear.FillAllCheckChanged += (s, e) => TickAll(clear.RTGS_FillDGV, "Fill_CheckBox", clear.RTGS_FillAllCheckStatus);
+            clear.ZDYWFillAllCheckChanged += (s, e) => TickAll(clear.ZDYW_FillDGV, "ZDYW_Fill_check", clear.ZDYW_FillAllCheckStatus);
+            clear.RTGS_FillDGV.ReadOnly = false;
+            clear.RTGS_FillDGV.Columns["Fill_HFXH"].ReadOnly = false;
             form.AddCommand(page, "列表页签", () => cmd.InitClearListTabs(clear.Step_Fill_Checked, clear.Step_Check_Checked, clear.Step_Auth_Check, clear.Step_Send_Check));
             form.AddCommand(page, "绑定列", () => cmd.BindColumns(clear.CurrentYW));
             form.AddCommand(page, "复位", () => cmd.ResetTab(clear.CurrentYW));
+        }
+
+        static void Toggle(DataGridView grid, string column, int row)
+        {
+            DataGridViewCell cell = grid.Rows[row].Cells[column];
+            cell.Value = !Equals(Convert.ToString(cell.Value), bool.TrueString);
+        }
+
+        static void TickAll(DataGridView grid, string column, bool value)
+        {
+            foreach (DataGridViewRow row in grid.Rows) row.Cells[column].Value = value;
         }
 
         /// <summary>
@@ -63,7 +83,7 @@ namespace MISAREN.Client
             string[] units = { "123450  国泰托管", "123451  海通托管", "543210  申万托管" };
             clear.LegOneSecurityCode.AutoCompleteCustomSource.AddRange(securities);
             clear.LegTwoSecurityCode.AutoCompleteCustomSource.AddRange(securities);
-            foreach (var box in new System.Windows.Forms.ComboBox[] { clear.CustodianUnitBox, clear.CustodyUnitBox, clear.CounterpartyUnitBox })
+            foreach (var box in new ComboBox[] { clear.CustodianUnitBox, clear.CustodyUnitBox, clear.CounterpartyUnitBox })
             {
                 box.AutoCompleteCustomSource.AddRange(units);
                 box.Items.AddRange(units);
