@@ -41,6 +41,7 @@ namespace MISAREN.Client
                 cmd.BindColumns(type);
                 cmd.ResetTab(type);
                 clear.List_ImportButton.Visible = type == 38; // 常规申报可从列表页导入（导入页 24）
+                clear.List_ImportButton.Top = clear.PrintButton.Top;   // 与打印按钮同排（隐藏时 Mono 未按锚定布局）
                 clear.SelectedIndex = 1;
             }).Name = "Businesses";
             form.AddPages(page, new[] { "RTGS交收", "确定不交收", "指定不交收", "指定资金用途" }, i =>
