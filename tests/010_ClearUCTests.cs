@@ -242,10 +242,36 @@ namespace MISAREN.Tests
                 Host.Click(clear, "Fill_HandIn_Button");
                 Host.Click(clear, "Fill_HandIn_Button2");
                 Host.Click(clear, "RTGS_Fill_Search_Button");
-                Host.Find<CheckBox>(clear, "Fill_All_CheckBox").Checked = true;
-                foreach (var ev in new[] { "FillHandIn", "FillHandIn2", "FillSearch", "FillAllCheckChanged" })
+                foreach (var ev in new[] { "FillHandIn", "FillHandIn2", "FillSearch" })
                     Assert.True(Logged(form, ev), ev);
                 Assert.Equal(5, clear.SelectedIndex);
+
+                var grid = clear.RTGS_FillDGV;
+                Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(grid.Columns["Fill_CheckBox"].Index, 1));
+                Assert.True(Logged(form, "FillCheck"));
+                Assert.Equal(new object[] { false, true, false }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Fill_CheckBox"].Value));
+                Host.Find<CheckBox>(clear, "Fill_All_CheckBox").Checked = true;
+                Assert.True(Logged(form, "FillAllCheckChanged"));
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["Fill_CheckBox"].Value));
+            }
+        }
+
+        [Fact]
+        public void RTGSInstructionReport_HandInUnfill_AndSelectAllTogglesByCaption()
+        {
+            using (var form = Host.Start())
+            {
+                var clear = Open(form, 6);
+                Host.Click(clear, "Check_HandIn_Button");
+                Host.Click(clear, "Check_UnFill_Button");
+                Assert.True(Logged(form, "CheckHandIn"));
+                Assert.True(Logged(form, "CheckCancel"));
+
+                var all = Host.Find<CheckBox>(clear, "Check_All_CheckBox");
+                all.Checked = true;
+                Assert.All(clear.RTGS_CheckDGV.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["Check_Check"].Value));
+                all.Checked = false;
+                Assert.All(clear.RTGS_CheckDGV.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(false, r.Cells["Check_Check"].Value));
             }
         }
 
