@@ -46,14 +46,14 @@ namespace InfoUC
         public int BalanceID
         {
             get { return Convert.ToInt32(Balance_ComboBox1.SelectedValue); }
-            set {   }
+            set {  }
         }
         //账户余额查询资金账户下拉框
         [Description("账户余额查询资金账户下拉框")]
         public MetroComboBox BalanceComboBox
         {
             get { return this.Balance_ComboBox1; }
-            set {   }
+            set {  }
         }
         //账户余额查询资金账户下拉框变动事件
         [Description("账户余额查询资金账户下拉框变动事件")]
@@ -97,7 +97,7 @@ namespace InfoUC
         public MetroComboBox BalanceBZComboBox
         {
             get { return this.Balance_ComboBox2; }
-            set {   }
+            set {  }
         }
         //账户余额查询当前余额
         [Description("账户余额查询当前余额")]
@@ -221,14 +221,14 @@ namespace InfoUC
         public int BankAccountID
         {
             get { return Convert.ToInt32(BankAccount_ComboBox1.SelectedValue); }
-            set {   }
+            set {  }
         }
         //银行账户往来查询结算备付金账户下拉框
         [Description("银行账户往来查询结算备付金账户下拉框")]
         public MetroComboBox BankAccountComboBox
         {
             get { return this.BankAccount_ComboBox1; }
-            set {   }
+            set {  }
         }
         //银行账户往来查询结算备付金账户下拉框变动事件
         [Description("银行账户往来查询结算备付金账户下拉框变动事件")]
@@ -272,7 +272,7 @@ namespace InfoUC
         public MetroComboBox BankAccountBZComboBox
         {
             get { return this.BankAccount_ComboBox2; }
-            set {   }
+            set {  }
         }
         //银行账户往来查询起始日期
         [Description("银行账户往来查询起始日期")]
@@ -300,14 +300,14 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView BankAccountDGV
         {
             get { return BankAccount_DataGridView; }
-            set {   }
+            set {  }
         }
         //银行账户往来查询选中行
         [Description("银行账户往来查询选中行")]
         public System.Windows.Forms.DataGridViewSelectedRowCollection BankAccountSelectedRows
         {
             get { return BankAccount_DataGridView.SelectedRows; }
-            set {   }
+            set {  }
         }
         //记录数
         [Description("记录数")]
@@ -400,7 +400,7 @@ namespace InfoUC
         public MetroComboBox BankAccountPageCombo
         {
             get { return this.Bank_Page_ComboBox; }
-            set {   }
+            set {  }
         }
         //银行账户往来查询页码跳转事件
         [Description("银行账户往来查询页码跳转事件")]
@@ -462,14 +462,14 @@ namespace InfoUC
         public int ACCDetailID
         {
             get { return Convert.ToInt32(ACCDetail_ComboBox1.SelectedValue); }
-            set {   }
+            set {  }
         }
         //结算备付金明细查询结算备付金账户下拉框
         [Description("结算备付金明细查询结算备付金账户下拉框")]
         public MetroComboBox ACCDetailComboBox
         {
             get { return this.ACCDetail_ComboBox1; }
-            set {   }
+            set {  }
         }
         //结算备付金明细查询结算备付金账户下拉框变动事件
         [Description("结算备付金明细查询结算备付金账户下拉框变动事件")]
@@ -513,14 +513,14 @@ namespace InfoUC
         public MetroComboBox ACCDetailBZComboBox
         {
             get { return this.ACCDetail_ComboBox3; }
-            set {   }
+            set {  }
         }
         //结算备付金明细查询业务类别下拉框
         [Description("结算备付金明细查询业务类别下拉框")]
         public MetroComboBox ACCDetailYWLBComboBox
         {
             get { return this.ACCDetail_ComboBox2; }
-            set {   }
+            set {  }
         }
         //结算备付金明细查询起始日期
         [Description("结算备付金明细查询起始日期")]
@@ -548,14 +548,14 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView ACCDetailDGV
         {
             get { return ACCDetail_DataGridView; }
-            set {   }
+            set {  }
         }
         //结算备付金明细查询选中行
         [Description("结算备付金明细查询选中行")]
         public System.Windows.Forms.DataGridViewSelectedRowCollection ACCDetailSelectedRows
         {
             get { return ACCDetail_DataGridView.SelectedRows; }
-            set {   }
+            set {  }
         }
         //记录数
         [Description("记录数")]
@@ -648,7 +648,7 @@ namespace InfoUC
         public MetroComboBox ACCDetailPageCombo
         {
             get { return this.ACCDetail_Page_ComboBox; }
-            set {   }
+            set {  }
         }
         //结算备付金明细查询页码跳转事件
         [Description("结算备付金明细查询页码跳转事件")]
@@ -711,14 +711,14 @@ namespace InfoUC
         public int BailID
         {
             get { return Convert.ToInt32(Bail_ComboBox1.SelectedValue); }
-            set {   }
+            set {  }
         }
         //结算保证金明细查询结算保证金账户下拉框
         [Description("结算保证金明细查询结算保证金账户下拉框")]
         public MetroComboBox BailComboBox
         {
             get { return this.Bail_ComboBox1; }
-            set {   }
+            set {  }
         }
         //结算保证金明细查询结算保证金账户下拉框变动事件
         [Description("结算保证金明细查询结算保证金账户下拉框变动事件")]
@@ -769,7 +769,7 @@ namespace InfoUC
         public MetroComboBox BailBZComboBox
         {
             get { return this.Bail_ComboBox2; }
-            set {   }
+            set {  }
         }
         //结算保证金明细查询起始日期
         [Description("结算保证金明细查询起始日期")]
@@ -797,14 +797,14 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView BailDGV
         {
             get { return Bail_DataGridView; }
-            set {   }
+            set {  }
         }
         //结算保证金明细查询选中行
         [Description("结算保证金明细查询选中行")]
         public System.Windows.Forms.DataGridViewSelectedRowCollection BailSelectedRows
         {
             get { return Bail_DataGridView.SelectedRows; }
-            set {   }
+            set {  }
         }
         //记录数
         [Description("记录数")]
@@ -897,7 +897,7 @@ namespace InfoUC
         public MetroComboBox BailPageCombo
         {
             get { return this.Bail_Page_ComboBox; }
-            set {   }
+            set {  }
         }
         //结算保证金明细查询页码跳转事件
         [Description("结算保证金明细查询页码跳转事件")]
@@ -960,14 +960,14 @@ namespace InfoUC
         public int DrawingID
         {
             get { return Convert.ToInt32(Drawing_ComboBox1.SelectedValue); }
-            set {   }
+            set {  }
         }
         //结息凭证数据查询结算备付金账户下拉框
         [Description("结息凭证数据查询结算备付金账户下拉框")]
         public MetroComboBox DrawingComboBox
         {
             get { return this.Drawing_ComboBox1; }
-            set {   }
+            set {  }
         }
         //结息凭证数据查询结算备付金账户下拉框变动事件
         [Description("结息凭证数据查询结算备付金账户下拉框变动事件")]
@@ -1011,14 +1011,14 @@ namespace InfoUC
         public MetroComboBox DrawingBZComboBox
         {
             get { return this.Drawing_ComboBox3; }
-            set {   }
+            set {  }
         }
         //结息凭证数据查询利息类型下拉框
         [Description("结息凭证数据查询利息类型下拉框")]
         public MetroComboBox DrawingLXLXComboBox
         {
             get { return this.Drawing_ComboBox2; }
-            set {   }
+            set {  }
         }
         //点击结息凭证数据查询按钮时
         [Description("点击结息凭证数据查询按钮时")]
@@ -1062,7 +1062,7 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView BatchBalanceAccountListDGV
         {
             get { return BBAccountList_DGV; }
-            set {   }
+            set {  }
         }
         //批量余额查询是否记忆勾选的账户
         [Description("批量余额查询是否记忆勾选的账户")]
@@ -1116,14 +1116,14 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView BatchBalanceDGV
         {
             get { return BatchBalance_DataGridView; }
-            set {   }
+            set {  }
         }
         //批量余额查询选中行
         [Description("批量余额查询选中行")]
         public System.Windows.Forms.DataGridViewSelectedRowCollection BatchBalanceSelectedRows
         {
             get { return BatchBalance_DataGridView.SelectedRows; }
-            set {   }
+            set {  }
         }
         //记录数
         [Description("记录数")]
@@ -1236,14 +1236,14 @@ namespace InfoUC
         public int ZJZHHZID
         {
             get { return Convert.ToInt32(ZJZHHZBalance_ComboBox.SelectedValue); }
-            set {   }
+            set {  }
         }
         //利息额度查询资金账户下拉框
         [Description("利息额度查询资金账户下拉框")]
         public MetroComboBox ZJZHHZComboBox
         {
             get { return this.ZJZHHZBalance_ComboBox; }
-            set {   }
+            set {  }
         }
         //利息额度查询资金账户下拉框变动事件
         [Description("利息额度查询资金账户下拉框变动事件")]
@@ -1287,7 +1287,7 @@ namespace InfoUC
         public MetroComboBox ZJZHHZBZComboBox
         {
             get { return this.ZJZHHZBalance_BZ; }
-            set {   }
+            set {  }
         }
         //利息额度查询利息额度
         [Description("利息额度查询利息额度")]
@@ -1355,14 +1355,14 @@ namespace InfoUC
         public int SBAIID
         {
             get { return Convert.ToInt32(SBAIZJZH_comboBox.SelectedValue); }
-            set {   }
+            set {  }
         }
         //深圳指定收款账户查询资金账户下拉框
         [Description("深圳指定收款账户查询资金账户下拉框")]
         public MetroComboBox SBAIComboBox
         {
             get { return this.SBAIZJZH_comboBox; }
-            set {   }
+            set {  }
         }
         //深圳指定收款账户查询资金账户下拉框变动事件
         [Description("深圳指定收款账户查询资金账户下拉框变动事件")]
@@ -1406,7 +1406,7 @@ namespace InfoUC
         public MetroComboBox SBAIBZComboBox
         {
             get { return this.SBAIBZ_comboBox; }
-            set {   }
+            set {  }
         }
         //深圳指定收款账户查询的数据源
         [Description("深圳指定收款账户查询的数据源")]
@@ -1420,14 +1420,14 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView SBAIDGV
         {
             get { return SBAI_DGV; }
-            set {   }
+            set {  }
         }
         //深圳指定收款账户查询选中行
         [Description("深圳指定收款账户查询选中行")]
         public System.Windows.Forms.DataGridViewSelectedRowCollection SBAISelectedRows
         {
             get { return SBAI_DGV.SelectedRows; }
-            set {   }
+            set {  }
         }
         //记录数
         [Description("记录数")]
@@ -1503,7 +1503,7 @@ namespace InfoUC
         public MetroComboBox SBAIPageCombo
         {
             get { return this.SBAIPage_ComboBox; }
-            set {   }
+            set {  }
         }
         //深圳指定收款账户查询页码跳转事件
         [Description("深圳指定收款账户查询页码跳转事件")]
@@ -1531,14 +1531,14 @@ namespace InfoUC
         public int DSFAIID
         {
             get { return Convert.ToInt32(DSFAIAccount_ComboBox.SelectedValue); }
-            set {   }
+            set {  }
         }
         //代收付账户余额查询代收付账户下拉框
         [Description("代收付账户余额查询代收付账户下拉框")]
         public MetroComboBox DSFAIComboBox
         {
             get { return this.DSFAIAccount_ComboBox; }
-            set {   }
+            set {  }
         }
         //代收付账户余额查询代收付账户下拉框变动事件
         [Description("代收付账户余额查询代收付账户下拉框变动事件")]
@@ -1582,14 +1582,14 @@ namespace InfoUC
         public MetroComboBox DSFAIBZComboBox
         {
             get { return this.DSFAIBZ_ComboBox; }
-            set {   }
+            set {  }
         }
         //代收付账户余额查询业务类别下拉框
         [Description("代收付账户余额查询业务类别下拉框")]
         public MetroComboBox DSFAIYWLBComboBox
         {
             get { return this.DSFAIYWLB_ComboBox; }
-            set {   }
+            set {  }
         }
         //代收付账户余额查询起始日期
         [Description("代收付账户余额查询起始日期")]
@@ -1617,14 +1617,14 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView DSFAIDGV
         {
             get { return DSFAI_DGV; }
-            set {   }
+            set {  }
         }
         //代收付账户余额查询选中行
         [Description("代收付账户余额查询选中行")]
         public System.Windows.Forms.DataGridViewSelectedRowCollection DSFAISelectedRows
         {
             get { return DSFAI_DGV.SelectedRows; }
-            set {   }
+            set {  }
         }
         //记录数
         [Description("记录数")]
@@ -1717,7 +1717,7 @@ namespace InfoUC
         public MetroComboBox DSFAIPageCombo
         {
             get { return this.DSFAIPage_ComboBox; }
-            set {   }
+            set {  }
         }
         //代收付账户余额查询页码跳转事件
         [Description("代收付账户余额查询页码跳转事件")]
@@ -1787,14 +1787,14 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView CYRALDGV
         {
             get { return CYRAL_DGV; }
-            set {   }
+            set {  }
         }
         //参与人账户列表查询选中行
         [Description("参与人账户列表查询选中行")]
         public System.Windows.Forms.DataGridViewSelectedRowCollection CYRALSelectedRows
         {
             get { return CYRAL_DGV.SelectedRows; }
-            set {   }
+            set {  }
         }
         //记录数
         [Description("记录数")]
@@ -1870,7 +1870,7 @@ namespace InfoUC
         public MetroComboBox CYRALPageCombo
         {
             get { return this.CYRALPage_ComboBox; }
-            set {   }
+            set {  }
         }
         //参与人账户列表查询页码跳转事件
         [Description("参与人账户列表查询页码跳转事件")]
@@ -1898,7 +1898,7 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView DerivativeBalanceAccountListDGV
         {
             get { return DBAccountList_DGV; }
-            set {   }
+            set {  }
         }
         //衍生品余额查询是否记忆勾选的账户
         [Description("衍生品余额查询是否记忆勾选的账户")]
@@ -1952,14 +1952,14 @@ namespace InfoUC
         public System.Windows.Forms.DataGridView DerivativeBalanceDGV
         {
             get { return DerivativeBalance_DataGridView; }
-            set {   }
+            set {  }
         }
         //衍生品余额查询选中行
         [Description("衍生品余额查询选中行")]
         public System.Windows.Forms.DataGridViewSelectedRowCollection DerivativeBalanceSelectedRows
         {
             get { return DerivativeBalance_DataGridView.SelectedRows; }
-            set {   }
+            set {  }
         }
         //记录数
         [Description("记录数")]
