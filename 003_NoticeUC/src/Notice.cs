@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Collections;
+using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using MISAREN.UI;
@@ -118,7 +119,6 @@ namespace NoticeUC
                 attachLabel.MouseHover += new EventHandler(Attach_MouseHover);
                 attachLabel.MouseLeave += new EventHandler(Attach_MouseLeave);
                 attachLabel.Click += new EventHandler(Attach_Click);
-                attachLabel.MouseDown += new MouseEventHandler(Attach_Click);
                 attachLableX = attachLableX + 10 + attachLabel.Width;
                 // The check runs after the label is placed, so a long label stays on its row and
                 // only the next one wraps. The panel grows 20 pixels per new row.
@@ -143,18 +143,16 @@ namespace NoticeUC
         }
 
         /// <summary>
-        /// Label text is either "name (size);" or "name ;". The name is cut at the last " (", or at
-        /// the last ';' when there is no size. An OK result raises AttachOpen and Yes raises
-        /// AttachSave; any other result does nothing.
+        /// Label text is either "name (size);" or "name ;". The name is the text before the " ;"
+        /// ending, or before the last " (" when there is a size. An OK result raises AttachOpen and
+        /// Yes raises AttachSave; any other result does nothing.
         /// </summary>
         private void Attach_Click(object sender, EventArgs e)
         {
             string attachFileName=((Label)sender).Text;
             AttachForm attachForm = new AttachForm(attachFileName);
             DialogResult result=attachForm.ShowDialog();
-            int lastIndex = attachFileName.LastIndexOf(" (");
-            if (lastIndex < 0)
-                lastIndex = attachFileName.LastIndexOf(';');
+            int lastIndex = attachFileName.EndsWith(" ;") ? attachFileName.Length - 2 : attachFileName.LastIndexOf(" (");
             if (result == DialogResult.OK)
             {
                 OnAttachOpen(attachFileName.Substring(0,lastIndex));
@@ -511,6 +509,16 @@ namespace NoticeUC
             // Clears the current cell first, because the grid refuses to hide the row that holds
             // it.
             list_DataGridView.CurrentCell = null;
+            // A bound grid also refuses to hide the row at its data source's current position, so
+            // a bound DataTable/DataView is filtered on its view instead (matching case as the
+            // table's CaseSensitive says).
+            DataView view = list_DataGridView.DataSource is DataTable ? ((DataTable)list_DataGridView.DataSource).DefaultView : list_DataGridView.DataSource as DataView;
+            if (view != null)
+            {
+                string text = System.Text.RegularExpressions.Regex.Replace(Search_TextBox.Text.Trim(), @"[\[\]\*%]", "[$0]").Replace("'", "''");
+                view.RowFilter = text.Length == 0 ? "" : ShowTitle.DataPropertyName + " LIKE '*" + text + "*'";
+                return;
+            }
             for (int i = 0; i < list_DataGridView.Rows.Count; i++)
             {
                 // Case-sensitive substring match on the displayed title. An empty or blank search
