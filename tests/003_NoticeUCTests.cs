@@ -170,7 +170,7 @@ namespace MISAREN.Tests
                 Assert.Equal(new[] { "TA系统运行维护安排" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Cells["ShowTitle"].Value));
                 box.Text = "'[*%";
                 Raise(search, "OnClick", EventArgs.Empty);
-                Assert.Empty(grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible));
+                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => r.Visible);
                 box.Text = "";
                 Raise(search, "OnClick", EventArgs.Empty);
                 Assert.Equal(6, grid.Rows.Cast<DataGridViewRow>().Count(r => r.Visible));
