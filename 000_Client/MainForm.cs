@@ -27,6 +27,7 @@ namespace MISAREN.Client
             ConfigHost.Add(this);
             InfoHost.Add(this);
             ClearHost.Add(this);
+            NoticeHost.Add(this);
         }
 
         #region 日志
