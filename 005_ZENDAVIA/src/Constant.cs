@@ -53,10 +53,6 @@ namespace ZENDAVIA
     /// string.
     /// </summary>
     internal const string DefNOCHOOOSE = "请选择";     //不可选择的
-    /// <summary>
-    /// Taken from the FJY assembly's ConstString so both sides compare against the same text.
-    /// </summary>
-    internal const string DefALL_CURR = global::FJY.ConstString.DefALL_CURR; //代码表中全部
     internal const string DefALL = "全部";     //估值表全部
     internal const string DefBANK = "银行";     //银行
     internal const string DefBROK = "券商";     //券商

@@ -4,7 +4,7 @@ using MISAREN;
 namespace ZENDAVIA 
 { 
     #region 类声明
-    public partial class FJY : System.Windows.Forms.UserControl ,MISAREN.Framework.FJYCmd  
+    public partial class FJY : System.Windows.Forms.UserControl ,FJYCmd  
     {
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using MISAREN.UI;
-using MISAREN.JSJL;
 using MISAREN.UI.MetroUI;
 using System.ComponentModel;
 
@@ -9,10 +8,6 @@ namespace ZENDAVIA
 {
     partial class FJY
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         #region 工具栏菜单
         private System.Windows.Forms.MenuStrip JHFJYMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem 资金归集ToolStripMenuItem;
@@ -27,43 +22,14 @@ namespace ZENDAVIA
 		
 		private System.Windows.Forms.TabPage YWCX_CXGFYZC_TabPage;
 		private System.Windows.Forms.TabPage YWCX_ZSZYZC_TabPage;
-		private System.Windows.Forms.TabPage GQJL_ZZXQ_TabPage;
         private System.Windows.Forms.TabPage YWCX_ZZXQZC_TabPage;
-        private System.Windows.Forms.TabPage GGYW_KYEDZY_TabPage;
-        private System.Windows.Forms.TabPage YYSG_YS_TabPage;
 
 
         #region 股权激励
 
-        private System.Windows.Forms.GroupBox GQJL_ZZXQ_GroupBox;
-        private System.Windows.Forms.Label GQJL_ZZXQ_DYJC_Label;
-        private MetroComboBox GQJL_ZZXQ_GFXZ_ComboBox;
-        private MetroTextBox GQJL_ZZXQ_WTSL_TextBox;
-        private System.Windows.Forms.Label GQJL_ZZXQ_ZQJC_Label;
-        private System.Windows.Forms.Label GQJL_ZZXQ_WTSL_Label;
-        private System.Windows.Forms.Label label60;
-        private System.Windows.Forms.Label GQJL_ZZXQ_TGDY_Label;
-        private MetroTextBox GQJL_ZZXQ_WTJG_TextBox;
-        private MetroTextBox GQJL_ZZXQ_ZQDM_TextBox;
-        private MetroTextBox GQJL_ZZXQ_ZQZH_TextBox;
-        private System.Windows.Forms.Label GQJL_ZZXQ_WTJG_Label;
-        private System.Windows.Forms.Label GQJL_ZZXQ_ZQDM_Label;
-        private System.Windows.Forms.Label GQJL_ZZXQ_ZQZH_Label;
-        private MetroTextBox GQJL_ZZXQ_ID_TextBox;
 
-        private MetroTextBox GQJL_ZZXQ_JSZH_TextBox;
-        private System.Windows.Forms.Label GQJL_ZZXQ_JSZH_Label;
-        private System.Windows.Forms.Panel panel4;
-        private MetroRadioButton GQJL_ZZXQ_RZXQ_radio1;
-        private MetroRadioButton GQJL_ZZXQ_RZXQ_radio2;
-        private System.Windows.Forms.Label GQJL_ZZXQ_GFXZ_Label;
-        private System.Windows.Forms.Label GQJL_ZZXQ_RJXQ_Label;
-        private System.Windows.Forms.Label label61;
         private System.Windows.Forms.Label label62;
-        private System.Windows.Forms.ComboBox GQJL_ZZXQ_TGDY_ComboBox;
 
-        private MetroButton GQJL_ZZXQ_Handin_Button; //提交/修改
-        private MetroButton GQJL_ZZXQ_Return_Button; //返回
         #endregion
 
         #region 融资可用额度转移
@@ -74,29 +40,9 @@ namespace ZENDAVIA
         #endregion
 
         #region 登记存管->高管业务->高管可用额度转移申报
-        private MISAREN.UI.MetroUI.MetroButton GGYW_KYEDZY_Return_Button;//返回
-        private MISAREN.UI.MetroUI.MetroButton GGYW_KYEDZY_Handin_button;//添加
-        private System.Windows.Forms.GroupBox GGYW_KYEDZY_groupBox;
-        private System.Windows.Forms.Label GGYW_KYEDZY_ZQJC_Label;
-        private System.Windows.Forms.Label label76;
-        private System.Windows.Forms.Label label74;
-        private System.Windows.Forms.Label label69;
-        private System.Windows.Forms.Label GGYW_KYEDZY_DYJC_Label;
-        private System.Windows.Forms.Label label63;
-        private System.Windows.Forms.ComboBox GGYW_KYEDZY_TGDY_ComboBox;
-        private System.Windows.Forms.Label label72;
-        private MISAREN.UI.MetroUI.MetroTextBox GGYW_KYEDZY_ZQDM_TextBox;
-        private MISAREN.UI.MetroUI.MetroTextBox GGYW_KYEDZY_ZQZH_TextBox;
-        private System.Windows.Forms.Label label68;
-        private MISAREN.UI.MetroUI.MetroTextBox GGYW_KYEDZY_SBSL_TextBox;
-        private System.Windows.Forms.Label label71;
-        private MISAREN.UI.MetroUI.MetroTextBox GGYW_KYEDZY_ID_TextBox;
         #endregion
 
         #region 登记存管->银营双规->限售股质押融资申报
-        private System.Windows.Forms.GroupBox YYSG_YS_groupBox;
-        private System.Windows.Forms.Label YYSG_YS_DYJC_Label;
-        private System.Windows.Forms.Label YYSG_YS_ZQJC_Label;
         private System.Windows.Forms.Label YWCX_YS_TGDY_Label;
         private System.Windows.Forms.Label YWCX_YS_ZQZH_Label;
         private System.Windows.Forms.Label YWCX_YS_ZQDM_Label;
@@ -108,29 +54,10 @@ namespace ZENDAVIA
         private System.Windows.Forms.ComboBox YWCX_YS_TGDY_ComboBox;
         private System.Windows.Forms.Label label245;
         private System.Windows.Forms.ComboBox YYSG_YS_SBFS_ComboBox;
-        private MISAREN.UI.MetroUI.MetroTextBox YYSG_YS_ZQZH_TextBox;
-        private MISAREN.UI.MetroUI.MetroTextBox YYSG_YS_ZQDM_TextBox;
-        private MISAREN.UI.MetroUI.MetroTextBox YYSG_YS_YSSL_TextBox;
-        private MISAREN.UI.MetroUI.MetroDateTimePicker YYSG_YS_SBRQ_MetroDateTimePicker;
-        private MISAREN.UI.MetroUI.MetroButton YYSG_YS_Handin_Button;
-        private MISAREN.UI.MetroUI.MetroButton YYSG_YS_Return_Button;
-        private MISAREN.UI.MetroUI.MetroTextBox YYSG_YS_ID_TextBox;
-        private System.Windows.Forms.Label label115;
-        private MISAREN.UI.MetroUI.MetroTextBox YYSG_YS_JGD_TextBox;
+        private MISAREN.UI.MetroUI.Controls.MetroTextBox YYSG_YS_YSSL_TextBox;
+        private MISAREN.UI.MetroUI.Controls.MetroDateTime YYSG_YS_SBRQ_MetroDateTimePicker;
+        private MISAREN.UI.MetroUI.Controls.MetroTextBox YYSG_YS_JGD_TextBox;
         #endregion
-
-        /// <summary> 
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         #region 组件设计器生成的代码
 

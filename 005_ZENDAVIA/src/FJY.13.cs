@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MISAREN.UI;
 using MISAREN.UI.MetroUI;
 
-using OperationLog;
 
 namespace ZENDAVIA
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using MISAREN.UI.MetroUI.Common;
 using MISAREN.UI.MetroUI.Controls;
 using MISAREN.UI;
 

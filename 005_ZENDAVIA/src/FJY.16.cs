@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using ZENDAVIA.Properties;
-using MISAREN.Utility;
-using ZENDAVIA.DAO;
-using MISAREN.login;
 
 namespace ZENDAVIA
 {

@@ -1,6 +1,5 @@
 namespace ZENDAVIA
 {
-    using MISAREN.Classes;
     using MISAREN.UI;
     using MISAREN.UI.MetroUI;
     using System;
@@ -195,24 +194,24 @@ namespace ZENDAVIA
             add
             {
                 BJXSZKXSLeaveEventHandler handler2;
-                BJXSZKXSLeaveEventHandler bKXSZKXSLeave = this.bk;
+                BJXSZKXSLeaveEventHandler bKXSZKXSLeave = this.bjxsZKXSLeave;
                 do
                 {
                     handler2 = bKXSZKXSLeave;
                     BJXSZKXSLeaveEventHandler handler3 = (BJXSZKXSLeaveEventHandler)Delegate.Combine(handler2, value);
-                    bKXSZKXSLeave = Interlocked.CompareExchange<BJXSZKXSLeaveEventHandler>(ref this.bk, handler3, handler2);
+                    bKXSZKXSLeave = Interlocked.CompareExchange<BJXSZKXSLeaveEventHandler>(ref this.bjxsZKXSLeave, handler3, handler2);
                 }
                 while (bKXSZKXSLeave != handler2);
             }
             remove
             {
                 BJXSZKXSLeaveEventHandler handler2;
-                BJXSZKXSLeaveEventHandler bKXSZKXSLeave = this.bk;
+                BJXSZKXSLeaveEventHandler bKXSZKXSLeave = this.bjxsZKXSLeave;
                 do
                 {
                     handler2 = bKXSZKXSLeave;
                     BJXSZKXSLeaveEventHandler handler3 = (BJXSZKXSLeaveEventHandler)Delegate.Remove(handler2, value);
-                    bKXSZKXSLeave = Interlocked.CompareExchange<BJXSZKXSLeaveEventHandler>(ref this.bk, handler3, handler2);
+                    bKXSZKXSLeave = Interlocked.CompareExchange<BJXSZKXSLeaveEventHandler>(ref this.bjxsZKXSLeave, handler3, handler2);
                 }
                 while (bKXSZKXSLeave != handler2);
             }
@@ -220,9 +219,9 @@ namespace ZENDAVIA
 
         protected virtual void OnBJXSZKXSLeave(EventArgs e)
         {
-            if (this.bk != null)
+            if (this.bjxsZKXSLeave != null)
             {
-                this.bk(this, e);
+                this.bjxsZKXSLeave(this, e);
             }
         }
 
@@ -236,24 +235,24 @@ namespace ZENDAVIA
             add
             {
                 TestHandler handler2;
-                TestHandler testEvent = this.bl;
+                TestHandler testEvent = this.test;
                 do
                 {
                     handler2 = testEvent;
                     TestHandler handler3 = (TestHandler)Delegate.Combine(handler2, value);
-                    testEvent = Interlocked.CompareExchange<TestHandler>(ref this.bl, handler3, handler2);
+                    testEvent = Interlocked.CompareExchange<TestHandler>(ref this.test, handler3, handler2);
                 }
                 while (testEvent != handler2);
             }
             remove
             {
                 TestHandler handler2;
-                TestHandler testEvent = this.bl;
+                TestHandler testEvent = this.test;
                 do
                 {
                     handler2 = testEvent;
                     TestHandler handler3 = (TestHandler)Delegate.Remove(handler2, value);
-                    testEvent = Interlocked.CompareExchange<TestHandler>(ref this.bl, handler3, handler2);
+                    testEvent = Interlocked.CompareExchange<TestHandler>(ref this.test, handler3, handler2);
                 }
                 while (testEvent != handler2);
             }
@@ -261,9 +260,9 @@ namespace ZENDAVIA
 
         protected virtual void OnTestClick(EventArgs e)
         {
-            if (this.bl != null)
+            if (this.test != null)
             {
-                this.bl(this, e);
+                this.test(this, e);
             }
         }
 
@@ -277,33 +276,33 @@ namespace ZENDAVIA
             add
             {
                 ClickHandler handler2;
-                ClickHandler bTPrePageClick = this.bm;
+                ClickHandler bTPrePageClick = this.click1;
                 do
                 {
                     handler2 = bTPrePageClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Combine(handler2, value);
-                    bTPrePageClick = Interlocked.CompareExchange<ClickHandler>(ref this.bm, handler3, handler2);
+                    bTPrePageClick = Interlocked.CompareExchange<ClickHandler>(ref this.click1, handler3, handler2);
                 }
                 while (bTPrePageClick != handler2);
             }
             remove
             {
                 ClickHandler handler2;
-                ClickHandler bTPrePageClick = this.bm;
+                ClickHandler bTPrePageClick = this.click1;
                 do
                 {
                     handler2 = bTPrePageClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Remove(handler2, value);
-                    bTPrePageClick = Interlocked.CompareExchange<ClickHandler>(ref this.bm, handler3, handler2);
+                    bTPrePageClick = Interlocked.CompareExchange<ClickHandler>(ref this.click1, handler3, handler2);
                 }
                 while (bTPrePageClick != handler2);
             }
         }
         protected virtual void OnbtPrePageClick(EventArgs e)
         {
-            if (this.bm != null)
+            if (this.click1 != null)
             {
-                this.bm(this, e);
+                this.click1(this, e);
             }
         }
 
@@ -317,33 +316,33 @@ namespace ZENDAVIA
             add
             {
                 ClickHandler handler2;
-                ClickHandler bTNextPageClick = this.bn;
+                ClickHandler bTNextPageClick = this.click2;
                 do
                 {
                     handler2 = bTNextPageClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Combine(handler2, value);
-                    bTNextPageClick = Interlocked.CompareExchange<ClickHandler>(ref this.bn, handler3, handler2);
+                    bTNextPageClick = Interlocked.CompareExchange<ClickHandler>(ref this.click2, handler3, handler2);
                 }
                 while (bTNextPageClick != handler2);
             }
             remove
             {
                 ClickHandler handler2;
-                ClickHandler bTNextPageClick = this.bn;
+                ClickHandler bTNextPageClick = this.click2;
                 do
                 {
                     handler2 = bTNextPageClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Remove(handler2, value);
-                    bTNextPageClick = Interlocked.CompareExchange<ClickHandler>(ref this.bn, handler3, handler2);
+                    bTNextPageClick = Interlocked.CompareExchange<ClickHandler>(ref this.click2, handler3, handler2);
                 }
                 while (bTNextPageClick != handler2);
             }
         }
         protected virtual void OnbtNextPageClick(EventArgs e)
         {
-            if (this.bn != null)
+            if (this.click2 != null)
             {
-                this.bn(this, e);
+                this.click2(this, e);
             }
         }
         private void FJY_btNextPage_Click(object sender, EventArgs e)
@@ -356,33 +355,33 @@ namespace ZENDAVIA
             add
             {
                 ClickHandler handler2;
-                ClickHandler bTRefreshClick = this.bo;
+                ClickHandler bTRefreshClick = this.click3;
                 do
                 {
                     handler2 = bTRefreshClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Combine(handler2, value);
-                    bTRefreshClick = Interlocked.CompareExchange<ClickHandler>(ref this.bo, handler3, handler2);
+                    bTRefreshClick = Interlocked.CompareExchange<ClickHandler>(ref this.click3, handler3, handler2);
                 }
                 while (bTRefreshClick != handler2);
             }
             remove
             {
                 ClickHandler handler2;
-                ClickHandler bTRefreshClick = this.bo;
+                ClickHandler bTRefreshClick = this.click3;
                 do
                 {
                     handler2 = bTRefreshClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Remove(handler2, value);
-                    bTRefreshClick = Interlocked.CompareExchange<ClickHandler>(ref this.bo, handler3, handler2);
+                    bTRefreshClick = Interlocked.CompareExchange<ClickHandler>(ref this.click3, handler3, handler2);
                 }
                 while (bTRefreshClick != handler2);
             }
         }
         protected virtual void OnbtRefreshClick(EventArgs e)
         {
-            if (this.bo != null)
+            if (this.click3 != null)
             {
-                this.bo(this, e);
+                this.click3(this, e);
             }
         }
         private void RTGS_Fill_btRefresh_Click(object sender, EventArgs e)

@@ -1,4 +1,3 @@
-using CalendarCtl;
 using System;
 using System.Collections.Generic;
 using System.Deployment.Application;

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Common;
 using System.Xml.Schema;
-using FJYDB;
-using BankDB;
 using MISAREN;
 using MISAREN.UI;
 namespace ZENDAVIA

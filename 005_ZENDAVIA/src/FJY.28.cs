@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MISAREN.UI.MetroUI.Forms;
 using MISAREN.UI;
 
 namespace ZENDAVIA

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using MISAREN.LogProxy;
-using MISAREN.LanguageProxy;
-using MISAREN.Helper;
 using MISAREN.UI;
 using MISAREN.UI.MetroUI;
 using MISAREN.UI.MetroUI.Controls;

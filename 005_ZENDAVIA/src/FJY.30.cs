@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ZENDAVIA.Properties;
 using MISAREN.UI.MetroUI.Controls;
-using FJY;
 
 namespace ZENDAVIA
 {

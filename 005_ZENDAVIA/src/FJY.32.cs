@@ -3,7 +3,6 @@ using System.Timers;
 using System.ComponentModel;
 using System.Windows.Forms;
 using MISAREN.UI.MetroUI.Controls;
-using MISAREN.UI.MetroUI.Common;
 using MISAREN.UI;
 
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using MISAREN.UI.MetroUI;
 using MISAREN.UI.MetroUI.Controls;
 using MISAREN.UI.MetroUI.Components;
-using MISAREN.Helpers;
-using MISAREN.Util;
 using MISAREN.UI;
 
 namespace ZENDAVIA

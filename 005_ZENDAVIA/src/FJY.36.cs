@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using MISAREN.Business;
-using MISAREN.Model;
 using MISAREN.UI.MetroUI.Controls;
 
 namespace ZENDAVIA
@@ -124,7 +122,7 @@ namespace ZENDAVIA
                 // Each item is expected to start with the six-character code, with the short name
                 // from offset 8. A matching item shorter than 8 characters would make Substring
                 // throw. Only the first match is used.
-                foreach (var curItem in R2_2_TGDY1_ComboBox.AutoCompleteCustomSource)
+                foreach (string curItem in R2_2_TGDY1_ComboBox.AutoCompleteCustomSource)
                 {
                     if (curItem.StartsWith(this.R2_2_TGDY1_ComboBox.Text))
                     {
@@ -236,7 +234,7 @@ namespace ZENDAVIA
             #region 根据字符创填充Lable
             if (this.R2_2_TGDY2_ComboBox.Text.Length == 6)
             {
-                foreach (var curItem in R2_2_TGDY2_ComboBox.AutoCompleteCustomSource)
+                foreach (string curItem in R2_2_TGDY2_ComboBox.AutoCompleteCustomSource)
                 {
                     if (curItem.StartsWith(this.R2_2_TGDY2_ComboBox.Text))
                     {
@@ -406,7 +404,7 @@ namespace ZENDAVIA
                 {
                     int index1 = this.GQJL_ZZXQ_ZQDM_TextBox.Text.IndexOf(" ");
                     int index2 = this.GQJL_ZZXQ_ZQDM_TextBox.Text.LastIndexOf(" ") + 1;
-                    foreach (var curItem in GQJL_ZZXQ_ZQDM_TextBox.AutoCompleteCustomSource)
+                    foreach (string curItem in GQJL_ZZXQ_ZQDM_TextBox.AutoCompleteCustomSource)
                     {
                         // index1 is always less than the text length, so PadLeft leaves the text
                         // unchanged. The item must start with the whole entered text.
@@ -428,7 +426,7 @@ namespace ZENDAVIA
                     // empty.
                     if (bLength >= 6)
                     {
-                        foreach (var curItem in GQJL_ZZXQ_ZQDM_TextBox.AutoCompleteCustomSource)
+                        foreach (string curItem in GQJL_ZZXQ_ZQDM_TextBox.AutoCompleteCustomSource)
                         {
                             // bLength equals the text length, so PadLeft adds no padding here. The
                             // name is whatever follows the last space in the first matching item.
@@ -509,7 +507,7 @@ namespace ZENDAVIA
             // code.
             if (this.GQJL_ZZXQ_TGDY_ComboBox.Text.Length == 6)
             {
-                foreach (var curItem in GQJL_ZZXQ_TGDY_ComboBox.AutoCompleteCustomSource)
+                foreach (string curItem in GQJL_ZZXQ_TGDY_ComboBox.AutoCompleteCustomSource)
                 {
                     if (curItem.StartsWith(this.GQJL_ZZXQ_TGDY_ComboBox.Text))
                     {
@@ -812,14 +810,10 @@ namespace ZENDAVIA
         #endregion
 
         #region 委托定义
-        public delegate void BJHGBJHQHandinHandler(object sender, EventArgs e);
         public delegate void BJHGBJSGHandinHandler(object sender, EventArgs e);
         public delegate void BJHGBJSHHandinHandler(object sender, EventArgs e);
-        public delegate void BJHGBJXSHandinHandler(object sender, EventArgs e);
         public delegate void BJSGTGDYLeaveHandler(object sender, EventArgs e);
-        public delegate void BJSHTGDYLeaveHandler(object sender, EventArgs e);
         public delegate void BJXSZKXSLeaveEventHandler(object sender, EventArgs e);
-        public delegate void ButtonNextStepClickHandler(object sender, EventArgs e);
         public delegate void CancelClickHandler(object sender, DataGridViewCellEventArgs e);
         public delegate void ClickHandler(object sender, EventArgs e);
         public delegate void DJCGHSZHHandinHandler(object sender, EventArgs e);
@@ -829,11 +823,6 @@ namespace ZENDAVIA
         public delegate void DJCGZTGCCHandinHandler(object sender, EventArgs e);
         public delegate void DJCGZTGCCTGDYLeaveHandler(object sender, EventArgs e);
         public delegate void DelClickHandler(object sender, EventArgs e);
-        /// <summary>
-        /// The return value comes with six out flags, one for each step, that the handler must
-        /// assign.
-        /// </summary>
-        public delegate int FJYGetStepsHandler(out bool stepFill, out bool stepCheck, out bool stepAuth, out bool stepSend, out bool copyFill, out bool stepReSend);
         public delegate void FQRGFQRGHandinHandler(object sender, EventArgs e);
         public delegate void FQRGFQRGResetHandler(object sender, EventArgs e);
         public delegate void FillClickHandler(object sender, EventArgs e);
@@ -845,7 +834,6 @@ namespace ZENDAVIA
         public delegate void ImportClickHandler(object sender, EventArgs e);
         public delegate void ImportImportClickEventHandler(object sender, EventArgs e);
         public delegate void ImportReturnClickEventHandler(object sender, EventArgs e);
-        public delegate void JJHLZTHandinHandler(object sender, EventArgs e);
         public delegate void KYEDZYTGDYLeaveHandler(object sender, EventArgs e);
         public delegate void LTGDJDJHandinHandler(object sender, EventArgs e);
         public delegate void LTGDJDJJDHandinHandler(object sender, EventArgs e);
@@ -855,7 +843,6 @@ namespace ZENDAVIA
         public delegate void LTGDJLHDJHandinHandler(object sender, EventArgs e);
         public delegate void LTGDJLHDJJCHandinHandler(object sender, EventArgs e);
         public delegate void LTGDJLHDJTGDYLeaveHandler(object sender, EventArgs e);
-        public delegate void ListDGVCellFormattingHandler(object sender, DataGridViewCellFormattingEventArgs e);
         public delegate void MXGFHZHandinHandler(object sender, EventArgs e);
         public delegate void ModClickHandler(object sender, EventArgs e);
         public delegate void OPClickHandler(object sender, EventArgs e);

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using MISAREN;
-using MISAREN.UI.GridView;
-using FJY;
 
 namespace ZENDAVIA
 {

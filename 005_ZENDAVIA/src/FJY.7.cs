@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using MISAREN;
 using MISAREN.UI;
-using MISAREN.UI.Common;
 namespace ZENDAVIA
 {
     public partial class FJY : UserControl, FJYCmd

@@ -1,12 +1,6 @@
 using MISAREN.UI.MetroUI;
 using MISAREN.UI;
 using System.Windows.Forms;
-using MISAREN.cls;
-using MISAREN.file;
-using MISAREN.Net;
-using MISAREN.flw;
-using MISAREN.comm;
-using MISAREN.log;
 namespace ZENDAVIA
 {
 	public partial class FJY:System.Windows.Forms.UserControl,FJYCmd

@@ -39,7 +39,6 @@ namespace ZENDAVIA
             if (eve != null)
                 eve(this, e);
         }
-        public delegate void ListDGVCellFormattingHandler(object sender, DataGridViewCellFormattingEventArgs e);
         public event ListDGVCellFormattingHandler ListAllDGVCellFormattingEvent;
         protected virtual void OnListAllDGVCellFormatting(DataGridViewCellFormattingEventArgs e)
         {

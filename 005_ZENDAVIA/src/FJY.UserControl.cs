@@ -1,11 +1,7 @@
 using System.Windows.Forms;
-using MISAREN.UI.Controls;
 using MISAREN.UI.MetroUI;
-using MISAREN.Model.MISAREN_Model;
-using MISAREN.BLL.Param;
 using MISAREN;
 using System.Data.SqlClient;
-using MISAREN.BLL.Account_BLL;
 
 namespace ZENDAVIA
 {

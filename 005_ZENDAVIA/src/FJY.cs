@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using MISAREN.UI;
-using FJYLib;
 using MISAREN.UI.MetroUI.Controls;
 using MISAREN.UI.MetroUI.Components;
-using ZQYW_WebAPI.API;
-using FJYExamUtils;
 
 namespace ZENDAVIA
 {

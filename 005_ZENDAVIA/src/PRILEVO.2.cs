@@ -5,12 +5,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using MISAREN.UI.MetroUI;
 using MISAREN.UI.MetroUI.Controls;
-using MISAREN.UI.MetroUI.Menus;
-using MISAREN.UI.MetroUI.TabControls;
-using MISAREN.COMMON;
-using MISAREN.DataAgent;
-using FJYBINGDING;
-using FJYCONSTANT;
 
 
 namespace ZENDAVIA
@@ -18,7 +12,7 @@ namespace ZENDAVIA
     /// <summary>
     /// 沪深股份变动申报和股份划转录入UserControl
     /// </summary>
-    public partial class PRILEVO : UserControl, PRILEVOCmd
+    public partial class FJY : UserControl, FJYCmd
     {
         #region 调整股数按钮事件
         [Description("调整股数")]

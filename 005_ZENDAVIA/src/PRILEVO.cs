@@ -1,18 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
-using MISAREN.Clipboard;
-using MISAREN.Configuration;
-using MISAREN.Data;
-using MISAREN.DateTimes;
-using MISAREN.SendNotify;
 using MISAREN.UI;
 using MISAREN.UI.MetroUI;
-using MISARENCommon;
-using MISARENCommon.SendNotify;
 
 namespace ZENDAVIA
 {
-	public partial class PRILEVO : UserControl, PRILEVOCmd
+	public partial class FJY : UserControl, FJYCmd
 	{
 		/// <summary>
 		/// Lays out several entry pages; selection and text changes reuse the Leave handlers.
