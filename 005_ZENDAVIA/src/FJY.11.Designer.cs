@@ -414,6 +414,7 @@ namespace ZENDAVIA
 			_70_ZYSL_TextBox.Margin = new global::System.Windows.Forms.Padding(3, 3, 3, 14);
 			_70_ZYSL_TextBox.MaxLength = 16;
 			_70_ZYSL_TextBox.Name = "_70_ZYSL_TextBox";
+			_70_ZYSL_TextBox.Leave += _70_ZYSL_TextBox_Leave;
 			_70_ZYSL_TextBox.PasswordChar = '\0';
 			_70_ZYSL_TextBox.ScrollBars = global::System.Windows.Forms.ScrollBars.None;
 			_70_ZYSL_TextBox.SelectedText = "";
@@ -652,6 +653,7 @@ namespace ZENDAVIA
 			_72_JYSL_TextBox.Margin = new global::System.Windows.Forms.Padding(3, 3, 3, 14);
 			_72_JYSL_TextBox.MaxLength = 16;
 			_72_JYSL_TextBox.Name = "_72_JYSL_TextBox";
+			_72_JYSL_TextBox.Leave += _72_JYSL_TextBox_Leave;
 			_72_JYSL_TextBox.PasswordChar = '\0';
 			_72_JYSL_TextBox.ScrollBars = global::System.Windows.Forms.ScrollBars.None;
 			_72_JYSL_TextBox.SelectedText = "";

@@ -714,6 +714,7 @@ namespace ZENDAVIA
             this.GGYW_KYEDZY_SBSL_TextBox.Margin = new System.Windows.Forms.Padding(3, 3, 3, 14);
             this.GGYW_KYEDZY_SBSL_TextBox.MaxLength = 18;
             this.GGYW_KYEDZY_SBSL_TextBox.Name = "GGYW_KYEDZY_SBSL_TextBox";
+            this.GGYW_KYEDZY_SBSL_TextBox.Leave += new System.EventHandler(this.GGYW_KYEDZY_SBSL_TextBox_Leave);
             this.GGYW_KYEDZY_SBSL_TextBox.PasswordChar = '\0';
             this.GGYW_KYEDZY_SBSL_TextBox.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.GGYW_KYEDZY_SBSL_TextBox.SelectedText = "";

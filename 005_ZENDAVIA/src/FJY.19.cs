@@ -703,10 +703,6 @@ namespace ZENDAVIA
         [Description("托管单元编辑完成事件")]
         public event _7FTGDYLeaveHandler _7FTGDYLeave;
 
-        /// <summary>
-        /// No handler in this file raises this event, so hosts only get it if it is raised
-        /// elsewhere.
-        /// </summary>
         protected virtual void On_7FTGDYLeave(EventArgs e)
         {
             _7FTGDYLeaveHandler tempvalue = _7FTGDYLeave;
@@ -764,6 +760,7 @@ namespace ZENDAVIA
                     }
                 }
             }
+            On_7FTGDYLeave(e);
         }
 
         private void LTGDJXD_cbTGDY_Enter(object sender, EventArgs e)

@@ -247,6 +247,7 @@ namespace ZENDAVIA
             DJCG_ZTGCC_ZTGGS_TextBox.Margin = new System.Windows.Forms.Padding(3, 3, 3, 14);
             DJCG_ZTGCC_ZTGGS_TextBox.MaxLength = 32767;
             DJCG_ZTGCC_ZTGGS_TextBox.Name = "DJCG_ZTGCC_ZTGGS_TextBox";
+            DJCG_ZTGCC_ZTGGS_TextBox.Leave += DJCG_ZTGCC_ZTGGS_TextBox_Leave;
             DJCG_ZTGCC_ZTGGS_TextBox.PasswordChar = '\0';
             DJCG_ZTGCC_ZTGGS_TextBox.ScrollBars = System.Windows.Forms.ScrollBars.None;
             DJCG_ZTGCC_ZTGGS_TextBox.SelectedText = "";
@@ -481,6 +482,7 @@ namespace ZENDAVIA
             ZG_GFXZ_ComboBox.Location = new System.Drawing.Point(526, 134);
             ZG_GFXZ_ComboBox.Margin = new System.Windows.Forms.Padding(3, 3, 3, 14);
             ZG_GFXZ_ComboBox.Name = "ZG_GFXZ_ComboBox";
+            ZG_GFXZ_ComboBox.SelectedIndexChanged += ZG_GFXZ_ComboBox_SelectedIndexChanged;
             ZG_GFXZ_ComboBox.Size = new System.Drawing.Size(220, 24);
             ZG_GFXZ_ComboBox.TabIndex = 146;
             ZG_GFXZ_ComboBox.UseCustomBackColor = true;
@@ -642,6 +644,7 @@ namespace ZENDAVIA
             ZG_ZTGGS_TextBox.Margin = new System.Windows.Forms.Padding(3, 3, 3, 14);
             ZG_ZTGGS_TextBox.MaxLength = 32767;
             ZG_ZTGGS_TextBox.Name = "ZG_ZTGGS_TextBox";
+            ZG_ZTGGS_TextBox.Leave += ZG_ZTGGS_TextBox_Leave;
             ZG_ZTGGS_TextBox.PasswordChar = '\0';
             ZG_ZTGGS_TextBox.ScrollBars = System.Windows.Forms.ScrollBars.None;
             ZG_ZTGGS_TextBox.SelectedText = "";

@@ -811,6 +811,7 @@ namespace ZENDAVIA
                 }
             }
             this.R4_TGDY2_TextBox.TextChanged += R4_TGDY2_TextBox_Leave;
+            OnR4TGDY2Leave(e);
         }
         /// <summary>
         /// 转融通_转融通划拨界面_转融通专用托管单元编辑事件

@@ -605,6 +605,7 @@ namespace ZENDAVIA
             this.DJCG_ZQKSC_ZCSL_TextBox.Margin = new System.Windows.Forms.Padding(3, 3, 3, 14);
             this.DJCG_ZQKSC_ZCSL_TextBox.MaxLength = 16;
             this.DJCG_ZQKSC_ZCSL_TextBox.Name = "DJCG_ZQKSC_ZCSL_TextBox";
+            this.DJCG_ZQKSC_ZCSL_TextBox.Leave += new System.EventHandler(this.DJCG_ZQKSC_ZCSL_TextBox_Leave);
             this.DJCG_ZQKSC_ZCSL_TextBox.PasswordChar = '\0';
             this.DJCG_ZQKSC_ZCSL_TextBox.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.DJCG_ZQKSC_ZCSL_TextBox.SelectedText = "";

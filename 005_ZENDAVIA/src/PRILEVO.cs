@@ -262,6 +262,7 @@ namespace ZENDAVIA
 			_74_TQJE_TextBox.Margin = new Padding(3, 3, 3, 14);
 			_74_TQJE_TextBox.MaxLength = 18;
 			_74_TQJE_TextBox.Name = "_74_TQJE_TextBox";
+			_74_TQJE_TextBox.Leave += _74_TQJE_TextBox_Leave;
 			_74_TQJE_TextBox.PasswordChar = '\0';
 			_74_TQJE_TextBox.ScrollBars = ScrollBars.None;
 			_74_TQJE_TextBox.SelectedText = "";
@@ -486,6 +487,7 @@ namespace ZENDAVIA
 			_8C_FQSL_textBox.Margin = new Padding(3, 3, 3, 14);
 			_8C_FQSL_textBox.MaxLength = 32767;
 			_8C_FQSL_textBox.Name = "_8C_FQSL_textBox";
+			_8C_FQSL_textBox.Leave += _8C_FQSL_textBox_Leave;
 			_8C_FQSL_textBox.PasswordChar = '\0';
 			_8C_FQSL_textBox.ScrollBars = ScrollBars.None;
 			_8C_FQSL_textBox.SelectedText = "";
@@ -615,6 +617,7 @@ namespace ZENDAVIA
 			Import_ReturnButton.Theme = MetroThemeStyle.Blue;
 			Import_ReturnButton.UseSelectable = true;
 			Import_ReturnButton.Click += Import_ReturnButton_Click;
+			Import_ReturnButton.Click += Import_Returnbutton_Click;
 			Import_InnerGroupBox.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
 			Import_InnerGroupBox.Controls.Add(Import_SaveTempletLabelLink);
 			Import_InnerGroupBox.Controls.Add(Import_OpenFileButton);
