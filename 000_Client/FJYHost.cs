@@ -39,6 +39,7 @@ namespace MISAREN.Client
             var fjy = new FJY { Name = "FJY" };
             var page = form.AddPart("非交易", fjy, "FJY");
             FJYCmd cmd = fjy;
+            StopLoggingCellFormatting(fjy);
             FillCodeTables(fjy);
             form.AddPages(page, Pages, i => fjy.SelectedIndex = i);
             var types = form.AddPages(page, Types, i =>
@@ -57,6 +58,17 @@ namespace MISAREN.Client
             form.AddCommand(page, "BindColumns", () => cmd.BindColumns(fjy.CurrentYW));
             form.AddCommand(page, "ResetTab", () => cmd.ResetTab(fjy.CurrentYW));
             form.AddCommand(page, "下一步", () => cmd.FJYStepViewerMoveToNextState());
+        }
+
+        /// <summary>
+        /// 列表的 List*DGVCellFormattingEvent 在每次绘制每个单元格时都触发，写入日志窗格会使界面卡死：
+        /// 撤掉 AddPart 为它们挂的日志处理（字段式事件的后备字段与事件同名）。
+        /// </summary>
+        static void StopLoggingCellFormatting(FJY fjy)
+        {
+            foreach (var ev in typeof(FJY).GetEvents())
+                if (ev.EventHandlerType == typeof(FJY.ListDGVCellFormattingHandler))
+                    typeof(FJY).GetField(ev.Name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(fjy, null);
         }
 
         /// <summary>给各录入页的证券代码框和托管单元框填入代码表（宿主的职责）。</summary>
