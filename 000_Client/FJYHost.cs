@@ -30,6 +30,16 @@ namespace MISAREN.Client
             2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 1, 1, 18, 19, 20, 21, 22, 23, 24, 25, 1, 1, 28, 29, 30, 31, 32, 33, 34, 35, 36, 37, 38, 39
         };
 
+        const int ImportPage = 26;
+        /// <summary>有批量导入模板的业务：放弃认购、转融通证券划拨、基金专户申购/赎回/行情/折算率。</summary>
+        static readonly int[] ImportTypes = { 23, 17, 28, 29, 30, 31 };
+
+        static void OpenForm(FJY fjy)
+        {
+            ((FJYCmd)fjy).ResetTab(fjy.CurrentYW);
+            fjy.SelectedIndex = FormPage[fjy.CurrentYW];
+        }
+
         /// <summary>后台代码表的替身：证券代码和托管单元，格式“代码+两个空格+简称”（控件从第 8 个字符取简称）。</summary>
         static readonly string[] Securities = { "600000  浦发银行", "600036  招商银行", "000001  平安银行", "510050  上证50ETF" };
         static readonly string[] CustodyUnits = { "123456  一号托管单元", "234567  二号托管单元", "345678  三号托管单元" };
@@ -50,10 +60,32 @@ namespace MISAREN.Client
                 cmd.InitFJYListTabs(fjy.Step_Fill_Checked, fjy.Step_Check_Checked, fjy.Step_Auth_Check, fjy.Step_Send_Check);
                 cmd.BindColumns(i);
                 cmd.ResetTab(i);
+                fjy.ImportButton.Visible = System.Array.IndexOf(ImportTypes, i) >= 0;
                 fjy.SelectedIndex = 1;
             });
             types.Name = "Types";
-            form.AddCommand(page, "录入页", () => { cmd.ResetTab(fjy.CurrentYW); fjy.SelectedIndex = FormPage[fjy.CurrentYW]; });
+
+            // 宿主对控件事件的处理：录入打开当前业务的录入页，导入打开导入页，下一步推进步骤视图，
+            // 步骤视图按流程定制页的设置选步骤模式。
+            fjy.FillClick += (s, e) => OpenForm(fjy);
+            fjy.ImportClick += (s, e) => fjy.SelectedIndex = ImportPage;
+            fjy.ButtonNextStepClick += (s, e) => cmd.FJYStepViewerMoveToNextState();
+            fjy.FJYGetStepsEvent += (out bool fill, out bool check, out bool auth, out bool send, out bool copyFill, out bool reSend) =>
+            {
+                fill = fjy.Step_Fill_Checked; check = fjy.Step_Check_Checked; auth = fjy.Step_Auth_Check; send = fjy.Step_Send_Check;
+                copyFill = fjy.Step_CopyFill_Check; reSend = fjy.Step_ReSend_Check;
+                return 0;
+            };
+            // 设计器隐藏、控件未另行公开的按钮由宿主显示：列表的查找和全部发送，录入页的重置。
+            // 查找框和按钮所在的标题栏隐藏着且盖住状态页签，故把它们移到列表按钮行、全部发送右侧。
+            foreach (string name in new[] { "List_Search_Text", "List_Search_Button", "List_SendAll_Button", "_8C_Reset_button", "MXGFHZ_RESET_button", "GFBDSB_RESET_button" })
+                fjy.Controls.Find(name, true)[0].Visible = true;
+            Control sendAll = fjy.SendAllButton, searchText = fjy.Controls.Find("List_Search_Text", true)[0], searchButton = fjy.Controls.Find("List_Search_Button", true)[0];
+            searchText.Parent = searchButton.Parent = sendAll.Parent;
+            searchText.Anchor = searchButton.Anchor = sendAll.Anchor;
+            searchText.Location = new System.Drawing.Point(sendAll.Right + 20, sendAll.Top + 3);
+            searchButton.Location = new System.Drawing.Point(searchText.Right + 5, sendAll.Top + 3);
+            form.AddCommand(page, "录入页", () => OpenForm(fjy));
             form.AddCommand(page, "InitFJYListTabs", () => cmd.InitFJYListTabs(fjy.Step_Fill_Checked, fjy.Step_Check_Checked, fjy.Step_Auth_Check, fjy.Step_Send_Check));
             form.AddCommand(page, "BindColumns", () => cmd.BindColumns(fjy.CurrentYW));
             form.AddCommand(page, "ResetTab", () => cmd.ResetTab(fjy.CurrentYW));
