@@ -43,6 +43,11 @@ namespace MISAREN.Client
         /// <summary>后台代码表的替身：证券代码和托管单元，格式“代码+两个空格+简称”（控件从第 8 个字符取简称）。</summary>
         static readonly string[] Securities = { "600000  浦发银行", "600036  招商银行", "000001  平安银行", "510050  上证50ETF" };
         static readonly string[] CustodyUnits = { "123456  一号托管单元", "234567  二号托管单元", "345678  三号托管单元" };
+        /// <summary>下拉框的代码表替身（股份性质、流通类型、变更原因、结算币种），控件自带选项的下拉框不动。</summary>
+        static readonly string[] ShareTypes = { "无限售流通股", "IPO后限售股", "股权激励限售股", "IPO前限售股" };
+        static readonly string[] ListingTypes = { "上市", "未上市", "限售" };
+        static readonly string[] ChangeReasons = { "交易买入", "交易卖出", "非交易过入", "非交易过出", "配股", "其他" };
+        static readonly string[] Currencies = { "人民币" };
 
         public static void Add(MainForm form)
         {
@@ -114,6 +119,14 @@ namespace MISAREN.Client
                 else if (c is ComboBox) source = ((ComboBox)c).AutoCompleteCustomSource;
                 if (source != null && name.Contains("ZQDM")) source.AddRange(Securities);
                 else if (source != null && name.Contains("TGDY")) source.AddRange(CustodyUnits);
+                var combo = c as ComboBox;
+                if (combo != null && combo.Items.Count == 0)
+                {
+                    if (name.Contains("GFXZ")) combo.Items.AddRange(ShareTypes);
+                    else if (name.Contains("LTLX")) combo.Items.AddRange(ListingTypes);
+                    else if (name.Contains("BGYY")) combo.Items.AddRange(ChangeReasons);
+                    else if (name.Contains("JSBZ")) combo.Items.AddRange(Currencies);
+                }
                 FillCodeTables(c);
             }
         }
