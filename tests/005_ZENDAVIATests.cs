@@ -8,6 +8,9 @@ using Xunit;
 using MISAREN.UI;
 using ZENDAVIA;
 
+// 各测试类都在界面线程外建窗体；并行时 libgdiplus 会崩溃（SIGSEGV），故整个测试程序集串行运行。
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MISAREN.Tests
 {
     /// <summary>005_ZENDAVIA：主程序承载的非交易控件 FJY 的各项工作。</summary>
