@@ -9,7 +9,7 @@ namespace ZENDAVIA
         /// 在 All/Filled/Checked/Authed/Sent/Done/Cancel 七个列表中显示指定列并设置列标题。
         /// BindColumns 已先隐藏全部列；各阶段表的复核/授权/发送人列由 BindColumns 按流程页签再设置。
         /// </summary>
-        /// <param name="columns">列名后缀（如 "ZQDM"）与列标题，标题为 null 时保留设计器中的标题</param>
+        /// <param name="columns">列名后缀（如 "ZQDM"）与列标题</param>
         private void ShowFJYColumns(string[,] columns)
         {
             DataGridView[] grids = { List_All_DGV, List_Filled_DGV, List_Checked_DGV, List_Authed_DGV, List_Sent_DGV, List_Done_DGV, List_Cancel_DGV };
@@ -19,9 +19,8 @@ namespace ZENDAVIA
                 for (int i = 0; i < columns.GetLength(0); i++)
                 {
                     DataGridViewColumn column = grids[g].Columns[prefixes[g] + "_" + columns[i, 0]];
-                    if (column == null) continue;
                     column.Visible = true;
-                    if (columns[i, 1] != null) column.HeaderText = columns[i, 1];
+                    column.HeaderText = columns[i, 1];
                 }
                 // 录入人和录入时间在各表都显示
                 grids[g].Columns[prefixes[g] + "_filler"].Visible = true;
