@@ -28,6 +28,7 @@ namespace MISAREN.Client
             InfoHost.Add(this);
             ClearHost.Add(this);
             NoticeHost.Add(this);
+            FJYHost.Add(this);
         }
 
         #region 日志

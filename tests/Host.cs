@@ -3,6 +3,9 @@ using System.Linq;
 using System.Windows.Forms;
 using MISAREN.Client;
 
+// WinForms 和 libgdiplus 在 Mono 下不能多线程同时使用：测试逐个运行
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MISAREN.Tests
 {
     /// <summary>测试助手：像用户一样从主程序开始。</summary>
