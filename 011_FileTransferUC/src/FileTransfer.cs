@@ -21,6 +21,9 @@ namespace FileTransferUC
         private Label Label1;
         private Label Label3;
         private long fileSize;
+        private readonly long GBYTE = 1024L * 1024 * 1024;
+        private readonly long MBYTE = 1024L * 1024;
+        private readonly long KBYTE = 1024L;
         private PictureBox Book_Button;
         private DataGridViewProcessColumn dataGridViewProcessColumn1;
         private DataGridViewProcessColumn dataGridViewProcessColumn2;
