@@ -18,7 +18,7 @@ namespace MISAREN.Client
             form.AddPages(page, new[] { "文件传输", "任务定制", "进度查看", "任务列表", "执行情况" }, i => transfer.SelectedIndex = i);
             form.AddCommand(page, "上传模式", () => transfer.OpMode = 0);
             form.AddCommand(page, "下载模式", () => transfer.OpMode = 1);
-            form.AddCommand(page, "本地目录", () => { transfer.LocalPath = ProgramFolder(); cmd.ShowLocalDictionary(ProgramFolder()); });
+            form.AddCommand(page, "本地目录", () => cmd.ShowLocalDictionary(ProgramFolder()));
             form.AddCommand(page, "远程文件", () => cmd.ShowRemoteFileList(RemoteFiles(null)));
 
             #region 宿主对事件的应答：刷新远程列表、打开任务定制页、重读替身数据
@@ -35,7 +35,7 @@ namespace MISAREN.Client
             transfer.TodayRefreshClick += (s, e) => form.LoadData(transfer, "FileTransfer");
             #endregion
 
-            transfer.LocalPath = ProgramFolder();
+            transfer.OpMode = 1;
             cmd.ShowLocalDictionary(ProgramFolder());
             cmd.ShowRemoteFileList(RemoteFiles(null));
         }

@@ -188,9 +188,9 @@ namespace FileTransferUC
                 }
                 else if (local_ListView.SelectedItems[0].ImageIndex == 0)//目录
                 {
-                    // The child path is built by joining with a backslash; FullName then
-                    // normalises it before it is written back to the box.
-                    DirectoryInfo directoryInfo = new DirectoryInfo(this.localPath_TextBox.Text + @"\" + local_ListView.SelectedItems[0].Text);
+                    // The child path is built by joining with the platform's separator; FullName
+                    // then normalises it before it is written back to the box.
+                    DirectoryInfo directoryInfo = new DirectoryInfo(Path.Combine(this.localPath_TextBox.Text, local_ListView.SelectedItems[0].Text));
                     if (directoryInfo == null)
                     {
                         showDirectory("");

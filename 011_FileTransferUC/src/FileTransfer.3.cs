@@ -451,10 +451,10 @@ namespace FileTransferUC
 
         private void remote_ListView_ColumnWidthChanged(object sender, ColumnWidthChangedEventArgs e)
         {
-            // In upload mode (OpMode 0), columns 3 to 6 of the remote list are held at the widths
+            // In upload mode (OpMode 0), columns 3 to 7 of the remote list are held at the widths
             // in uploadSize, so any drag on them snaps back. Other modes and columns can be
             // resized freely.
-            if (((this.OpMode == 0) && (e.ColumnIndex > 2)) && ((e.ColumnIndex < 7) && (this.remote_ListView.Columns[e.ColumnIndex].Width != this.uploadSize[e.ColumnIndex])))
+            if (((this.OpMode == 0) && (e.ColumnIndex > 2)) && ((e.ColumnIndex < 8) && (this.remote_ListView.Columns[e.ColumnIndex].Width != this.uploadSize[e.ColumnIndex])))
             {
                 // The handler is detached while the width is reset, because setting Width raises
                 // ColumnWidthChanged again and would re-enter this method.

@@ -220,8 +220,9 @@ namespace FileTransferUC
 
         public void ShowLocalDictionary(string localPath)
         {
-            // Forwards to showDirectory with the path exactly as given. LocalPath and the path
-            // text box are not updated here.
+            // Forwards to showDirectory with the path exactly as given, and puts the same path
+            // into the path text box, which folder navigation reads.
+            this.localPath_TextBox.Text = localPath;
             this.showDirectory(localPath);
         }
 
@@ -288,6 +289,12 @@ namespace FileTransferUC
                     // In upload mode the remote list has no context menu, so the download and book
                     // entries cannot be reached from it.
                     this.Remote_ListView.ContextMenuStrip = null;
+                    // Set entries 5 to 7 of the width cache to 0 before the columns below are
+                    // hidden: setting a width raises ColumnWidthChanged, whose snap-back restores
+                    // widths from uploadSize and would otherwise show the hidden columns again.
+                    this.uploadSize[5] = 0;
+                    this.uploadSize[6] = 0;
+                    this.uploadSize[7] = 0;
                     // A width of 0 with empty header text hides these columns in upload mode. The
                     // columns stay in the list, so sub-item indexes do not shift between modes.
                     this.remote_status.Width = 0;
@@ -296,12 +303,6 @@ namespace FileTransferUC
                     this.remote_download.Text = "";
                     this.remote_book.Width = 0;
                     this.remote_book.Text = "";
-                    // Keep entries 5 to 7 of the width cache in line with the status, download and
-                    // book columns hidden above. Anything that restores widths from uploadSize
-                    // would otherwise show the hidden columns again.
-                    this.uploadSize[5] = 0;
-                    this.uploadSize[6] = 0;
-                    this.uploadSize[7] = 0;
                 }
                 else if (value == 1)
                 {
