@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Linq;
 using MISAREN.DCOM.Entity;
 using MISAREN.UI.MetroUI;
 
@@ -327,7 +328,9 @@ namespace FileTransferUC
                 }
             }
 
-            if (this.local_ListView.Items.Count == 0)
+            // The kept drive and parent rows are not results: the search is empty when no
+            // folder or file row is left.
+            if (this.local_ListView.Items.Cast<ListViewItem>().All(item => item.SubItems.Count == 1))
             {
                 MetroMessageBox.Show(this,"搜索结果为空！", 211);
             }
