@@ -9,6 +9,9 @@ using MISAREN.Client;
 using MISAREN.DCOM.Entity;
 using Xunit;
 
+// WinForms 在 Mono 上不能多线程并发使用：测试类一个接一个地运行（tests/xunit.runner.json 没有复制到输出目录，不起作用）。
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MISAREN.Tests
 {
     /// <summary>011_FileTransferUC：文件传输控件，像用户一样从主程序的“文件传输”页开始。</summary>
