@@ -25,8 +25,17 @@ namespace MISAREN.Client
             transfer.RefreshList += (s, e) => cmd.ShowRemoteFileList(RemoteFiles(null));
             transfer.RemoteSearch += (s, e) => cmd.ShowRemoteFileList(RemoteFiles(null));
             transfer.DatePick += (s, e) => cmd.ShowRemoteFileList(RemoteFiles(transfer.PickedTime.Date));
-            transfer.Book += (s, e) => OpenTaskForm(transfer, 0, transfer.Remote_ListView.SelectedItems.Count > 0 ? transfer.Remote_ListView.SelectedItems[0].Text : "");
-            transfer.ProgressBook += (s, e) => OpenTaskForm(transfer, 0, Convert.ToString(transfer.ProgressDGV.Rows[e.RowIndex].Cells["Progress_FileName"].Value));
+            transfer.Book += (s, e) =>
+            {
+                OpenTaskForm(transfer, 0, transfer.Remote_ListView.SelectedItems.Count > 0 ? transfer.Remote_ListView.SelectedItems[0].Text : "");
+                transfer.BookDirection = 'D';
+            };
+            transfer.ProgressBook += (s, e) =>
+            {
+                DataGridViewRow row = transfer.ProgressDGV.Rows[e.RowIndex];
+                OpenTaskForm(transfer, 0, Convert.ToString(row.Cells["Progress_FileName"].Value));
+                transfer.BookDirection = Convert.ToString(row.Cells["Progress_Direction"].Value) == "U" ? 'U' : 'D';
+            };
             transfer.BookAddClick += (s, e) => OpenTaskForm(transfer, 0, "");
             transfer.BookModClick += (s, e) => OpenTaskForm(transfer, 1, null);
             transfer.BookTaskReturn += (s, e) => transfer.SelectedIndex = 3;
@@ -91,6 +100,9 @@ namespace MISAREN.Client
                 transfer.BookDirection = Cell(row, "Direction") == "U" ? 'U' : 'D';
                 transfer.BookFileName = Cell(row, "FileName");
                 transfer.BookPath = Cell(row, "FilePath");
+                DateTime date;
+                if (DateTime.TryParse(Cell(row, "BeginDate"), out date)) transfer.BookBeginDate = date;
+                if (DateTime.TryParse(Cell(row, "EndDate"), out date)) transfer.BookEndDate = date;
                 transfer.BookWeekDay = Cell(row, "WeekDays");
                 transfer.BookTaskType = Cell(row, "TaskType") == "0" ? 0 : 1;
                 transfer.BookHasTimeLimit = Cell(row, "HasTimeLimit") == "True";
