@@ -29,6 +29,7 @@ namespace MISAREN.Client
             ClearHost.Add(this);
             NoticeHost.Add(this);
             FJYHost.Add(this);
+            FileTransferHost.Add(this);
         }
 
         #region 日志
