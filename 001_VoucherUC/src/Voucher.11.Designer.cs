@@ -15,7 +15,7 @@ namespace VoucherUC
 			if (StepHandinClick != null)
 				StepHandinClick(this,e);
 		}
-		partial void Step_Handin_Click (object sender, System.EventArgs e) {OnStepHandinClick (e);}
+		private void Step_Handin_Click (object sender, System.EventArgs e) {OnStepHandinClick (e);}
 
 
 
@@ -32,7 +32,7 @@ namespace VoucherUC
 			get { return Step_Check_CheckBox.Checked; }
 			set { Step_Check_CheckBox.Checked = value; }
 		}
-		partial void Step_Check_CheckBox_CheckedChanged (object sender, System.EventArgs e) {Step_GroupBox3.Enabled = Step_Check_CheckBox.Checked;}
+		private void Step_Check_CheckBox_CheckedChanged (object sender, System.EventArgs e) {Step_GroupBox3.Enabled = Step_Check_CheckBox.Checked;}
 
 
 
@@ -68,7 +68,7 @@ namespace VoucherUC
 
 
 
-		partial void Account_DGV_MouseDown (object sender, System.Windows.Forms.MouseEventArgs e) {Account_DGV.ContextMenuStrip = Account_ContextMenu;}
+		private void Account_DGV_MouseDown (object sender, System.Windows.Forms.MouseEventArgs e) {Account_DGV.ContextMenuStrip = Account_ContextMenu;}
 
 
 
@@ -99,7 +99,7 @@ namespace VoucherUC
 			if (AccountAddClick != null)
 				AccountAddClick(this,e);
 		}
-		partial void Account_Add_Button_Click (object sender, System.EventArgs e) {ACInfo_JSZH_comboBox.Enabled = true; OnAccountAddClick (e);}
+		private void Account_Add_Button_Click (object sender, System.EventArgs e) {ACInfo_JSZH_comboBox.Enabled = true; OnAccountAddClick (e);}
 
 
 		[global::System.ComponentModel.Description("按下添加结算账户按钮时")]
@@ -109,7 +109,7 @@ namespace VoucherUC
 			if (KSCAccountAddClick != null)
 				KSCAccountAddClick(this,e);
 		}
-		partial void KSCAccount_Add_Button_Click (object sender, System.EventArgs e) {OnKSCAccountAddClick (e);}
+		private void KSCAccount_Add_Button_Click (object sender, System.EventArgs e) {OnKSCAccountAddClick (e);}
 
 
 		[global::System.ComponentModel.Description("按下编辑结算账户按钮时")]
@@ -119,7 +119,7 @@ namespace VoucherUC
 			if (AccountModClick != null)
 				AccountModClick(this,e);
 		}
-		partial void Account_Mod_Button_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null){ACInfo_JSZH_comboBox.Enabled = false; OnAccountModClick (e);}}
+		private void Account_Mod_Button_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null){ACInfo_JSZH_comboBox.Enabled = false; OnAccountModClick (e);}}
 
 
 
@@ -130,8 +130,8 @@ namespace VoucherUC
 			if (KSCAccountModClick != null)
 				KSCAccountModClick(this,e);
 		}
-		partial void KSCAccount_Mod_Button_Click (object sender, System.EventArgs e) {if (KSCAccount_DGV.CurrentRow != null){OnKSCAccountModClick (e);}}
-		partial void Account_DGV_DoubleClick (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountModClick (e);}
+		private void KSCAccount_Mod_Button_Click (object sender, System.EventArgs e) {if (KSCAccount_DGV.CurrentRow != null){OnKSCAccountModClick (e);}}
+		private void Account_DGV_DoubleClick (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountModClick (e);}
 
 
 
@@ -142,7 +142,7 @@ namespace VoucherUC
 			if (AccountDelClick != null)
 				AccountDelClick(this,e);
 		}
-		partial void Account_Del_Button_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountDelClick (e);}
+		private void Account_Del_Button_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountDelClick (e);}
 
 
 		[global::System.ComponentModel.Description("按下删除结算账户按钮时")]
@@ -152,13 +152,13 @@ namespace VoucherUC
 			if (KSCAccountDelClick != null)
 				KSCAccountDelClick(this,e);
 		}
-		partial void KSCAccount_Del_Button_Click (object sender, System.EventArgs e) {if (KSCAccount_DGV.CurrentRow != null) OnKSCAccountDelClick (e);}
+		private void KSCAccount_Del_Button_Click (object sender, System.EventArgs e) {if (KSCAccount_DGV.CurrentRow != null) OnKSCAccountDelClick (e);}
 
-		partial void ToolStripMenuItem添加账户_Click (object sender, System.EventArgs e) {OnAccountAddClick (e);}
+		private void ToolStripMenuItem添加账户_Click (object sender, System.EventArgs e) {OnAccountAddClick (e);}
 
-		partial void ToolStripMenuItem编辑账户_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountModClick (e);}
+		private void ToolStripMenuItem编辑账户_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountModClick (e);}
 
-		partial void ToolStripMenuItem删除账户_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountDelClick (e);}
+		private void ToolStripMenuItem删除账户_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountDelClick (e);}
 
 		public MISAREN.UI.MetroUI.Controls.MetroComboBox ACInfo_JSZH_ComboBox{
 			get{return this.ACInfo_JSZH_comboBox;}
@@ -274,7 +274,7 @@ namespace VoucherUC
 			if (ACInfoZHLXChanged != null)
 				ACInfoZHLXChanged(this,e);
 		}
-		partial void ACInfo_ZHLX_Combo_SelectedValueChanged (object sender, System.EventArgs e) {OnACInfoZHLXChanged (e);}
+		private void ACInfo_ZHLX_Combo_SelectedValueChanged (object sender, System.EventArgs e) {OnACInfoZHLXChanged (e);}
 
 
 
@@ -307,7 +307,7 @@ namespace VoucherUC
 			if (ACInfoHandinClick != null)
 				ACInfoHandinClick(this,e);
 		}
-		partial void ACInfo_Handin_Button_Click (object sender, System.EventArgs e) {OnACInfoHandinClick (e);}
+		private void ACInfo_Handin_Button_Click (object sender, System.EventArgs e) {OnACInfoHandinClick (e);}
 
 
 		[global::System.ComponentModel.Description("按下账户信息提交按钮时")]
@@ -317,11 +317,11 @@ namespace VoucherUC
 			if (KSCACInfoHandinClick != null)
 				KSCACInfoHandinClick(this,e);
 		}
-		partial void KSCACInfo_Handin_Button_Click (object sender, System.EventArgs e) {OnKSCACInfoHandinClick (e);}
+		private void KSCACInfo_Handin_Button_Click (object sender, System.EventArgs e) {OnKSCACInfoHandinClick (e);}
 
-		partial void ACInfo_Return_Button_Click (object sender, System.EventArgs e) {Main_TabControl.SelectedIndex = 4;}
+		private void ACInfo_Return_Button_Click (object sender, System.EventArgs e) {Main_TabControl.SelectedIndex = 4;}
 
-		partial void ACInfo_JSZH_comboBox_SelectedIndexChanged (object sender, System.EventArgs e)
+		private void ACInfo_JSZH_comboBox_SelectedIndexChanged (object sender, System.EventArgs e)
 		{
 			string selectAC = ACInfo_JSZH_ComboBox.Text;
 			if (ACInfoMap.ContainsKey(selectAC))
@@ -351,7 +351,7 @@ namespace VoucherUC
 			}
 		}
 
-		partial void Bank_DGV_MouseDown (object sender, System.Windows.Forms.MouseEventArgs e) {Bank_DGV.ContextMenuStrip = Bank_ContextMenu;}
+		private void Bank_DGV_MouseDown (object sender, System.Windows.Forms.MouseEventArgs e) {Bank_DGV.ContextMenuStrip = Bank_ContextMenu;}
 
 
 
@@ -375,7 +375,7 @@ namespace VoucherUC
 			if (BankAddClick != null)
 				BankAddClick(this,e);
 		}
-		partial void Bank_Add_Button_Click (object sender, System.EventArgs e) {BankInfo_SKYHZH_comboBox.Enabled = true;BankInfo_ZHLX_Combo.Enabled =true; OnBankAddClick (e);}
+		private void Bank_Add_Button_Click (object sender, System.EventArgs e) {BankInfo_SKYHZH_comboBox.Enabled = true;BankInfo_ZHLX_Combo.Enabled =true; OnBankAddClick (e);}
 
 
 
@@ -386,7 +386,7 @@ namespace VoucherUC
 			if (BankModClick != null)
 				BankModClick(this,e);
 		}
-		partial void Bank_Mod_Button_Click (object sender, System.EventArgs e) {if (Bank_DGV.CurrentRow != null){BankInfo_SKYHZH_comboBox.Enabled = false;BankInfo_ZHLX_Combo.Enabled = false; OnBankModClick (e);}}
-		partial void Bank_DGV_DoubleClick (object sender, System.EventArgs e) {if (Bank_DGV.CurrentRow != null) OnBankModClick (e);}
+		private void Bank_Mod_Button_Click (object sender, System.EventArgs e) {if (Bank_DGV.CurrentRow != null){BankInfo_SKYHZH_comboBox.Enabled = false;BankInfo_ZHLX_Combo.Enabled = false; OnBankModClick (e);}}
+		private void Bank_DGV_DoubleClick (object sender, System.EventArgs e) {if (Bank_DGV.CurrentRow != null) OnBankModClick (e);}
 	}
 }

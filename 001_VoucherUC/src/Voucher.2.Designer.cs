@@ -5,6 +5,15 @@ namespace VoucherUC {
     using System.Windows.Forms;
 
     public partial class Voucher : UserControl {
+        private FillHZLXComboBoxSelectedIndexChangedEventHandler bi;
+        private DlgImportDGVCellFormatting bj;
+        private FillBFJZHTextChanged bk;
+        private FillYHZHTextChanged bl;
+        private FillAddClickEventHandler bm;
+        private CopyReturnClickHandler bn;
+        private CopyHandinClickHandler bo;
+        private ListReturnClickHandler bp;
+
         [Description("撤单事件")]
         public event FillAddClickEventHandler CancelClick {
             add { bm += value; }

@@ -59,7 +59,7 @@ namespace VoucherUC
             this.List_DGV.AutoGenerateColumns = false;
 
             // Each entry pairs a business type code (key) with its display text (value). Both
-            // combos bind to this same list, which is why DisplayMember and ValueMember use
+            // combos bind to copies of this list, which is why DisplayMember and ValueMember use
             // "value" and "key": those are the DictionaryEntry property names, matched
             // case-insensitively by Windows Forms binding.
             ArrayList ywlxsqList = new ArrayList();
@@ -68,10 +68,7 @@ namespace VoucherUC
             ywlxsqList.Add(new DictionaryEntry("4030", "参与人跨市场划拨"));
             ywlxsqList.Add(new DictionaryEntry("4050", "深圳资金账户间划转"));
             ywlxsqList.Add(new DictionaryEntry("4340", "代收付账户跨市场划拨"));
-            // Both combos share one ArrayList as their DataSource. Binding on a form shares a
-            // currency manager per data source, so changing the selection in one combo can move
-            // the other as well.
-            this.ZJHB_YWLX_SQ = ywlxsqList;
+            ZJHB_YWLX_SQ = ywlxsqList;
 
             this.Fill_HZLX_Combo.DataSource = ZJHB_YWLX_SQ;
             this.Fill_HZLX_Combo.DisplayMember = "value";
@@ -80,7 +77,7 @@ namespace VoucherUC
             // DataSource assigned first, and it throws if the list has fewer than two entries.
             this.Fill_HZLX_Combo.SelectedIndex = 1;
 
-            this.Check_HZLX_Combo.DataSource = ZJHB_YWLX_SQ;
+            this.Check_HZLX_Combo.DataSource = new ArrayList(ZJHB_YWLX_SQ);
             this.Check_HZLX_Combo.DisplayMember = "value";
             this.Check_HZLX_Combo.ValueMember = "key";
             this.Check_HZLX_Combo.SelectedIndex = 1;
@@ -357,7 +354,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void FillHandinClickEventHandler(object sender, System.EventArgs e);
 
         /// <summary>
         /// 提交按钮的Click事件句柄
@@ -397,7 +393,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void DlgFillFilledDGVCellFormatting(object sender, DataGridViewCellFormattingEventArgs e);
 
         /// <summary>
         /// 设置已填款项DataGridView的CellFormatting事件句柄
@@ -434,7 +429,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void DlgCheckFilledDGVCellFormatting(object sender, DataGridViewCellFormattingEventArgs e);
 
         /// <summary>
         /// 设置已核款项DataGridView的CellFormatting事件句柄
@@ -468,7 +462,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void DlgCheckCheckedDGVCellFormatting(object sender, DataGridViewCellFormattingEventArgs e);
 
         /// <summary>
         /// 设置已核办款项DataGridView的CellFormatting事件句柄
@@ -502,7 +495,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void DlgAuthCheckedDGVCellFormatting(object sender, DataGridViewCellFormattingEventArgs e);
 
         /// <summary>
         /// 设置已核款项DataGridView的CellFormatting事件句柄
@@ -536,7 +528,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void DlgAuthAuthedDGVCellFormatting(object sender, DataGridViewCellFormattingEventArgs e);
 
         /// <summary>
         /// 设置已核办款项DataGridView的CellFormatting事件句柄
@@ -584,7 +575,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void FillAddClickEventHandler(object sender, System.EventArgs e);
 
         /// <summary>
         /// 添加按钮的Click事件句柄
@@ -604,7 +594,6 @@ namespace VoucherUC
             }
         }
 
-        public delegate void CheckBFJZHTextChanged(object sender, System.EventArgs e);
 
         public event CheckBFJZHTextChanged OnCheckBFJZHTextChanged;
 
@@ -620,7 +609,6 @@ namespace VoucherUC
             }
         }
 
-        public delegate void CheckYHZHTextChanged(object sender, System.EventArgs e);
 
         public event CheckYHZHTextChanged OnCheckYHZHTextChanged;
 
@@ -702,7 +690,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void FillModClickEventHandler(object sender, System.EventArgs e);
 
         /// <summary>
         /// 修改按钮的Click事件句柄
@@ -763,7 +750,6 @@ namespace VoucherUC
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void FillDelClickEventHandler(object sender, System.EventArgs e);
 
         /// <summary>
         /// 删除按钮的Click事件句柄

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-using MISAREN.UI.Common;
-using MISAREN.UI.GlobalMethod;
 
 namespace VoucherUC
 {

@@ -26,8 +26,8 @@ namespace VoucherUC
         {
             // Raising the event with no subscribers does nothing. Derived controls can override
             // this to act before or instead of the event.
-            if( OperatorHandinButtonClick != null ) 
-                OperatorHandinButtonClick( this, e );
+            if( OperatorHandinClick != null ) 
+                OperatorHandinClick( this, e );
         }
 
         /// <summary>
