@@ -413,6 +413,7 @@ namespace VoucherUC
             this.Send_History_DTP.Size = new System.Drawing.Size(126, 27);
             this.Send_History_DTP.TabIndex = 57;
             this.Send_History_DTP.Visible = false;
+            this.Send_History_DTP.CloseUp += new System.EventHandler(this.Send_History_DTP_CloseUp);
             // 
             // Send_History_Radio
             // 
@@ -425,6 +426,7 @@ namespace VoucherUC
             this.Send_History_Radio.Text = "历史划款（当月）";
             this.Send_History_Radio.UseSelectable = true;
             this.Send_History_Radio.Visible = false;
+            this.Send_History_Radio.Click += new System.EventHandler(this.Send_History_Radio_Click);
             // 
             // Send_Today_Radio
             // 
@@ -439,6 +441,7 @@ namespace VoucherUC
             this.Send_Today_Radio.Text = "今日划款";
             this.Send_Today_Radio.UseSelectable = true;
             this.Send_Today_Radio.Visible = false;
+            this.Send_Today_Radio.Click += new System.EventHandler(this.Send_Today_Radio_Click);
             // 
             // Send_Send_Button
             // 
@@ -965,6 +968,7 @@ namespace VoucherUC
             this.Send_Done_DGV.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Send_Done_DGV_CellContentClick);
             this.Send_Done_DGV.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.Send_Done_DGV_CellFormatting);
             this.Send_Done_DGV.Enter += new System.EventHandler(this.Send_Done_TabPage_Enter);
+            this.Send_Done_DGV.DoubleClick += new System.EventHandler(this.Send_Done_DGV_DoubleClick);
             // 
             // Send_Done_Cancel
             // 

@@ -246,6 +246,7 @@ namespace VoucherUC
             this.Send_Sent_DGV.TabIndex = 18;
             this.Send_Sent_DGV.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.Send_Sent_DGV_CellFormatting);
             this.Send_Sent_DGV.Enter += new System.EventHandler(this.Send_Sent_TabPage_Enter);
+            this.Send_Sent_DGV.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Send_Sent_DGV_MouseDown);
             // 
             // Send_Sent_LSNo
             // 

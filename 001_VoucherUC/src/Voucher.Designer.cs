@@ -386,10 +386,10 @@ namespace VoucherUC
             Check_YHZH_Combo.SelectedIndex = 0;
             Check_BFJZH_Combo.Focus();
 
-            Fill_HYDH_Label.Visible = false;
-            Fill_HYDH_Text.Visible = false;
-            Fill_JYRQ_Label.Visible = false;
-            Fill_JYRQ_DTP.Visible = false;
+            Check_HYDH_Label.Visible = false;
+            Check_HYDH_Text.Visible = false;
+            Check_JYRQ_Label.Visible = false;
+            Check_JYRQ_DTP.Visible = false;
             OnCheckCheckClick(e);
         }
 
