@@ -46,8 +46,8 @@ namespace MISAREN.Client
             v.BankInfo_ZHLX_ComboBox.Items.AddRange(new[] { "银行账户", "跨市场上海账户", "跨市场北京账户" });
             foreach (ComboBox c in new ComboBox[] { v.Fill_YWLB_Combox, v.Check_YWLB_Combox })
             {
-                c.Items.Add(new DictionaryEntry("01", "RTGS 实时划款"));
-                c.Items.Add(new DictionaryEntry("02", "普通划款"));
+                c.Items.Add(new DictionaryEntry("01", "普通划款"));
+                c.Items.Add(new DictionaryEntry("02", "RTGS 实时划款"));
                 c.DisplayMember = "Value";
             }
             foreach (ComboBox c in new ComboBox[] { v.Operator_ComboBox, v.originOperator, v.targetOperator }) c.Items.AddRange(new[] { "张三", "李四", "王五" });

@@ -215,17 +215,17 @@ namespace VoucherUC {
         }
 
         private void Import2_SaveTempletLabelLink_LinkClicked(object sender, EventArgs e) {
-            string TempPath = Application.StartupPath + "\\templet\\资金划拨凭证导入模板.dbf";
+            string TempPath = AppDomain.CurrentDomain.BaseDirectory + "\\templet\\资金划拨凭证导入模板.dbf";
             if (!System.IO.File.Exists(TempPath)) {
                 MISAREN.UI.MetroUI.MetroMessageBox.Show(this, "“资金划拨凭证导入模板.dbf”文件丢失！", 211);
                 return;
             }
-            string xlsTempPath = Application.StartupPath + "\\templet\\资金划拨凭证导入模板.xlsx";
+            string xlsTempPath = AppDomain.CurrentDomain.BaseDirectory + "\\templet\\资金划拨凭证导入模板.xlsx";
             if (!System.IO.File.Exists(xlsTempPath)) {
                 MISAREN.UI.MetroUI.MetroMessageBox.Show(this, "“资金划拨凭证导入模板.xlsx”文件丢失！", 211);
                 return;
             }
-            string csvTempPath = Application.StartupPath + "\\templet\\资金划拨凭证导入模板.csv";
+            string csvTempPath = AppDomain.CurrentDomain.BaseDirectory + "\\templet\\资金划拨凭证导入模板.csv";
             if (!System.IO.File.Exists(csvTempPath)) {
                 MISAREN.UI.MetroUI.MetroMessageBox.Show(this, "“资金划拨凭证导入模板.csv”文件丢失！", 211);
                 return;
@@ -331,19 +331,19 @@ namespace VoucherUC {
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string TempPath = Application.StartupPath + "\\templet\\资金划拨凭证导入模板.dbf";
+            string TempPath = AppDomain.CurrentDomain.BaseDirectory + "\\templet\\资金划拨凭证导入模板.dbf";
             if (!System.IO.File.Exists(TempPath))
             {
                 MISAREN.UI.MetroUI.MetroMessageBox.Show(this, "“资金划拨凭证导入模板.dbf”文件丢失！", 211);
                 return;
             }
-            string xlsTempPath = Application.StartupPath + "\\templet\\资金划拨凭证导入模板.xlsx";
+            string xlsTempPath = AppDomain.CurrentDomain.BaseDirectory + "\\templet\\资金划拨凭证导入模板.xlsx";
             if (!System.IO.File.Exists(xlsTempPath))
             {
                 MISAREN.UI.MetroUI.MetroMessageBox.Show(this, "“资金划拨凭证导入模板.xlsx”文件丢失！", 211);
                 return;
             }
-            string csvTempPath = Application.StartupPath + "\\templet\\资金划拨凭证导入模板.csv";
+            string csvTempPath = AppDomain.CurrentDomain.BaseDirectory + "\\templet\\资金划拨凭证导入模板.csv";
             if (!System.IO.File.Exists(csvTempPath))
             {
                 MISAREN.UI.MetroUI.MetroMessageBox.Show(this, "“资金划拨凭证导入模板.csv”文件丢失！", 211);

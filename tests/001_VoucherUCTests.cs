@@ -1,0 +1,439 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MISAREN.Client;
+using VoucherUC;
+using Xunit;
+
+namespace MISAREN.Tests
+{
+    /// <summary>001_VoucherUC：资金划拨凭证控件，从主程序打开各页面、使用各功能。</summary>
+    public class VoucherUCTests
+    {
+        #region 助手
+        private static Voucher Open(MainForm form, int page)
+        {
+            form.Parts_TabControl.SelectedTab = form.Parts_TabControl.TabPages["Voucher_Page"];
+            var voucher = Host.Find<Voucher>(form, "Voucher");
+            var pages = Host.Find<ComboBox>(form.Parts_TabControl.TabPages["Voucher_Page"], "Pages");
+            if (pages.SelectedIndex == page) voucher.SelectedIndex = page; else pages.SelectedIndex = page;
+            Application.DoEvents();
+            return voucher;
+        }
+
+        private static void Logged(MainForm form, params string[] events)
+        {
+            foreach (string ev in events) Assert.Contains("事件 " + ev + "(Voucher(Voucher)", form.Log_TextBox.Text);
+        }
+
+        private static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            Application.DoEvents();
+        }
+
+        private static void Select(MainForm form, string combo, int index)
+        {
+            Host.Find<ComboBox>(form, combo).SelectedIndex = index;
+            Application.DoEvents();
+        }
+
+        /// <summary>运行会弹出模态对话框的操作；对话框出现时交给 answer 处理（填文件名并确认，或记下消息后关闭）。</summary>
+        private static List<string> WithDialogs(Action open, Func<Form, string> answer)
+        {
+            var seen = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is MainForm) && f.Visible);
+                if (dialog != null) seen.Add(answer(dialog));
+            };
+            timer.Start();
+            try { open(); } finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>在文件对话框里填入文件名并按确认键。</summary>
+        private static Func<Form, string> Choose(string path)
+        {
+            return dialog =>
+            {
+                var boxes = new List<ComboBox>();
+                Collect(dialog, boxes);
+                ComboBox name = boxes.FirstOrDefault(b => b.DropDownStyle != ComboBoxStyle.DropDownList);
+                if (name == null) { string text = MessageText(dialog); dialog.Close(); return text; }
+                name.Text = path;
+                ((Button)dialog.AcceptButton).PerformClick();
+                return "choose " + path;
+            };
+        }
+
+        private static void Collect<T>(Control root, List<T> found) where T : Control
+        {
+            foreach (Control c in root.Controls) { if (c is T) found.Add((T)c); Collect(c, found); }
+        }
+
+        private static string MessageText(Form dialog)
+        {
+            FieldInfo f = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return f == null ? dialog.Text : (string)f.GetValue(dialog);
+        }
+
+        private static string Dismiss(Form dialog)
+        {
+            string text = MessageText(dialog);
+            dialog.Close();
+            return text;
+        }
+        #endregion
+
+        #region 各项功能（从主程序开始）
+        [Fact]
+        public void FillList_AddModifyDeleteRefreshImport()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 0);
+                Host.Click(form, "Fill_Add_Button");
+                Assert.Equal(12, voucher.SelectedIndex);
+                Assert.Equal("添加", Host.Find<Button>(form, "Fill_Handin_Button").Text);
+                Open(form, 0);
+                Host.Click(form, "Fill_Mod_Button");
+                Assert.Equal("确定", Host.Find<Button>(form, "Fill_Handin_Button").Text);
+                Open(form, 0);
+                Raise(voucher.Fill_Filled_DGV, "OnDoubleClick", EventArgs.Empty);
+                Host.Click(form, "Fill_Del_Button");
+                Host.Click(form, "Fill_Refresh_Button");
+                Logged(form, "FillAddClick", "FillModClick", "FillDelClick", "FillRefreshClick");
+                Assert.Equal(2, form.Log_TextBox.Text.Split('\n').Count(l => l.Contains("事件 FillModClick(")));
+                Host.Click(form, "Fill_Import_Button");
+                Assert.Equal(18, voucher.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void VoucherEntry_FieldsTransferTypeSubmitCancel()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 0);
+                Host.Click(form, "Fill_Add_Button");
+                Assert.False(Host.Find<Control>(form, "Fill_YWLB_Combox").Visible);
+                Select(form, "Fill_HZLX_Combo", 3);   // 4050 深圳资金账户间划转
+                Assert.True(Host.Find<Control>(form, "Fill_YWLB_Combox").Visible);
+                Select(form, "Fill_YWLB_Combox", 1);  // RTGS
+                Assert.True(Host.Find<Control>(form, "Fill_HYDH_Text").Visible);
+                Assert.True(Host.Find<Control>(form, "Fill_JYRQ_DTP").Visible);
+                Select(form, "Fill_YWLB_Combox", 0);
+                Assert.False(Host.Find<Control>(form, "Fill_HYDH_Text").Visible);
+                Select(form, "Fill_BFJZH_Combo", 1);
+                Select(form, "Fill_YHZH_Combo", 1);
+                Raise(Host.Find<Control>(form, "Fill_HKHKJE_Text"), "OnLeave", EventArgs.Empty);
+                Host.Click(form, "Fill_Handin_Button");
+                Logged(form, "FillHZLXComboBoxSelectedIndexChanged", "FillBFJZHChange", "FillYHZHChange", "OnFillBFJZHTextChanged", "OnFillYHZHTextChanged", "FillFKJELeave", "FillHandinClick");
+                Assert.Equal("B001234568", voucher.Fill_BFJZH_ComboBox.Text);
+                Host.Click(form, "Fill_Reset_Button");
+                Assert.Equal(0, voucher.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void Check_CheckSubmitResetRefreshAndFieldEvents()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 1);
+                Host.Click(form, "Check_Check_Button");
+                Host.Click(form, "Check_Refresh_Button");
+                Open(form, 13);
+                Select(form, "Check_BFJZH_Combo", 1);
+                Select(form, "Check_YHZH_Combo", 1);
+                Raise(Host.Find<Control>(form, "Check_HKHKJE_Text"), "OnLeave", EventArgs.Empty);
+                Select(form, "Check_HZLX_Combo", 3);
+                Assert.True(Host.Find<Control>(form, "Check_YWLB_Combox").Visible);
+                Host.Click(form, "Check_Handin_Button");
+                Logged(form, "CheckCheckClick", "CheckRefreshClick", "CheckBFJZHChange", "CheckYHZHChange", "CheckFKJELeave", "CheckHZLXComboBoxSelectedIndexChanged", "CheckHandinClick");
+                Assert.Contains("事件 OnCheckBFJZHTextChanged(Check_BFJZH_Combo(MetroComboBox)", form.Log_TextBox.Text);
+                Host.Click(form, "Check_Reset_Button");
+                Assert.Equal(1, voucher.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void Auth_OneAllRefresh()
+        {
+            using (var form = Host.Start())
+            {
+                Open(form, 2);
+                Host.Click(form, "Auth_Auth_Button");
+                Host.Click(form, "Auth_AuthAll_Button");
+                Host.Click(form, "Auth_Refresh_Button");
+                Logged(form, "AuthHandinClick", "AuthAllHandinClick", "AuthRefreshClick");
+            }
+        }
+
+        [Fact]
+        public void Send_SendResendPrintAllRefreshCancelLinkAndFilter()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 3);
+                Host.Click(form, "Send_Send_Button");
+                Host.Click(form, "Send_SendAll_Button");
+                Host.Click(form, "Send_Refresh_Button");
+                voucher.Send_Tab_SelectedIndex = 2;
+                Application.DoEvents();
+                Assert.Equal("重新发送", Host.Find<Button>(form, "Send_Send_Button").Text);
+                Host.Click(form, "Send_Send_Button");
+                voucher.Send_Tab_SelectedIndex = 1;
+                Application.DoEvents();
+                Assert.Equal("打印", Host.Find<Button>(form, "Send_Send_Button").Text);
+                Host.Click(form, "Send_Send_Button");
+                var done = voucher.Send_Done_DGV;
+                Raise(done, "OnCellContentClick", new DataGridViewCellEventArgs(done.Columns["Send_Done_Cancel"].Index, 0));
+                Logged(form, "SendHandinClick", "SendAllHandinClick", "SendRefreshClick", "CancelClick");
+                Assert.Equal(3, form.Log_TextBox.Text.Split('\n').Count(l => l.Contains("事件 SendHandinClick(")));
+
+                form.Parts_TabControl.TabPages["Voucher_Page"].Controls["Bar"].Controls.Cast<Button>().First(b => b.Text == "显示今日/历史").PerformClick();
+                Application.DoEvents();
+                Raise(Host.Find<Control>(form, "Send_Today_Radio"), "OnClick", EventArgs.Empty);
+                Logged(form, "SendRadioToday");
+                Raise(Host.Find<Control>(form, "Send_History_DTP"), "OnCloseUp", EventArgs.Empty);
+                Assert.True(Host.Find<RadioButton>(form, "Send_History_Radio").Checked);
+                Logged(form, "HistoryTimeChanged");
+            }
+        }
+
+        [Fact]
+        public void AccountConfig_AddModDelSubmitReturnAndNameFromMap()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 4);
+                Host.Click(form, "Account_Add_Button");
+                Host.Click(form, "Account_Mod_Button");
+                Host.Click(form, "Account_Del_Button");
+                Open(form, 16);
+                Host.Click(form, "KSCAccount_Add_Button");
+                Host.Click(form, "KSCAccount_Mod_Button");
+                Host.Click(form, "KSCAccount_Del_Button");
+                Open(form, 7);
+                Select(form, "ACInfo_JSZH_comboBox", 1);
+                Assert.Equal("华信证券深圳备付金", voucher.ACInfo_JSZHMC_TextBox);
+                Assert.Equal(1, voucher.ACInfo_BZ_SelectIndex);
+                Select(form, "ACInfo_ZHLX_Combo", 1);
+                Host.Click(form, "ACInfo_Handin_Button");
+                Host.Click(form, "ACInfo_Return_Button");
+                Assert.Equal(4, voucher.SelectedIndex);
+                Open(form, 17);
+                Host.Click(form, "KSCACInfo_Handin_Button");
+                Host.Click(form, "KSCACInfo_Return_Button");
+                Assert.Equal(16, voucher.SelectedIndex);
+                Logged(form, "AccountAddClick", "AccountModClick", "AccountDelClick", "KSCAccountAddClick", "KSCAccountModClick", "KSCAccountDelClick", "ACInfoZHLXChanged", "ACInfoHandinClick", "KSCACInfoHandinClick");
+            }
+        }
+
+        [Fact]
+        public void BankConfig_AddModDelSubmitReturnAndFieldsFromMap()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 5);
+                Host.Click(form, "Bank_Add_Button");
+                Host.Click(form, "Bank_Mod_Button");
+                Host.Click(form, "Bank_Del_Button");
+                Open(form, 8);
+                Select(form, "BankInfo_SKYHZH_comboBox", 1);
+                Assert.Equal("华信证券深圳分公司", voucher.BankInfo_YHKHMC_TextBox);
+                Assert.Equal("跨市场上海账户", voucher.BankInfo_ZHLX_ComboBox.Text);
+                Assert.False(Host.Find<Control>(form, "BankInfo_SKYHMC_Text").Visible);
+                Select(form, "BankInfo_SKYHZH_comboBox", 0);
+                Assert.True(Host.Find<Control>(form, "BankInfo_SKYHMC_Text").Visible);
+                Host.Click(form, "BankInfo_Handin_Button");
+                Host.Click(form, "BankInfo_Return_Button");
+                Assert.Equal(5, voucher.SelectedIndex);
+                Logged(form, "BankAddClick", "BankModClick", "BankDelClick", "BankInfoHandinClick");
+            }
+        }
+
+        [Fact]
+        public void FundMapConfig_AddViewDelSubmitReturnAndAccountChanges()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 6);
+                Host.Click(form, "Fund_Add_Button");
+                Host.Click(form, "Fund_View_Button");
+                Host.Click(form, "Fund_Del_Button");
+                Open(form, 9);
+                Select(form, "FundInfo_JSZH_Combo", 1);
+                Select(form, "FundInfo_SKYHZH_Combo", 1);
+                Host.Click(form, "FundInfo_Handin_Button");
+                Host.Click(form, "FundInfo_Return_Button");
+                Assert.Equal(6, voucher.SelectedIndex);
+                Logged(form, "FundAddClick", "FundViewClick", "FundDelClick", "FundAccountChanged", "FundBankChanged", "FundInfoHandinClick");
+            }
+        }
+
+        [Fact]
+        public void BusinessCodeImport_ChooseAndImport()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 10);
+                string file = Path.Combine(Path.GetTempPath(), "SJCSK.dbf");
+                File.WriteAllText(file, "");
+                WithDialogs(() => Host.Click(form, "YWDM_Choose_Button"), Choose(file));
+                Assert.Equal(file, Host.Find<Control>(form, "YWDM_File_Text").Text);
+                Host.Click(form, "YWDM_Import_Button");
+                Logged(form, "YWDMChooseClick", "YWDMImportClick");
+            }
+        }
+
+        [Fact]
+        public void VoucherImportAndList_ChooseImportDeleteListImport2AndTemplate()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 14);
+                string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templet", "资金划拨凭证导入模板.csv");
+                WithDialogs(() => Host.Click(form, "Import_Choose_Button"), Choose(file));
+                Assert.Equal(file, Host.Find<Control>(form, "Import_File_Text").Text);
+                Host.Click(form, "Import_Import_Button");
+                Host.Click(form, "Import_Del_Button");
+                Host.Click(form, "Import_List_Button");
+                Open(form, 15);
+                Host.Click(form, "reuturnButton");
+                Logged(form, "ImportChooseClick", "ImportImportClick", "ImportDelClick", "ImportListClick", "ListReturnClick");
+
+                Open(form, 18);
+                Host.Click(form, "Import2_ImportButton");
+                Assert.Equal(14, voucher.SelectedIndex);
+                Open(form, 18);
+                Host.Click(form, "Import2_ResetButton");
+                Assert.Equal("", Host.Find<Control>(form, "Import2_TextBox").Text);
+                Host.Click(form, "Import2_ReturnButton");
+                Assert.Equal(0, voucher.SelectedIndex);
+
+                Open(form, 14);
+                string saved = Path.Combine(Path.GetTempPath(), "voucher-template-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                var messages = WithDialogs(() => Raise(Host.Find<LinkLabel>(form, "linkLabel1"), "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null)), Choose(saved));
+                Assert.True(File.Exists(saved), string.Join(" | ", messages));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templet", "资金划拨凭证导入模板.xlsx")), File.ReadAllBytes(saved));
+                File.Delete(saved);
+            }
+        }
+
+        [Fact]
+        public void OperatorRights_ChangeExportSubmitCheckAllNoneAndCopy()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 19);
+                Select(form, "operatorComboBox", 1);
+                string file = Path.Combine(Path.GetTempPath(), "rights-" + Guid.NewGuid().ToString("N") + ".xls");
+                WithDialogs(() => Host.Click(form, "ExportRightButton"), Choose(file));
+                Host.Click(form, "AllCheckedButton");
+                Assert.All(voucher.Inquire_DGV.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["Operator_Inquire"].Value));
+                Assert.All(voucher.Voucher_DGV.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["Operator_Voucher"].Value));
+                Host.Click(form, "AllClearButton");
+                Assert.All(voucher.Inquire_DGV.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(false, r.Cells["Operator_Inquire"].Value));
+                Host.Click(form, "Operator_HandinButton");
+                Host.Click(form, "CopyRightButton");
+                Open(form, 20);
+                Host.Click(form, "Copy_Handin");
+                Host.Click(form, "Copy_return");
+                Logged(form, "OperatorChanged", "ExportRightClick", "OperatorHandinClick", "CopyRightClick", "CopyClick", "ReturnClick");
+            }
+        }
+
+        [Fact]
+        public void StepSetup_EnableStepsAndSubmit()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 11);
+                Assert.False(Host.Find<Control>(form, "Step_GroupBox3").Enabled);
+                Host.Find<CheckBox>(form, "Step_Check_CheckBox").Checked = true;
+                Host.Find<CheckBox>(form, "Step_Auth_CheckBox").Checked = true;
+                Application.DoEvents();
+                Assert.True(Host.Find<Control>(form, "Step_GroupBox3").Enabled);
+                Assert.True(voucher.Step_Check_Checked && voucher.Step_Auth_Check);
+                Host.Click(form, "Step_Handin");
+                Logged(form, "StepHandinClick");
+            }
+        }
+        #endregion
+
+        #region 修正过的缺陷
+        [Fact]
+        public void CheckButton_HidesTheCheckPagesOwnContractFields()
+        {
+            using (var form = Host.Start())
+            {
+                Open(form, 13);
+                Select(form, "Check_HZLX_Combo", 3);
+                Select(form, "Check_YWLB_Combox", 1);
+                Assert.True(Host.Find<Control>(form, "Check_HYDH_Text").Visible);
+                Open(form, 1);
+                Host.Click(form, "Check_Check_Button");
+                Open(form, 13);
+                Assert.False(Host.Find<Control>(form, "Check_HYDH_Text").Visible);
+                Assert.False(Host.Find<Control>(form, "Check_JYRQ_DTP").Visible);
+            }
+        }
+
+        [Fact]
+        public void TransferTypeCombos_FillAndCheckChooseIndependently()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 12);
+                Select(form, "Fill_HZLX_Combo", 3);
+                Assert.Equal(3, voucher.Fill_HZLX_ComboBox.SelectedIndex);
+                Assert.Equal(1, voucher.Check_HZLX_ComboBox.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void SendGrids_DoneDoubleClickPrintsAndSentGridGetsItsMenu()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 3);
+                voucher.Send_Tab_SelectedIndex = 1;
+                Application.DoEvents();
+                Raise(voucher.Send_Done_DGV, "OnDoubleClick", EventArgs.Empty);
+                Logged(form, "SendHandinClick");
+                voucher.Send_Tab_SelectedIndex = 2;
+                Application.DoEvents();
+                Raise(voucher.Send_Sent_DGV, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+                Assert.Equal("Send_Sent_ContextMenu", voucher.Send_Sent_DGV.ContextMenuStrip.Name);
+            }
+        }
+
+        [Fact]
+        public void SaveTemplate_MissingTemplateShowsItsMessage()
+        {
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templet");
+            string csv = Path.Combine(dir, "资金划拨凭证导入模板.csv");
+            File.Move(csv, csv + ".bak");
+            try
+            {
+                using (var form = Host.Start())
+                {
+                    Open(form, 18);
+                    var messages = WithDialogs(() => Host.Find<Control>(form, "Import2_SaveTempletLabelLink").GetType()
+                        .GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Host.Find<Control>(form, "Import2_SaveTempletLabelLink"), new object[] { EventArgs.Empty }), Dismiss);
+                    Assert.Equal(new[] { "“资金划拨凭证导入模板.csv”文件丢失！" }, messages);
+                }
+            }
+            finally { File.Move(csv + ".bak", csv); }
+        }
+        #endregion
+    }
+}
