@@ -70,6 +70,8 @@ namespace MISAREN.Client
             foreach (EventInfo ev in part.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
             {
                 MethodInfo invoke = ev.EventHandlerType.GetMethod("Invoke");
+                // 表格单元格格式化事件在每次重绘每个单元格时都会发出，记入日志会淹没日志窗格并拖慢界面：不记录。
+                if (invoke.GetParameters().Any(p => p.ParameterType == typeof(DataGridViewCellFormattingEventArgs))) continue;
                 ParameterExpression[] ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
                 Expression body = Expression.Call(Expression.Constant(this), typeof(MainForm).GetMethod("LogEvent"), Expression.Constant(ev.Name),
                     Expression.NewArrayInit(typeof(object), ps.Select(p => (Expression)Expression.Convert(p, typeof(object)))));

@@ -9,6 +9,10 @@ using MISAREN.Client;
 using VoucherUC;
 using Xunit;
 
+// tests/xunit.runner.json（parallelizeTestCollections: false）没有复制到输出目录，不起作用；各测试类因此并行，
+// 多个线程同时建 WinForms 窗体会让 libgdiplus/pango 崩溃。在这里关掉并行。
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MISAREN.Tests
 {
     /// <summary>001_VoucherUC：资金划拨凭证控件，从主程序打开各页面、使用各功能。</summary>
@@ -198,7 +202,7 @@ namespace MISAREN.Tests
                 Logged(form, "SendHandinClick", "SendAllHandinClick", "SendRefreshClick", "CancelClick");
                 Assert.Equal(3, form.Log_TextBox.Text.Split('\n').Count(l => l.Contains("事件 SendHandinClick(")));
 
-                form.Parts_TabControl.TabPages["Voucher_Page"].Controls["Bar"].Controls.Cast<Button>().First(b => b.Text == "显示今日/历史").PerformClick();
+                form.Parts_TabControl.TabPages["Voucher_Page"].Controls["Bar"].Controls.OfType<Button>().First(b => b.Text == "显示今日/历史").PerformClick();
                 Application.DoEvents();
                 Raise(Host.Find<Control>(form, "Send_Today_Radio"), "OnClick", EventArgs.Empty);
                 Logged(form, "SendRadioToday");
