@@ -22,11 +22,12 @@ namespace MISAREN.Client
             FillLists(voucher);
             var page = form.AddPart("资金划拨", voucher, "Voucher");
             form.AddPages(page, Pages, i => voucher.SelectedIndex = i);
-            // 控件把“今日/历史”选项藏起来（发送页各页签进入时都隐藏），宿主在此让它们露出来。
+            // 控件把发送页的“今日/历史”选项藏起来（标题栏隐藏，各页签进入时也隐藏选项），宿主在此切换显示。
             form.AddCommand(page, "显示今日/历史", () =>
             {
-                foreach (string name in new[] { "Send_Today_Radio", "Send_History_Radio", "Send_History_DTP" })
-                    voucher.Controls.Find(name, true)[0].Show();
+                bool show = !voucher.Controls.Find("Send_Title_Panel", true)[0].Visible;
+                foreach (string name in new[] { "Send_Title_Panel", "Send_Today_Radio", "Send_History_Radio", "Send_History_DTP" })
+                    voucher.Controls.Find(name, true)[0].Visible = show;
             });
         }
 
