@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using VoucherUC;
 
@@ -19,6 +20,11 @@ namespace MISAREN.Client
         public static void Add(MainForm form)
         {
             var voucher = new Voucher { Name = "Voucher" };
+            // 控件按 Windows 的字体布局（AutoScaleDimensions 6x12）；Mono 的默认字体更大，按字体放大后
+            // 各页底部的按钮（如操作员权限页的提交、全选）落到可见区域之外。宿主把它缩回设计尺寸。
+            SizeF current = voucher.CurrentAutoScaleDimensions;
+            voucher.AutoScaleMode = AutoScaleMode.None;
+            voucher.Scale(new SizeF(6F / current.Width, 12F / current.Height));
             FillLists(voucher);
             var page = form.AddPart("资金划拨", voucher, "Voucher");
             form.AddPages(page, Pages, i => voucher.SelectedIndex = i);
