@@ -17,6 +17,7 @@ using System.Linq;
 namespace VoucherUC
 {
     public partial class Voucher : UserControl
+    {
     // 旧版宿主逻辑：原在 Voucher.cs，调用本源码中没有的类（Agent、GlobalDict、AutoCompleteMenu、Dialog_* 等），无处调用或挂接；不参加编译。
         public Voucher()
         {
