@@ -51,10 +51,13 @@ namespace MISAREN.Tests
         {
             var seen = new List<string>();
             var timer = new Timer { Interval = 100 };
+            DateTime giveUp = DateTime.Now.AddSeconds(20);
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is MainForm) && f.Visible);
-                if (dialog != null) seen.Add(answer(dialog));
+                if (dialog == null) return;
+                if (DateTime.Now > giveUp) { seen.Add("timeout: " + dialog.Text); dialog.Close(); return; }  // 不让测试挂住
+                try { string text = answer(dialog); if (text != null) seen.Add(text); } catch (Exception) { }
             };
             timer.Start();
             try { open(); } finally { timer.Stop(); timer.Dispose(); }
@@ -70,6 +73,7 @@ namespace MISAREN.Tests
                 Collect(dialog, boxes);
                 ComboBox name = boxes.FirstOrDefault(b => b.DropDownStyle != ComboBoxStyle.DropDownList);
                 if (name == null) { string text = MessageText(dialog); dialog.Close(); return text; }
+                if (dialog.AcceptButton == null) return null;   // 对话框还没建好，下一轮再试
                 name.Text = path;
                 ((Button)dialog.AcceptButton).PerformClick();
                 return "choose " + path;
