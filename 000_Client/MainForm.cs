@@ -30,6 +30,7 @@ namespace MISAREN.Client
             NoticeHost.Add(this);
             FJYHost.Add(this);
             FileTransferHost.Add(this);
+            VoucherHost.Add(this);
         }
 
         #region 日志
