@@ -14,9 +14,9 @@ namespace GGTUC
         {
             // The event field is null when nothing has subscribed, so it is checked before it is
             // invoked.
-            if (x != null)
+            if (SFDJ_DJMXCellFormating != null)
             {
-                x(this, e);
+                SFDJ_DJMXCellFormating(this, e);
             }
         }
         private void SFDJ_dgvDJMX_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -33,9 +33,9 @@ namespace GGTUC
         [Description("港股通司法冻结")]
         public event SFDJHandinHandler DJ_Handin
         {
-            // The event is stored in the field y, which OnDJHandin reads.
-            add { y += value; }
-            remove { y -= value; }
+            // The event is stored in the field sfdjHandin, which OnDJHandin reads.
+            add { sfdjHandin += value; }
+            remove { sfdjHandin -= value; }
         }
         /// <summary>
         /// 主动触发提交事件
@@ -43,9 +43,9 @@ namespace GGTUC
         protected virtual void OnDJHandin(EventArgs e)
         {
             // With no subscriber, the submission is silently dropped.
-            if (y != null)
+            if (sfdjHandin != null)
             {
-                y(this, e);
+                sfdjHandin(this, e);
             }
         }
         /// <summary>
@@ -112,17 +112,17 @@ namespace GGTUC
         #region 司法冻结界面明细增加按钮单击事件
         public event DJZJMXAddClickHandler DJ_ZJMXAddClick
         {
-            // The event is stored in the field z, which OnSFDJZJMXAddClick reads.
-            add { z += value; }
-            remove { z -= value; }
+            // The event is stored in the field djzjmxAddClick, which OnSFDJZJMXAddClick reads.
+            add { djzjmxAddClick += value; }
+            remove { djzjmxAddClick -= value; }
         }
         protected virtual void OnSFDJZJMXAddClick(EventArgs e)
         {
             // With no subscriber, nothing is told about the new detail row, but the layout below
             // still switches.
-            if (this.z != null)
+            if (this.djzjmxAddClick != null)
             {
-                this.z(this, e);
+                this.djzjmxAddClick(this, e);
             }
         }
         private void DJ_ZJMX_Click(object sender, EventArgs e)

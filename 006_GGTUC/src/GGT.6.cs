@@ -43,7 +43,7 @@ namespace GGTUC
             }
             if (GSXWCX_cbTGDY.Text.Length == 6)
             {
-                foreach (var item in GSXWCX_cbTGDY.AutoCompleteCustomSource)
+                foreach (string item in GSXWCX_cbTGDY.AutoCompleteCustomSource)
                 {
                     // The name is read from index 8 onward, so each autocomplete entry is expected
                     // to be the 6-character code, two separator characters, then the name. The
@@ -91,7 +91,7 @@ namespace GGTUC
             }
             if (TPCX_cbTGDY.Text.Length == 6)
             {
-                foreach (var item in TPCX_cbTGDY.AutoCompleteCustomSource)
+                foreach (string item in TPCX_cbTGDY.AutoCompleteCustomSource)
                 {
                     if (item.StartsWith(TPCX_cbTGDY.Text))
                     {

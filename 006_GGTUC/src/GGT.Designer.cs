@@ -4,11 +4,6 @@ namespace GGTUC
 {
     partial class GGT
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region 组件设计器生成的代码
 
         /// <summary>

@@ -34,9 +34,13 @@ namespace GGTUC
     public enum OPType
     {
         /// <summary>
-        /// Numbered from 0 in declaration order. The Ticket_ members come before the Step_ members,
-        /// so adding a Ticket_ member shifts the number of every Step_ member.
+        /// Numbered from 0 in declaration order. ADD, MOD and CHECK come first, so ADD is 0, the
+        /// default of currentOP. The Ticket_ members come before the Step_ members, so adding a
+        /// Ticket_ member shifts the number of every Step_ member.
         /// </summary>
+        ADD,
+        MOD,
+        CHECK,
         Ticket_Fill,
         Ticket_Check,
         Ticket_Auth,
@@ -66,9 +70,17 @@ namespace GGTUC
     public enum GGTState
     {
         /// <summary>
-        /// Numbered from 0 in declaration order. Filling is 0, which is also the default value of
-        /// an uninitialised GGTState field such as currentState.
+        /// Numbered from 0 in declaration order. FILLED to CancelD are 0 to 5, the numbering
+        /// CurrentState gives; FILLED is also the default value of an uninitialised GGTState field
+        /// such as currentState.
         /// </summary>
+        FILLED,
+        CHECKED,
+        AUTHED,
+        SENT,
+        DONE,
+        CancelD,
+        All,
         Filling,
         Filled,
         Checked,
@@ -121,7 +133,7 @@ namespace GGTUC
         /// </summary>
         private int currentType;
         /// <summary>
-        /// As a GGTState it starts at Filling until it is assigned.
+        /// As a GGTState it starts at FILLED until it is assigned.
         /// </summary>
         private GGTState currentState;
         private OPType currentOP;
