@@ -25,6 +25,7 @@ namespace MISAREN.Client
             Controls.Add(Parts_TabControl);
             Controls.Add(Log_TextBox);
             ConfigHost.Add(this);
+            GGTHost.Add(this);
         }
 
         #region 日志

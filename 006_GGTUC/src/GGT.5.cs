@@ -346,10 +346,11 @@ namespace GGTUC
             this.DJMX_txtZQDM.Text = this.DJMX_txtZQDM.Text.Trim();
 
             // Autocomplete entries contain a code followed by a space and a name. If the text has
-            // no space, it is already a bare code and nothing more is done.
+            // no space, it is already a bare code and only the handler is re-attached.
             Int32 nIndex = this.DJMX_txtZQDM.Text.IndexOf(' ');
             if (-1 == nIndex)
             {
+                this.DJMX_txtZQDM.TextChanged += new EventHandler(this.DJMX_txtZQDM_Leave);
                 return;
             }
             else
