@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using GGTUC;
@@ -20,6 +21,9 @@ namespace MISAREN.Client
         public static void Add(MainForm form)
         {
             var ggt = new GGT { Name = "GGT" };
+            // Mono 按它的默认字体把按 6x12 设计的控件整体放大了，而控件代码按设计尺寸摆放司法冻结明细栏
+            // （DJ_ZJMX_Click 设定的框高会切掉最后一行）：缩回设计尺寸
+            ggt.Scale(new SizeF(6f / ggt.CurrentAutoScaleDimensions.Width, 12f / ggt.CurrentAutoScaleDimensions.Height));
             var page = form.AddPart("港股通", ggt, "GGT");
             form.AddPages(page, new[] { "司法冻结明细", "列表", "流程定制", "转托管", "司法冻结", "公司行为", "投票", "公司行为查询", "投票查询", "导入", "详情" },
                 i => ggt.SelectedIndex = i);

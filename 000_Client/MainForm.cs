@@ -59,8 +59,12 @@ namespace MISAREN.Client
             try { return p.GetValue(o, null); } catch (Exception ex) { return ex.GetBaseException().Message; }
         }
 
+        private readonly System.Collections.Generic.HashSet<string> formattingLogged = new System.Collections.Generic.HashSet<string>();
+
         public void LogEvent(string name, object[] args)
         {
+            // 表格的单元格格式化事件在每次重绘时为每个单元格发出：每个事件只记第一次，免得日志窗格被淹没
+            if (args.Any(a => a is DataGridViewCellFormattingEventArgs) && !formattingLogged.Add(name)) return;
             Log("事件 " + name + "(" + string.Join(", ", args.Select(Describe)) + ")");
         }
 
