@@ -62,6 +62,14 @@ namespace MISAREN.Client
                 copyFill = ggt.Step_CopyFill_Check; reSend = ggt.Step_ReSend_Check;
                 return 0;
             };
+            // 列表页标题栏上的“刷新”按钮被状态页签盖住（框架的 TabControlButton 是不透明的 TabControl）：
+            // 把它连同标题栏的底色和高度移到列表页上、页签之前
+            Control refresh = ggt.Controls.Find("List_Refresh_Button", true)[0], title = refresh.Parent;
+            refresh.Location = new Point(title.Left + refresh.Left, title.Top + refresh.Top);
+            refresh.BackColor = title.BackColor;
+            refresh.Height = title.Height - 2;
+            refresh.Parent = title.Parent;
+            refresh.BringToFront();
             ggt.SelectedIndex = 1;
         }
 
