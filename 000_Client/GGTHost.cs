@@ -32,6 +32,8 @@ namespace MISAREN.Client
                 ggt.CurrentYW = Types[i];
                 ggt.CurrentTitle = "港股通 --> " + TypeNames[i];
                 ggt.ImportButton.Visible = Types[i] == 6 || Types[i] == 7;
+                ggt.Import_OutterBoxLable = TypeNames[i] + "批量导入";
+                ggt.Import_TitleLable = "港股通 --> " + TypeNames[i] + " --> 导入";
                 ggt.SelectedIndex = 1;
             });
             types.Name = "Types";

@@ -218,10 +218,9 @@ namespace GGTUC
                 try
                 {
                     File.Copy(Full_File_Path_xls, Import_SaveTemplet.FileName, true);
-                    // The .csv path comes from replacing "xls" in the chosen name. A name ending
-                    // in .xlsx becomes .csvx, and any other "xls" in the folder path is replaced
-                    // as well.
-                    File.Copy(Full_File_Path_csv, Import_SaveTemplet.FileName.Replace("xls", "csv"), true);
+                    // The .csv goes beside the chosen file, under the same name with the .csv
+                    // extension.
+                    File.Copy(Full_File_Path_csv, Path.ChangeExtension(Import_SaveTemplet.FileName, ".csv"), true);
                     // The destination folder is opened in Explorer only after both copies succeed.
                     System.Diagnostics.Process.Start("explorer.exe", Path.GetDirectoryName(Import_SaveTemplet.FileName));
                 }
