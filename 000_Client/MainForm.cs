@@ -31,6 +31,7 @@ namespace MISAREN.Client
             FJYHost.Add(this);
             FileTransferHost.Add(this);
             VoucherHost.Add(this);
+            GGTHost.Add(this);
         }
 
         #region 日志
@@ -64,8 +65,12 @@ namespace MISAREN.Client
             try { return p.GetValue(o, null); } catch (Exception ex) { return ex.GetBaseException().Message; }
         }
 
+        private readonly System.Collections.Generic.HashSet<string> formattingLogged = new System.Collections.Generic.HashSet<string>();
+
         public void LogEvent(string name, object[] args)
         {
+            // 表格的单元格格式化事件在每次重绘时为每个单元格发出：每个事件只记第一次，免得日志窗格被淹没
+            if (args.Any(a => a is DataGridViewCellFormattingEventArgs) && !formattingLogged.Add(name)) return;
             Log("事件 " + name + "(" + string.Join(", ", args.Select(Describe)) + ")");
         }
 
@@ -75,7 +80,6 @@ namespace MISAREN.Client
             foreach (EventInfo ev in part.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
             {
                 MethodInfo invoke = ev.EventHandlerType.GetMethod("Invoke");
-                if (invoke.GetParameters().Any(p => p.ParameterType == typeof(DataGridViewCellFormattingEventArgs))) continue; // 逐格绘制时转发的格式化事件不是用户操作，不记入日志
                 ParameterExpression[] ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
                 Expression body = Expression.Call(Expression.Constant(this), typeof(MainForm).GetMethod("LogEvent"), Expression.Constant(ev.Name),
                     Expression.NewArrayInit(typeof(object), ps.Select(p => (Expression)Expression.Convert(p, typeof(object)))));

@@ -43,7 +43,7 @@ namespace GGTUC
             }
             if (GSXWCX_cbTGDY.Text.Length == 6)
             {
-                foreach (var item in GSXWCX_cbTGDY.AutoCompleteCustomSource)
+                foreach (string item in GSXWCX_cbTGDY.AutoCompleteCustomSource)
                 {
                     // The name is read from index 8 onward, so each autocomplete entry is expected
                     // to be the 6-character code, two separator characters, then the name. The
@@ -91,7 +91,7 @@ namespace GGTUC
             }
             if (TPCX_cbTGDY.Text.Length == 6)
             {
-                foreach (var item in TPCX_cbTGDY.AutoCompleteCustomSource)
+                foreach (string item in TPCX_cbTGDY.AutoCompleteCustomSource)
                 {
                     if (item.StartsWith(TPCX_cbTGDY.Text))
                     {
@@ -218,10 +218,9 @@ namespace GGTUC
                 try
                 {
                     File.Copy(Full_File_Path_xls, Import_SaveTemplet.FileName, true);
-                    // The .csv path comes from replacing "xls" in the chosen name. A name ending
-                    // in .xlsx becomes .csvx, and any other "xls" in the folder path is replaced
-                    // as well.
-                    File.Copy(Full_File_Path_csv, Import_SaveTemplet.FileName.Replace("xls", "csv"), true);
+                    // The .csv goes beside the chosen file, under the same name with the .csv
+                    // extension.
+                    File.Copy(Full_File_Path_csv, Path.ChangeExtension(Import_SaveTemplet.FileName, ".csv"), true);
                     // The destination folder is opened in Explorer only after both copies succeed.
                     System.Diagnostics.Process.Start("explorer.exe", Path.GetDirectoryName(Import_SaveTemplet.FileName));
                 }
