@@ -13,6 +13,9 @@ namespace MISAREN.Tests
     {
         public static MainForm Start()
         {
+            // 上一个测试留下的窗体对象先在这里终结：Mono 的终结器线程与界面线程同时调用 libgdiplus 会破坏堆
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             var form = new MainForm();
             form.Show();
             Application.DoEvents();
