@@ -51,6 +51,9 @@ namespace MISAREN.Client
             }).Name = "BizTypes";
             Lookups(clear);
             clear.ListImport += (s, e) => clear.SelectedIndex = 24;
+            // 列表的查找框和按钮在设计器里隐藏，控件未另行公开：由宿主显示（同非交易页）
+            foreach (string name in new[] { "List_Search_Text", "List_Search_Button" })
+                clear.Controls.Find(name, true)[0].Visible = true;
             // 表格只读，勾选由宿主处理：单击勾选列切换该行，全选框勾上或取消全部行；划付序号由宿主放开编辑。
             clear.FillCheck += (s, e) => Toggle(clear.RTGS_FillDGV, "Fill_CheckBox", ((DataGridViewCellEventArgs)e).RowIndex);
             clear.ZDYWFillCheck += (s, e) => Toggle(clear.ZDYW_FillDGV, "ZDYW_Fill_check", ((DataGridViewCellEventArgs)e).RowIndex);

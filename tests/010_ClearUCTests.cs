@@ -120,6 +120,22 @@ namespace MISAREN.Tests
         }
 
         [Fact]
+        public void List_SearchSelectsTheMatchingRow_OrSaysNothingMatched()
+        {
+            using (var form = Host.Start())
+            {
+                var clear = Choose(form, "Businesses", 0);
+                var text = Host.Find<TextBox>(clear, "List_Search_Text");
+                var grid = (DataGridView)typeof(Clear).GetField("currentDGV", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(clear);
+                text.Text = "没有这一条";
+                Assert.Contains("找不到匹配的结果！", DismissMessage(form, () => Host.Click(clear, "List_Search_Button")));
+                text.Text = grid.Rows[grid.Rows.Count - 1].Cells[0].Value.ToString();
+                Assert.Null(DismissMessage(form, () => Host.Click(clear, "List_Search_Button")));
+                Assert.True(grid.Rows[grid.Rows.Count - 1].Selected);
+            }
+        }
+
+        [Fact]
         public void List_StateTabsCountTheirRows_AndTheDoneCancelLinkTakesOnlyWTRows()
         {
             using (var form = Host.Start())
