@@ -146,7 +146,7 @@ namespace MISAREN.Client
             return null;
         }
 
-        /// <summary>数据文件里每张表交给与表同名的属性：DataTable/DataView/object 属性得到表，表格属性绑定表，树属性按 (父节点, 节点) 建节点，下拉框属性绑定表（值取第一列，显示取最后一列）。</summary>
+        /// <summary>数据文件里每张表交给与表同名的属性（或表格、下拉框、树类型的公共字段）：DataTable/DataView/object 属性得到表，表格属性绑定表，树属性按 (父节点, 节点) 建节点，下拉框属性绑定表（值取第一列，显示取最后一列）。</summary>
         public void LoadData(object part, string dataName)
         {
             string dir = DataDirectory();
@@ -156,13 +156,17 @@ namespace MISAREN.Client
             foreach (DataTable table in ds.Tables)
             {
                 PropertyInfo p = part.GetType().GetProperty(table.TableName, BindingFlags.Public | BindingFlags.Instance);
-                if (p == null) { Log("数据 " + table.TableName + ": 控件没有此属性"); continue; }
-                if (p.CanWrite && p.PropertyType.IsAssignableFrom(typeof(DataTable))) p.SetValue(part, table, null);
-                else if (p.CanWrite && p.PropertyType == typeof(DataView)) p.SetValue(part, table.DefaultView, null);
-                else if (typeof(DataGridView).IsAssignableFrom(p.PropertyType)) ((DataGridView)p.GetValue(part, null)).DataSource = table;
-                else if (typeof(TreeView).IsAssignableFrom(p.PropertyType)) FillTree((TreeView)p.GetValue(part, null), table);
-                else if (typeof(ComboBox).IsAssignableFrom(p.PropertyType)) FillCombo((ComboBox)p.GetValue(part, null), table);
-                else { Log("数据 " + table.TableName + ": 不能交给 " + p.PropertyType.Name); continue; }
+                // 控件以公共字段（而不是属性）露出的表格、下拉框同样交给它
+                FieldInfo f = p == null ? part.GetType().GetField(table.TableName, BindingFlags.Public | BindingFlags.Instance) : null;
+                if (p == null && f == null) { Log("数据 " + table.TableName + ": 控件没有此属性"); continue; }
+                Type type = p != null ? p.PropertyType : f.FieldType;
+                Func<object> value = () => p != null ? p.GetValue(part, null) : f.GetValue(part);
+                if (p != null && p.CanWrite && type.IsAssignableFrom(typeof(DataTable))) p.SetValue(part, table, null);
+                else if (p != null && p.CanWrite && type == typeof(DataView)) p.SetValue(part, table.DefaultView, null);
+                else if (typeof(DataGridView).IsAssignableFrom(type)) ((DataGridView)value()).DataSource = table;
+                else if (typeof(TreeView).IsAssignableFrom(type)) FillTree((TreeView)value(), table);
+                else if (typeof(ComboBox).IsAssignableFrom(type)) FillCombo((ComboBox)value(), table);
+                else { Log("数据 " + table.TableName + ": 不能交给 " + type.Name); continue; }
                 Log("数据 " + table.TableName + ": " + table.Rows.Count + " 行");
             }
         }
