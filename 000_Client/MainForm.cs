@@ -110,7 +110,13 @@ namespace MISAREN.Client
         {
             var box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160, Name = "Pages" };
             box.Items.AddRange(pages);
-            box.SelectedIndexChanged += (s, e) => Run("打开页面 " + box.SelectedItem, () => open(box.SelectedIndex));
+            // 用户从下拉列表选择时由 SelectionChangeCommitted 打开：选框里仍显示的那一项（控件已自行换页）也要打开，
+            // 此时没有 SelectedIndexChanged；其余的选择变化（代码、键盘）由 SelectedIndexChanged 打开
+            bool picking = false;
+            box.DropDown += (s, e) => picking = true;
+            box.DropDownClosed += (s, e) => picking = false;
+            box.SelectedIndexChanged += (s, e) => { if (!picking) Run("打开页面 " + box.SelectedItem, () => open(box.SelectedIndex)); };
+            box.SelectionChangeCommitted += (s, e) => { if (picking) Run("打开页面 " + box.SelectedItem, () => open(box.SelectedIndex)); };
             page.Controls["Bar"].Controls.Add(box);
             return box;
         }

@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MISAREN.Client;
 using Xunit;
@@ -27,6 +29,33 @@ namespace MISAREN.Tests
                 Host.Find<ComboBox>(form.Parts_TabControl.TabPages["Config_Page"], "Pages").SelectedIndex = 3;
                 Assert.Equal(3, config.SelectedIndex);
             }
+        }
+
+        [Fact]
+        public void PagesBox_ChoosingTheEntryItStillShows_OpensThatPageAgain()
+        {
+            using (var form = Host.Start())
+            {
+                TabPage page = form.Parts_TabControl.TabPages["FJY_Page"];
+                form.Parts_TabControl.SelectedTab = page;
+                var fjy = Host.Find<ZENDAVIA.FJY>(form, "FJY");
+                var types = Host.Find<ComboBox>(page, "Types");
+                Pick(types, 0);
+                Assert.Equal(1, fjy.SelectedIndex);
+                Host.Click(fjy, "List_Fill_Button");   // 控件换到录入页，业务框仍显示原来的业务
+                Assert.Equal(2, fjy.SelectedIndex);
+                Pick(types, 0);
+                Assert.Equal(1, fjy.SelectedIndex);
+            }
+        }
+
+        /// <summary>像用户一样打开下拉列表选一项。</summary>
+        static void Pick(ComboBox box, int index)
+        {
+            foreach (string step in new[] { "OnDropDown", null, "OnSelectionChangeCommitted", "OnDropDownClosed" })
+                if (step == null) box.SelectedIndex = index;
+                else typeof(ComboBox).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+            Application.DoEvents();
         }
 
         [Fact]
