@@ -79,12 +79,14 @@ namespace MISAREN.Client
 
         /// <summary>
         /// 后台代码表的替身：证券代码框的自动完成项为“代码 简称”，托管单元框为“6 位代码、两个空格、简称”
-        /// （控件从第 8 个字符起取简称）。
+        /// （控件从第 8 个字符起取简称）。最高额度各页的控制类别框与列表显示的控制类别同名；
+        /// 其中几个框只以文字属性（如 CGSB_ControlTp）公开，按名找到。7G 页另有资金划转类别框。
         /// </summary>
         static void Lookups(Clear clear)
         {
             string[] securities = { "900901 云赛B股", "900902 市北B股", "900903 大众B股" };
             string[] units = { "123450  国泰托管", "123451  海通托管", "543210  申万托管" };
+            string[] controlTypes = { "会员自营类", "会员资管类", "机构业务类" };
             clear.LegOneSecurityCode.AutoCompleteCustomSource.AddRange(securities);
             clear.LegTwoSecurityCode.AutoCompleteCustomSource.AddRange(securities);
             foreach (var box in new ComboBox[] { clear.CustodianUnitBox, clear.CustodyUnitBox, clear.CounterpartyUnitBox })
@@ -92,6 +94,9 @@ namespace MISAREN.Client
                 box.AutoCompleteCustomSource.AddRange(units);
                 box.Items.AddRange(units);
             }
+            foreach (string name in new[] { "ZJJK_CG_Control_comboBox", "JJSB_Control_ComboBox", "JJSBCancel_Control_ComboBox", "CGCX_Control_ComboBox", "JJCX_Control_ComboBox" })
+                ((ComboBox)clear.Controls.Find(name, true)[0]).Items.AddRange(controlTypes);
+            clear.FundTypeBox.Items.AddRange(new[] { "结算备付金利息", "结算保证金利息" });
         }
     }
 }
