@@ -45,7 +45,7 @@ namespace ClearUC
             this.ZDYW_Check_All_CheckBox.Name = "ZDYW_Check_All_CheckBox";
             this.ZDYW_Check_All_CheckBox.Size = new System.Drawing.Size(121, 13);
             this.ZDYW_Check_All_CheckBox.TabIndex = 109;
-            this.ZDYW_Check_All_CheckBox.Text = "全选当前页/取消";
+            this.ZDYW_Check_All_CheckBox.Text = "全选当前页";
             this.ZDYW_Check_All_CheckBox.UseSelectable = true;
             this.ZDYW_Check_All_CheckBox.CheckedChanged += new System.EventHandler(this.ZDYW_Check_All_CheckBox_CheckedChanged);
             // 
