@@ -421,6 +421,87 @@ namespace MISAREN.Tests
         }
 
         [Fact]
+        public void QueryBusinesses_OpenTheirListsWithTheFirstRangeChosen()
+        {
+            using (var form = Host.Start())
+            {
+                var clear = Open(form, 0);
+                Choose(form, "Businesses", 4);
+                Assert.Equal(1, clear.SelectedIndex);
+                Assert.Equal("有效数据", clear.CGCX_Range.Text);
+                Open(form, 0);
+                Choose(form, "Businesses", 6);
+                Assert.Equal(1, clear.SelectedIndex);
+                Assert.Equal("有效数据", clear.JJCX_Range.Text);
+                Assert.DoesNotContain("失败", form.Log_TextBox.Text);
+            }
+        }
+
+        [Fact]
+        public void ControlTypeAndFundTypeBoxes_OfferItems_AndTheChoiceReachesTheHandInProperty()
+        {
+            using (var form = Host.Start())
+            {
+                var clear = Open(form, 0);
+                var boxes = new Tuple<int, string, Func<string>>[]
+                {
+                    Tuple.Create(18, "ZJJK_CG_Control_comboBox", (Func<string>)(() => clear.CGSB_ControlTp)),
+                    Tuple.Create(20, "JJSB_Control_ComboBox", (Func<string>)(() => clear.JJSB_ControlTp.Text)),
+                    Tuple.Create(22, "JJSBCancel_Control_ComboBox", (Func<string>)(() => clear.JJSBCancel_ControlTp)),
+                    Tuple.Create(19, "CGCX_Control_ComboBox", (Func<string>)(() => clear.CGCX_ControlTp)),
+                    Tuple.Create(21, "JJCX_Control_ComboBox", (Func<string>)(() => clear.JJCX_ControlTp)),
+                    Tuple.Create(9, "_7G_ZJHZLB_ComboBox", (Func<string>)(() => clear.FundTypeBox.Text)),
+                };
+                foreach (var b in boxes)
+                {
+                    Open(form, b.Item1);
+                    var box = Host.Find<ComboBox>(clear, b.Item2);
+                    Assert.True(box.Items.Count > 1, b.Item2);
+                    box.SelectedIndex = 1;
+                    Assert.Equal(box.Items[1].ToString(), b.Item3());
+                }
+            }
+        }
+
+        [Fact]
+        public void SettingsRG04AndQueryPages_ShowTheirRows()
+        {
+            using (var form = Host.Start())
+            {
+                var clear = Open(form, 10);
+                Assert.Equal(3, clear.RTGSSet_DGV.Rows.Count);
+                Assert.Equal("结算保证金账户", Shown(clear.RTGSSet_DGV, 1, "Set_dgvtbcType"));
+                Assert.Equal("港币", Shown(clear.RTGSSet_DGV, 2, "Set_dgvtbcCurrency"));
+                Open(form, 16);
+                clear.RTGSSet_cbChooseAccount.SelectedIndex = 1;
+                Assert.Equal("A0002", clear.RTGSSet_cbChooseAccount.SelectedValue);
+                Assert.True(Logged(form, "RTGSSetcbChooseAccountSelectedIndexChangedClick"));
+                Open(form, 23);
+                Assert.Equal("CLR20261214202", Shown(clear.RG04_DGV, 1, "RG04_ClrSrlNo"));
+
+                Choose(form, "Businesses", 4);
+                Open(form, 19);
+                Assert.Equal(3, clear.CGCXDataGridView.Rows.Count);
+                Assert.Equal("会员资管类", Shown(clear.CGCXDataGridView, 1, "CGCX_CrtlTp"));
+                Choose(form, "Businesses", 6);
+                Open(form, 21);
+                Assert.Equal(2, clear.JJCXDataGridView.Rows.Count);
+                Assert.Equal("特殊申报", Shown(clear.JJCXDataGridView, 1, "JJCX_AplySts"));
+            }
+        }
+
+        [Fact]
+        public void ZDYWCheck_OneClickOnSelectAllTicksEveryRow()
+        {
+            using (var form = Host.Start())
+            {
+                var clear = Open(form, 12);
+                Host.Find<CheckBox>(clear, "ZDYW_Check_All_CheckBox").Checked = true;
+                Assert.All(clear.ZDYW_CheckDGV.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(true, r.Cells["ZDYW_Check_Check"].Value));
+            }
+        }
+
+        [Fact]
         public void ImportPage_ConfirmResetReturn()
         {
             using (var form = Host.Start())
