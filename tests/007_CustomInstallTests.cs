@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Configuration.Install;
+using System.Diagnostics;
 using System.IO;
 using CustomInstall;
 using MISAREN.Client;
@@ -8,7 +9,7 @@ using Xunit;
 
 namespace MISAREN.Tests
 {
-    /// <summary>007_CustomInstall：安装包的自定义操作（提交、卸载），目标目录是临时目录。</summary>
+    /// <summary>007_CustomInstall：安装包的自定义操作（提交、卸载），目标目录是临时目录（名字有大写字母）。</summary>
     public class CustomInstallTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "install-" + Guid.NewGuid().ToString("N"));
@@ -18,7 +19,7 @@ namespace MISAREN.Tests
 
         public CustomInstallTests()
         {
-            app = Path.Combine(root, "app");
+            app = Path.Combine(root, "App");
             home = Path.Combine(root, "home");
             oldHome = Environment.GetEnvironmentVariable("HOME");
             Environment.SetEnvironmentVariable("HOME", home);
@@ -27,6 +28,7 @@ namespace MISAREN.Tests
             Directory.CreateDirectory(Path.Combine(app, "Help"));
             Directory.CreateDirectory(Path.Combine(app, "OnlineUpdateFiles"));
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+            Directory.CreateDirectory(Path.Combine(home, "Desktop"));
             Directory.CreateDirectory(programs);
             File.WriteAllText(Path.Combine(app, "D-COM业务终端.exe"), "program");
             File.WriteAllText(Path.Combine(app, "IST.manifest"), "<assembly/>");
@@ -45,16 +47,31 @@ namespace MISAREN.Tests
 
         private CustomInstaller Installer()
         {
-            // Mono 的 InstallContext 不去掉参数名前的 '/'，所以参数写成 targetDir=…
-            return new CustomInstaller { Context = new InstallContext(null, new[] { "targetDir=" + app }) };
+            // Mono 的 InstallContext 把命令行参数的值变成小写，所以直接填入参数
+            var installer = new CustomInstaller { Context = new InstallContext(null, new string[0]) };
+            installer.Context.Parameters["targetDir"] = app;
+            return installer;
         }
 
-        private string Desktop { get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "D-COM业务终端.lnk"); } }
+        /// <summary>照 README 的做法用 InstallUtil 替身运行安装程序（程序集给绝对路径）：安装并提交，或 /u 卸载。</summary>
+        private void InstallUtil(params string[] uninstall)
+        {
+            string exe = Path.Combine(Path.GetDirectoryName(MainForm.DataDirectory()), "InstallUtil", "bin", "Debug", "net48", "InstallUtil.exe");
+            string args = "\"" + exe + "\" " + string.Join(" ", uninstall) + " \"/targetDir=" + app + "\" \"" + typeof(CustomInstaller).Assembly.Location + "\"";
+            using (Process p = Process.Start(new ProcessStartInfo("mono", args) { UseShellExecute = false }))
+            {
+                Assert.True(p.WaitForExit(60000), "InstallUtil 没有结束");
+                Assert.Equal(0, p.ExitCode);
+            }
+        }
+
+        // 替身进程的桌面在新的 HOME 下（本进程的 GetFolderPath 仍用启动时的 HOME）
+        private string Desktop { get { return Path.Combine(home, "Desktop", "D-COM业务终端.lnk"); } }
 
         [Fact]
         public void Commit_EmbedsManifest_MakesShortcuts_RenamesTmpFiles()
         {
-            Installer().Commit(new Hashtable());
+            InstallUtil();
 
             Assert.Contains("IST.manifest", File.ReadAllText(Path.Combine(app, "Install.log")));
             Assert.False(File.Exists(Path.Combine(app, "mt.exe")));
@@ -77,12 +94,12 @@ namespace MISAREN.Tests
         [Fact]
         public void Uninstall_RemovesShortcuts_SuccessMarks_AndStartMenuFolder()
         {
-            Installer().Commit(new Hashtable());
+            InstallUtil();
             File.WriteAllText(Path.Combine(app, "OnlineUpdateFiles", "a.zip.success"), "");
             File.WriteAllText(Path.Combine(app, "OnlineUpdateFiles", "b.SUCCESS"), "");
             File.WriteAllText(Path.Combine(app, "OnlineUpdateFiles", "c.zip"), "");
 
-            Installer().Uninstall(new Hashtable());
+            InstallUtil("/u");
 
             Assert.False(File.Exists(Desktop));
             Assert.False(Directory.Exists(programs));

@@ -6,6 +6,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Configuration.Install;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 
@@ -14,8 +15,9 @@ static class InstallUtil
     static int Main(string[] args)
     {
         bool uninstall = args.Any(a => a == "/u" || a == "/uninstall");
-        string[] options = args.Where(a => a.StartsWith("/") && a != "/u" && a != "/uninstall").ToArray();
-        string path = args.LastOrDefault(a => !a.StartsWith("/"));
+        // 程序集的绝对路径也以 '/' 开头：存在的文件是程序集，不是选项
+        string path = args.LastOrDefault(a => !a.StartsWith("/") || File.Exists(a));
+        string[] options = args.Where(a => a.StartsWith("/") && a != path && a != "/u" && a != "/uninstall").ToArray();
         if (path == null)
         {
             Console.Error.WriteLine("usage: InstallUtil [/u] [/name=value ...] Assembly.dll");
@@ -27,8 +29,10 @@ static class InstallUtil
             var attr = (RunInstallerAttribute)Attribute.GetCustomAttribute(type, typeof(RunInstallerAttribute));
             if (attr == null || !attr.RunInstaller) continue;
             var installer = (Installer)Activator.CreateInstance(type);
-            // Mono 的 InstallContext 不去掉参数名前的 '/'，这里先去掉
-            installer.Context = new InstallContext(null, options.Select(o => o.Substring(1)).ToArray());
+            // Mono 的 InstallContext 不去掉参数名前的 '/'，还把参数值变成小写：这里照原样填入参数（没有 '=' 的值为 "true"）
+            installer.Context = new InstallContext(null, new string[0]);
+            foreach (string[] o in options.Select(o => o.Substring(1).Split(new[] { '=' }, 2)))
+                installer.Context.Parameters[o[0]] = o.Length > 1 ? o[1] : "true";
             var state = new Hashtable();
             Console.WriteLine((uninstall ? "Uninstall " : "Install, Commit ") + type.FullName);
             if (uninstall) installer.Uninstall(state);
