@@ -97,6 +97,32 @@ namespace MISAREN.Tests
             dialog.Close();
             return text;
         }
+
+        /// <summary>在列表页把第 row 行设为当前行（-1：没有当前行），按下 button，返回随后显示的页面。</summary>
+        private static int Press(MainForm form, int page, DataGridView grid, int row, string button)
+        {
+            var voucher = Open(form, page);
+            grid.CurrentCell = row < 0 ? null : grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Host.Click(Page(form), button);
+            return voucher.SelectedIndex;
+        }
+
+        private static string[] Texts(MainForm form, params string[] names)
+        {
+            return names.Select(n => Host.Find<Control>(Page(form), n).Text).ToArray();
+        }
+
+        /// <summary>录入、复核表单的字段（prefix 为 Fill_ 或 Check_），及 stubs/data/Voucher.xml 中两行凭证对应的值。</summary>
+        private static string[] EntryForm(MainForm form, string prefix)
+        {
+            return Texts(form, new[] { "IDID_Text", "HZLX_Combo", "BFJZH_Combo", "BFJZHMC_Text", "BFJBZ_Combo", "HKHKJE_Text", "HKZY_Combo", "YHZH_Combo", "YHZHMC_Text", "YHYHMC_Text", "YHBZ_Combo", "YWLB_Combox", "HYDH_Text" }.Select(n => prefix + n).ToArray());
+        }
+
+        private static readonly string[][] Vouchers =
+        {
+            new[] { "1001", "参与人提款", "B001234567", "华信证券备付金", "人民币", "100000.00", "划款", "6222000011112222", "华信证券有限公司", "工商银行上海分行", "人民币", "普通划款", "" },
+            new[] { "1002", "深圳资金账户间划转", "B001234568", "华信证券深圳备付金", "人民币", "25000.50", "备付金调整", "6222000033334444", "华信证券深圳分公司", "建设银行深圳分行", "人民币", "RTGS", "HY20261214" },
+        };
         #endregion
 
         #region 各项功能（从主程序开始）
@@ -114,6 +140,7 @@ namespace MISAREN.Tests
                 Assert.Equal("确定", Host.Find<Button>(Page(form), "Fill_Handin_Button").Text);
                 Open(form, 0);
                 Raise(voucher.Fill_Filled_DGV, "OnDoubleClick", EventArgs.Empty);
+                Open(form, 0);
                 Host.Click(Page(form), "Fill_Del_Button");
                 Host.Click(Page(form), "Fill_Refresh_Button");
                 Logged(form, "FillAddClick", "FillModClick", "FillDelClick", "FillRefreshClick");
@@ -156,6 +183,7 @@ namespace MISAREN.Tests
             {
                 var voucher = Open(form, 1);
                 Host.Click(Page(form), "Check_Check_Button");
+                Open(form, 1);
                 Host.Click(Page(form), "Check_Refresh_Button");
                 Open(form, 13);
                 Select(form, "Check_BFJZH_Combo", 1);
@@ -224,6 +252,7 @@ namespace MISAREN.Tests
                 var voucher = Open(form, 4);
                 Host.Click(Page(form), "Account_Add_Button");
                 Host.Click(Page(form), "Account_Mod_Button");
+                Open(form, 4);
                 Host.Click(Page(form), "Account_Del_Button");
                 Open(form, 16);
                 Host.Click(Page(form), "KSCAccount_Add_Button");
@@ -253,6 +282,7 @@ namespace MISAREN.Tests
                 var voucher = Open(form, 5);
                 Host.Click(Page(form), "Bank_Add_Button");
                 Host.Click(Page(form), "Bank_Mod_Button");
+                Open(form, 5);
                 Host.Click(Page(form), "Bank_Del_Button");
                 Open(form, 8);
                 Select(form, "BankInfo_SKYHZH_comboBox", 1);
@@ -276,6 +306,7 @@ namespace MISAREN.Tests
                 var voucher = Open(form, 6);
                 Host.Click(Page(form), "Fund_Add_Button");
                 Host.Click(Page(form), "Fund_View_Button");
+                Open(form, 6);
                 Host.Click(Page(form), "Fund_Del_Button");
                 Open(form, 9);
                 Select(form, "FundInfo_JSZH_Combo", 1);
@@ -373,6 +404,124 @@ namespace MISAREN.Tests
                 Assert.True(voucher.Step_Check_Checked && voucher.Step_Auth_Check);
                 Host.Click(Page(form), "Step_Handin");
                 Logged(form, "StepHandinClick");
+            }
+        }
+        #endregion
+
+        #region 宿主应答控件留下的事件
+        [Fact]
+        public void FillMod_CopiesTheCurrentRowIntoTheEntryForm()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 0);
+                foreach (int row in new[] { 1, 0 })
+                {
+                    Assert.Equal(12, Press(form, 0, voucher.Fill_Filled_DGV, row, "Fill_Mod_Button"));
+                    Assert.Equal(Vouchers[row], EntryForm(form, "Fill_"));
+                    Assert.Equal(row == 1, Host.Find<Control>(Page(form), "Fill_HYDH_Text").Visible);
+                }
+                Assert.Equal(0, Press(form, 0, voucher.Fill_Filled_DGV, -1, "Fill_Mod_Button"));
+            }
+        }
+
+        [Fact]
+        public void CheckCheck_CopiesTheCurrentRowOfEitherListIntoTheCheckForm()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 1);
+                // 待复核第 2 行、已复核第 2 行（同一业务类别再按一次）、待复核第 1 行
+                foreach (int[] tabRow in new[] { new[] { 0, 1 }, new[] { 1, 1 }, new[] { 0, 0 } })
+                {
+                    voucher.Check_Tab_SelectedIndex = tabRow[0];
+                    var grid = tabRow[0] == 0 ? voucher.Check_Filled_DGV : voucher.Check_Checked_DGV;
+                    Assert.Equal(13, Press(form, 1, grid, tabRow[1], "Check_Check_Button"));
+                    Assert.Equal(Vouchers[tabRow[1]], EntryForm(form, "Check_"));
+                    Assert.Equal(tabRow[1] == 1, Host.Find<Control>(Page(form), "Check_HYDH_Text").Visible);
+                }
+                voucher.Check_Tab_SelectedIndex = 0;
+                Assert.Equal(1, Press(form, 1, voucher.Check_Filled_DGV, -1, "Check_Check_Button"));
+            }
+        }
+
+        [Fact]
+        public void AccountMod_CopiesTheCurrentRowIntoTheAccountForm()
+        {
+            using (var form = Host.Start())
+            {
+                var grid = Host.Find<DataGridView>(Page(form), "Account_DGV");
+                string[] fields = { "ACInfo_ID_Text", "ACInfo_JSZH_comboBox", "ACInfo_JSZHMC_Text", "ACInfo_ZHLX_Combo", "ACInfo_BZ_Combo" };
+                Assert.Equal(7, Press(form, 4, grid, 1, "Account_Mod_Button"));
+                Assert.Equal(new[] { "2", "B001234568", "华信证券深圳备付金", "备付金账户", "人民币" }, Texts(form, fields));
+                Assert.Equal(7, Press(form, 4, grid, 0, "Account_Mod_Button"));
+                Assert.Equal(new[] { "1", "B001234567", "华信证券备付金", "备付金账户", "人民币" }, Texts(form, fields));
+                Assert.Equal(4, Press(form, 4, grid, -1, "Account_Mod_Button"));
+            }
+        }
+
+        [Fact]
+        public void BankMod_CopiesTheCurrentRowIntoTheBankForm()
+        {
+            using (var form = Host.Start())
+            {
+                var grid = Host.Find<DataGridView>(Page(form), "Bank_DGV");
+                string[] fields = { "BankInfo_ID_Text", "BankInfo_SKYHZH_comboBox", "BankInfo_YHKHMC_Text", "BankInfo_SKYHMC_Text", "BankInfo_SKYHHH_Text", "BankInfo_ZHLX_Combo", "BankInfo_BZ_Combo" };
+                Assert.Equal(8, Press(form, 5, grid, 1, "Bank_Mod_Button"));
+                Assert.Equal(new[] { "12", "6222000033334444", "华信证券深圳分公司", "建设银行深圳分行", "102100000002", "银行账户", "人民币" }, Texts(form, fields));
+                Assert.Equal(8, Press(form, 5, grid, 0, "Bank_Mod_Button"));
+                Assert.Equal(new[] { "11", "6222000011112222", "华信证券有限公司", "工商银行上海分行", "102100000001", "银行账户", "人民币" }, Texts(form, fields));
+                Assert.Equal(5, Press(form, 5, grid, -1, "Bank_Mod_Button"));
+            }
+        }
+
+        [Fact]
+        public void FundView_CopiesTheCurrentRowIntoTheRelationForm()
+        {
+            using (var form = Host.Start())
+            {
+                var grid = Host.Find<DataGridView>(Page(form), "Fund_DGV");
+                string[] fields = { "FundInfo_ID_Text", "FundInfo_JSZH_Combo", "FundInfo_JSZHMC_Text", "FundInfo_AccountBZ_Combo", "FundInfo_SKYHZH_Combo", "FundInfo_YHKHMC_Text", "FundInfo_SKYHMC_Text", "FundInfo_SKYHHH_Text", "FundInfo_BankBZ_Combo" };
+                Assert.Equal(9, Press(form, 6, grid, 1, "Fund_View_Button"));
+                Assert.Equal(new[] { "22", "B001234568", "华信证券深圳备付金", "人民币", "6222000033334444", "华信证券深圳分公司", "建设银行深圳分行", "102100000002", "人民币" }, Texts(form, fields));
+                Assert.Equal(9, Press(form, 6, grid, 0, "Fund_View_Button"));
+                Assert.Equal(new[] { "21", "B001234567", "华信证券备付金", "人民币", "6222000011112222", "华信证券有限公司", "工商银行上海分行", "102100000001", "人民币" }, Texts(form, fields));
+                Assert.Equal(6, Press(form, 6, grid, -1, "Fund_View_Button"));
+            }
+        }
+
+        [Fact]
+        public void AccountChoices_FillNameAndCurrencyFromTheMaps()
+        {
+            using (var form = Host.Start())
+            {
+                foreach (var p in new[] { Tuple.Create(12, "Fill_"), Tuple.Create(13, "Check_") })
+                {
+                    Open(form, p.Item1);
+                    Select(form, p.Item2 + "BFJZH_Combo", 1);
+                    Select(form, p.Item2 + "YHZH_Combo", 1);
+                    Assert.Equal(new[] { "华信证券深圳备付金", "港币", "华信证券深圳分公司", "建设银行深圳分行", "美元" },
+                        Texts(form, new[] { "BFJZHMC_Text", "BFJBZ_Combo", "YHZHMC_Text", "YHYHMC_Text", "YHBZ_Combo" }.Select(n => p.Item2 + n).ToArray()));
+                }
+                Open(form, 9);
+                Select(form, "FundInfo_JSZH_Combo", 1);
+                Select(form, "FundInfo_SKYHZH_Combo", 1);
+                Assert.Equal(new[] { "华信证券深圳备付金", "港币", "华信证券深圳分公司", "建设银行深圳分行", "美元" },
+                    Texts(form, "FundInfo_JSZHMC_Text", "FundInfo_AccountBZ_Combo", "FundInfo_YHKHMC_Text", "FundInfo_SKYHMC_Text", "FundInfo_BankBZ_Combo"));
+            }
+        }
+
+        [Fact]
+        public void SummaryList_RefilledOnAddAndCheck()
+        {
+            using (var form = Host.Start())
+            {
+                var voucher = Open(form, 0);
+                Host.Click(Page(form), "Fill_Add_Button");
+                Assert.Equal(new[] { "划款", "备付金调整" }, voucher.Fill_HKZY_ComboBox.Items.Cast<string>());
+                Open(form, 1);
+                Host.Click(Page(form), "Check_Check_Button");
+                Assert.Equal(new[] { "划款", "备付金调整" }, voucher.Check_HKZY_ComboBox.Items.Cast<string>());
             }
         }
         #endregion
