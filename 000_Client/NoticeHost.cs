@@ -1,4 +1,7 @@
+using System;
 using System.Collections;
+using System.IO;
+using System.Linq;
 using NoticeUC;
 
 namespace MISAREN.Client
@@ -21,10 +24,12 @@ namespace MISAREN.Client
             form.AddCommand(page, "日期选择", () => notice.ShowDatePick = true);
             form.AddCommand(page, "显示公告", () =>
             {
+                // 后台服务器公告文件的替身：stubs/notices 下以所选公告标题命名的正文文件；附件是附件栏列出（分号分隔）的同目录文件，大小取文件的字节数。
                 var row = notice.List_DGV.CurrentRow;
-                notice.NoticeContent = "公告正文（替身）：" + (row == null ? "" : row.Cells["ShowTitle"].Value);
-                // 后台服务器的替身附件：名字里带 " (" 的、零字节的、各种大小的。
-                cmd.AddAttach(new[] { "结算通知.doc", "附表 (1).xls", "说明.txt", "空文件.txt" }, new ArrayList { 2621440L, 1536L, 512L, 0L });
+                string folder = Path.Combine(Path.GetDirectoryName(MainForm.DataDirectory()), "notices");
+                notice.NoticeContent = File.ReadAllText(Path.Combine(folder, Convert.ToString(row.Cells["Title"].Value)));
+                string[] names = Convert.ToString(row.Cells["Attach"].Value).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+                cmd.AddAttach(names, new ArrayList(names.Select(n => new FileInfo(Path.Combine(folder, n)).Length).ToArray()));
             });
             form.AddCommand(page, "清空", () => cmd.ClearContent());
             // 宿主在日期选择完成时读取起止日期。

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -195,17 +196,22 @@ namespace MISAREN.Tests
         }
 
         [Fact]
-        public void ShowNotice_FillsTheText_AndOneLabelPerAttachment()
+        public void ShowNotice_ShowsTheChosenNoticeFile_AndItsAttachmentsWithTheirFileSizes()
         {
             using (var form = Start(out var notice))
             {
+                // 公告文件的替身在 stubs/notices：正文文件以公告标题命名，附件是附件栏列出的同目录文件
+                string folder = Path.Combine(Path.GetDirectoryName(MainForm.DataDirectory()), "notices");
+                Func<string[]> labels = () => Host.Find<Panel>(notice, "Attach_Panel").Controls.OfType<Label>().Select(l => l.Text).ToArray();
+                notice.List_DGV.CurrentCell = notice.List_DGV.Rows[0].Cells["ShowTitle"];
                 Command(form, "显示公告");
-                Assert.StartsWith("公告正文", notice.NoticeContent);
-                var labels = Host.Find<Panel>(notice, "Attach_Panel").Controls.OfType<Label>().Select(l => l.Text);
-                Assert.Equal(new[] { "结算通知.doc (2.5M);", "附表 (1).xls (1.5K);", "说明.txt (512B);", "空文件.txt ;" }, labels);
-                // 再显示一次：旧标签先移走
+                Assert.Equal(File.ReadAllText(Path.Combine(folder, "N20261201_01.txt")), notice.NoticeContent);
+                Assert.Equal(new[] { "结算通知.doc (1.5K);", "附表 (1).xls (2K);", "说明.txt (512B);", "空文件.txt ;" }, labels());
+                // 没有附件的公告：旧标签移走，不显示附件
+                notice.List_DGV.CurrentCell = notice.List_DGV.Rows[1].Cells["ShowTitle"];
                 Command(form, "显示公告");
-                Assert.Equal(4, Host.Find<Panel>(notice, "Attach_Panel").Controls.OfType<Label>().Count());
+                Assert.Equal(File.ReadAllText(Path.Combine(folder, "N20261202_01.txt")), notice.NoticeContent);
+                Assert.Empty(labels());
             }
         }
 
