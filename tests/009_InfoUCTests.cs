@@ -64,8 +64,7 @@ namespace MISAREN.Tests
                 Host.Click(form, query);
                 Assert.Equal(1, Count(form, p + "QueryClick"));
                 var box = Host.Find<ComboBox>(form, pages);
-                Assert.Equal(2, box.Items.Count);
-                box.SelectedIndex = 1;
+                box.SelectedIndex = 0;
                 Assert.Equal(1, Count(form, p + "PageJump"));
                 Host.Click(form, query);
                 Assert.Equal(1, Count(form, p + "PageJump"));
@@ -84,6 +83,66 @@ namespace MISAREN.Tests
                 Assert.Equal(1, Count(form, p + "PrintClick"));
                 Assert.Equal(1, Count(form, p + "PrintAllClick"));
                 Assert.Equal(1, Count(form, p + "SaveClick"));
+            }
+        }
+
+        [Fact]
+        public void Query_PageListFollowsCountAndPageSize_AndAJumpShowsThatPage()
+        {
+            using (var form = Host.Start())
+            {
+                // stubs/data/Info.xml：每页 2 行；结算备付金历史余额 3 行，银行账户往来 2 行
+                var info = Open(form, 5);
+                Func<DataGridView, string, string[]> column = (grid, name) => grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[name].Value)).ToArray();
+                Host.Click(form, "General_Button1");
+                Assert.Equal("3", info.GeneralResultCount);
+                Assert.Equal(new[] { "1", "2" }, info.GeneralPageCombo.Items.Cast<string>());
+                Assert.Equal(new[] { "20261210", "20261211" }, column(info.GeneralDGV, "General_XHJZRQ"));
+                info.GeneralPageCombo.SelectedIndex = 1;
+                Assert.Equal(new[] { "2026121x" }, column(info.GeneralDGV, "General_XHJZRQ"));
+                info = Open(form, 1);
+                Host.Click(form, "BankAccount_Button1");
+                Assert.Equal("2", info.BankAccountResultCount);
+                Assert.Equal(new[] { "1" }, info.BankAccountPageCombo.Items.Cast<string>());
+                Assert.Equal(new[] { "LS0001", "LS0002" }, column(info.BankAccountDGV, "Bank_XHJYLS"));
+            }
+        }
+
+        [Fact]
+        public void BalanceAndInterest_AnswerForTheChosenAccount_BatchAndDerivativeCountTheTickedAccounts()
+        {
+            using (var form = Host.Start())
+            {
+                var info = Open(form, 0);
+                Pick(form, "Balance_ComboBox1", 0);
+                Host.Click(form, "Balance_Button1");
+                Assert.Equal(new[] { "1,234,567.89", "1,134,567.89", "正常" }, new[] { info.BalanceDQYE, info.BalanceKTJE, info.BalanceFKTD });
+                Pick(form, "Balance_ComboBox1", 2);
+                Host.Click(form, "Balance_Button1");
+                Assert.Equal(new[] { "765,432.10", "715,332.10", "暂停交收" }, new[] { info.BalanceDQYE, info.BalanceKTJE, info.BalanceFKTD });
+                Open(form, 7);
+                Pick(form, "ZJZHHZBalance_ComboBox", 1);
+                Host.Click(form, "ZJZHHZBalance_Query");
+                Assert.Equal(new[] { "10,000.00", "5,000.00" }, new[] { info.ZJZHHZLXED, info.ZJZHHZTGHSYLXED });
+                Pick(form, "ZJZHHZBalance_ComboBox", 2);
+                Host.Click(form, "ZJZHHZBalance_Query");
+                Assert.Equal(new[] { "80,000.00", "1,250.00" }, new[] { info.ZJZHHZLXED, info.ZJZHHZTGHSYLXED });
+                // 账户列表勾选 0010001，再勾 0010002（没有结果）和 0020001
+                MethodInfo contentClick = typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (var p in new[] { Tuple.Create(6, "BB", "BatchBalance"), Tuple.Create(11, "DB", "DerivativeBalance") })
+                {
+                    Open(form, p.Item1);
+                    var list = Host.Find<DataGridView>(form, p.Item2 + "AccountList_DGV");
+                    Func<string> count = () => (string)info.GetType().GetProperty(p.Item3 + "ResultCount").GetValue(info, null);
+                    Action<int> tick = row => contentClick.Invoke(list, new object[] { new DataGridViewCellEventArgs(list.Columns[p.Item2 + "Select_CheckBox"].Index, row) });
+                    tick(0);
+                    Host.Click(form, p.Item2 + "_Button1");
+                    Assert.Equal("1", count());
+                    tick(1);
+                    tick(2);
+                    Host.Click(form, p.Item2 + "_Button1");
+                    Assert.Equal("2", count());
+                }
             }
         }
 
