@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using FileTransferUC;
 using MISAREN.DCOM.Entity;
@@ -15,29 +17,32 @@ namespace MISAREN.Client
             var transfer = new FileTransfer { Name = "FileTransfer" };
             var page = form.AddPart("文件传输", transfer, "FileTransfer");
             FileTransferCmd cmd = transfer;
+            // 任务定制页各栏的初始值（控件刚建好时读出）：新增任务时放回
+            object[] start = TaskFields.Select(f => typeof(FileTransfer).GetProperty(f).GetValue(transfer, null)).ToArray();
             form.AddPages(page, new[] { "文件传输", "任务定制", "进度查看", "任务列表", "执行情况" }, i => transfer.SelectedIndex = i);
             form.AddCommand(page, "上传模式", () => transfer.OpMode = 0);
             form.AddCommand(page, "下载模式", () => transfer.OpMode = 1);
             form.AddCommand(page, "本地目录", () => cmd.ShowLocalDictionary(ProgramFolder()));
             form.AddCommand(page, "远程文件", () => cmd.ShowRemoteFileList(RemoteFiles(null)));
 
-            #region 宿主对事件的应答：刷新远程列表、打开任务定制页、重读替身数据
+            #region 宿主对事件的应答：刷新远程列表、用文件管理器打开本地目录、打开任务定制页、重读替身数据
             transfer.RefreshList += (s, e) => cmd.ShowRemoteFileList(RemoteFiles(null));
             transfer.RemoteSearch += (s, e) => cmd.ShowRemoteFileList(RemoteFiles(null));
             transfer.DatePick += (s, e) => cmd.ShowRemoteFileList(RemoteFiles(transfer.PickedTime.Date));
+            transfer.ViewLocalPath += (s, e) => Process.Start("explorer.exe", transfer.LocalPath);
             transfer.Book += (s, e) =>
             {
-                OpenTaskForm(transfer, 0, transfer.Remote_ListView.SelectedItems.Count > 0 ? transfer.Remote_ListView.SelectedItems[0].Text : "");
+                OpenTaskForm(transfer, 0, transfer.Remote_ListView.SelectedItems.Count > 0 ? transfer.Remote_ListView.SelectedItems[0].Text : "", start);
                 transfer.BookDirection = 'D';
             };
             transfer.ProgressBook += (s, e) =>
             {
                 DataGridViewRow row = transfer.ProgressDGV.Rows[e.RowIndex];
-                OpenTaskForm(transfer, 0, Convert.ToString(row.Cells["Progress_FileName"].Value));
+                OpenTaskForm(transfer, 0, Convert.ToString(row.Cells["Progress_FileName"].Value), start);
                 transfer.BookDirection = Convert.ToString(row.Cells["Progress_Direction"].Value) == "U" ? 'U' : 'D';
             };
-            transfer.BookAddClick += (s, e) => OpenTaskForm(transfer, 0, "");
-            transfer.BookModClick += (s, e) => OpenTaskForm(transfer, 1, null);
+            transfer.BookAddClick += (s, e) => OpenTaskForm(transfer, 0, "", start);
+            transfer.BookModClick += (s, e) => OpenTaskForm(transfer, 1, null, null);
             transfer.BookTaskReturn += (s, e) => transfer.SelectedIndex = 3;
             transfer.BookTaskHandIn += (s, e) => { form.LogProperties(transfer); transfer.SelectedIndex = 3; };
             transfer.ProgressRefresh += (s, e) => form.LoadData(transfer, "FileTransfer");
@@ -81,12 +86,17 @@ namespace MISAREN.Client
             return files;
         }
 
-        /// <summary>打开任务定制页：0 新增（文件名取所选文件），1 修改（各栏取任务列表的当前行）。</summary>
-        private static void OpenTaskForm(FileTransfer transfer, int opType, string fileName)
+        /// <summary>任务定制页里除任务ID、名称、文件名、路径以外的各栏。</summary>
+        private static readonly string[] TaskFields = { "BookDirection", "BookAllowOverWrite", "BookCheckOK", "BookBeginDate", "BookEndDate", "BookWeekDay",
+            "BookTaskType", "BookHasTimeLimit", "BookBeginTime", "BookEndTime", "BookInterval", "BookOnceTime" };
+
+        /// <summary>打开任务定制页：0 新增（各栏回到初始值 start，文件名取所选文件），1 修改（各栏取任务列表的当前行）。</summary>
+        private static void OpenTaskForm(FileTransfer transfer, int opType, string fileName, object[] start)
         {
             transfer.BookOPType = opType;
             if (opType == 0)
             {
+                for (int i = 0; i < TaskFields.Length; i++) typeof(FileTransfer).GetProperty(TaskFields[i]).SetValue(transfer, start[i], null);
                 transfer.BookTaskID = "";
                 transfer.BookTaskName = "";
                 transfer.BookFileName = fileName;

@@ -234,6 +234,39 @@ namespace MISAREN.Tests
                 Assert.Contains("qsjg_20261214.txt", Names(transfer.Remote_ListView));
             }
         }
+
+        [Fact]
+        public void View_ButtonAndMenuOpenTheLocalFolderInTheFileManager()
+        {
+            // explorer.exe 的替身换成把要打开的文件夹逐行记下的脚本
+            string dir = Path.Combine(Path.GetTempPath(), "explorer" + Guid.NewGuid().ToString("N")), script = Path.Combine(dir, "explorer.exe");
+            Directory.CreateDirectory(dir);
+            System.IO.File.WriteAllText(script, "#!/bin/sh\necho \"$*\" >> \"$0.out\"\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + script).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + path);
+            Func<int, string[]> opened = n =>
+            {
+                for (int i = 0; i < 100 && (!System.IO.File.Exists(script + ".out") || System.IO.File.ReadAllLines(script + ".out").Length < n); i++) System.Threading.Thread.Sleep(50);
+                return System.IO.File.ReadAllLines(script + ".out");
+            };
+            try
+            {
+                using (var form = Host.Start())
+                {
+                    var transfer = Open(form, 0);
+                    ClickImage(transfer, "View_Button");
+                    Assert.Equal(new[] { ProgramFolder() }, opened(1));
+                    DoubleClickItem(transfer.Local_ListView, i => i.ImageIndex == -1);
+                    transfer.Local_ListView.ContextMenuStrip.Items["转到本地目录ToolStripMenuItem"].PerformClick();
+                    Assert.Equal(new[] { ProgramFolder(), Path.GetDirectoryName(ProgramFolder()) }, opened(2));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
         #endregion
 
         #region 上传、下载、定制
@@ -450,6 +483,33 @@ namespace MISAREN.Tests
                 Host.Click(transfer, "BookList_Today_Button");
                 Assert.Equal(1, Count(form, "事件 BookTodayClick("));
                 Assert.Equal(4, transfer.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void TaskListAdd_OpensTheTaskFormWithEveryFieldAtItsStartValue()
+        {
+            using (var form = Host.Start())
+            {
+                var transfer = Open(form, 3);
+                // 任务定制页各栏，由“属性”按钮写入日志；新增任务的路径取本地目录
+                Func<string[]> fields = () =>
+                {
+                    form.Log_TextBox.Clear();
+                    Command(form, "属性");
+                    return form.Log_TextBox.Lines.Where(l => l.Contains("属性 Book") && !l.Contains("属性 BookPath")).Select(l => l.Substring(l.IndexOf("属性"))).ToArray();
+                };
+                string[] start = fields();
+                foreach (int row in new[] { 0, 1 })
+                {
+                    transfer.BookListDGV.CurrentCell = transfer.BookListDGV.Rows[row].Cells["BookList_TaskName"];
+                    Host.Click(transfer, "BookList_Mod_Button");
+                    Host.Click(transfer, "TaskBook_Return_Button");
+                    Host.Click(transfer, "BookList_Add_Button");
+                    Assert.Equal(start, fields());
+                    Assert.Equal(transfer.LocalPath, transfer.BookPath);
+                    Host.Click(transfer, "TaskBook_Return_Button");
+                }
             }
         }
 
