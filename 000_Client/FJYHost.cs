@@ -59,13 +59,16 @@ namespace MISAREN.Client
             form.AddPages(page, Pages, i => fjy.SelectedIndex = i);
             var types = form.AddPages(page, Types, i =>
             {
-                // 打开业务：按流程定制页的步骤显示列表页签，绑定该业务的列，清空录入页，转到列表
+                // 打开业务：按流程定制页的步骤显示列表页签，绑定该业务的列，清空录入页，设导入页的标题，转到列表
                 fjy.CurrentYW = i;
                 fjy.CurrentTitle = Types[i];
                 cmd.InitFJYListTabs(fjy.Step_Fill_Checked, fjy.Step_Check_Checked, fjy.Step_Auth_Check, fjy.Step_Send_Check);
                 cmd.BindColumns(i);
                 cmd.ResetTab(i);
                 fjy.ImportButton.Visible = System.Array.IndexOf(ImportTypes, i) >= 0;
+                fjy.Import_OutterBoxLable = Types[i] + "批量导入";
+                fjy.Import_InnerBoxLable = Types[i] + "文件";
+                fjy.Import_TitleLable = "登记存管 --> " + Types[i] + " --> 导入";
                 fjy.SelectedIndex = 1;
             });
             types.Name = "Types";
@@ -75,6 +78,10 @@ namespace MISAREN.Client
             fjy.FillClick += (s, e) => OpenForm(fjy);
             fjy.ImportClick += (s, e) => fjy.SelectedIndex = ImportPage;
             fjy.ButtonNextStepClick += (s, e) => cmd.FJYStepViewerMoveToNextState();
+            // 放弃认购、明细股份划转、股份变动申报的重置由宿主清空各自的录入页
+            fjy.FQRG_FQRG_Reset += (s, e) => cmd.ResetTab(23);
+            fjy.MYCG_MXGFHZ_Reset += (s, e) => cmd.ResetTab(26);
+            fjy.MYCG_GFBDSB_Reset += (s, e) => cmd.ResetTab(27);
             fjy.FJYGetStepsEvent += (out bool fill, out bool check, out bool auth, out bool send, out bool copyFill, out bool reSend) =>
             {
                 fill = fjy.Step_Fill_Checked; check = fjy.Step_Check_Checked; auth = fjy.Step_Auth_Check; send = fjy.Step_Send_Check;

@@ -99,6 +99,23 @@ namespace MISAREN.Tests
         }
 
         [Fact]
+        public void Type27_ListEntryAndHandinWork()
+        {
+            using (var form = Host.Start())
+            {
+                // 名义持股股份变动申报：清空录入页时交易日期取今天，Mono 下也不抛 FormatException
+                FJY fjy = OpenType(form, 27);
+                Assert.Equal(1, fjy.SelectedIndex);
+                Host.Click(fjy, "List_Fill_Button");
+                Assert.Equal(29, fjy.SelectedIndex);
+                Assert.Equal(DateTime.Today, Find<DateTimePicker>(fjy, "GFBDSB_JYRQ_dtp").Value.Date);
+                Host.Click(fjy, "GFBDSB_Handin_button");
+                Assert.Contains("事件 MYCG_GFBDSB_Handin(", form.Log_TextBox.Text);
+                Assert.DoesNotContain("FormatException", form.Log_TextBox.Text);
+            }
+        }
+
+        [Fact]
         public void List_StateTabsSearchAndTheDoneGridsCancelIcon()
         {
             using (var form = Host.Start())
@@ -258,18 +275,33 @@ namespace MISAREN.Tests
         }
 
         [Fact]
-        public void EntryForms_ResetButtonsReachTheHost()
+        public void EntryForms_ResetButtonsReachTheHost_AndEmptyTheirForms()
         {
             using (var form = Host.Start())
             {
                 FJY fjy = Open(form);
-                foreach (var pair in new[] { Tuple.Create(25, "_8C_Reset_button", "FQRG_FQRG_Reset"), Tuple.Create(28, "MXGFHZ_RESET_button", "MYCG_MXGFHZ_Reset"), Tuple.Create(29, "GFBDSB_RESET_button", "MYCG_GFBDSB_Reset") })
+                foreach (var pair in new[] { Tuple.Create(25, "_8C_Reset_button", "FQRG_FQRG_Reset", "_8C_FQSL_textBox"), Tuple.Create(28, "MXGFHZ_RESET_button", "MYCG_MXGFHZ_Reset", "MXGFHZ_TZGS_textBox"), Tuple.Create(29, "GFBDSB_RESET_button", "MYCG_GFBDSB_Reset", "GFBDSB_WTSL_textBox") })
                 {
                     fjy.SelectedIndex = pair.Item1;
                     Application.DoEvents();
+                    Control box = Find<Control>(fjy, pair.Item4);
+                    box.Text = "100";
                     Host.Click(fjy, pair.Item2);
                     Assert.Contains("事件 " + pair.Item3 + "(", form.Log_TextBox.Text);
+                    Assert.True(box.Text == "", pair.Item4 + " 未清空");
                 }
+            }
+        }
+
+        [Fact]
+        public void Import_EachTypeShowsItsOwnTitle()
+        {
+            using (var form = Host.Start())
+            {
+                FJY fjy = OpenType(form, 17);   // 转融通证券划拨
+                Host.Click(fjy, "List_Import_Button");
+                foreach (string name in new[] { "Import_Title", "Import_OutterGroupBox", "Import_InnerGroupBox" })
+                    Assert.Contains("转融通证券划拨", Find<Control>(fjy, name).Text);
             }
         }
 

@@ -617,9 +617,8 @@ namespace ZENDAVIA
             GFBDSB_MYCYZH_textBox.Text = "";
             GFBDSB_WTSL_textBox.Text = "";
             GFBDSB_MXZH_textBox.Text = "";
-            // The picker is set through its Text property using the current local date and time
-            // string. Parsing therefore follows the current culture's date format.
-            GFBDSB_JYRQ_dtp.Text = DateTime.Now.ToString();
+            // The picker takes today's date through Value, so no date string has to be parsed.
+            GFBDSB_JYRQ_dtp.Value = DateTime.Now;
             GFBDSB_ID_textBox.Text = "";
         }
         #endregion
