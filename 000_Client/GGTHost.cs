@@ -51,13 +51,14 @@ namespace MISAREN.Client
                 box.Items.AddRange(TGDY);
             }
 
-            // 宿主的应答：录入、修改、复核打开当前业务的录入页，导入打开导入页，导入页返回回到列表；
-            // 流程查询按流程定制页的勾选回答
+            // 宿主的应答：录入、修改、复核打开当前业务的录入页，导入打开导入页，导入页返回回到列表，
+            // 下一步推进步骤视图；流程查询按流程定制页的勾选回答
             ggt.FillClick += (s, e) => OpenEntry(ggt);
             ggt.ModClick += (s, e) => OpenEntry(ggt);
             ggt.OPClick += (s, e) => OpenEntry(ggt);
             ggt.ImportClick += (s, e) => ggt.SelectedIndex = 9;
             ggt.ImportReturnClick += (s, e) => ggt.SelectedIndex = 1;
+            ggt.ButtonNextStepClick += (s, e) => ggt.GGTStepViewerMoveToNextState();
             ggt.GGTGetStepsEvent += (out bool fill, out bool check, out bool auth, out bool send, out bool copyFill, out bool reSend) =>
             {
                 fill = ggt.Step_Fill_Checked; check = ggt.Step_Check_Checked; auth = ggt.Step_Auth_Check; send = ggt.Step_Send_Check;
@@ -72,6 +73,8 @@ namespace MISAREN.Client
             refresh.Height = title.Height - 2;
             refresh.Parent = title.Parent;
             refresh.BringToFront();
+            // 设计器隐藏的“全部发送”由宿主显示
+            ggt.SendAllButton.Visible = true;
             ggt.SelectedIndex = 1;
         }
 

@@ -226,6 +226,37 @@ namespace MISAREN.Tests
                 Assert.Equal(1, ggt.SelectedIndex);
             }
         }
+
+        [Fact]
+        public void AllGrid_NextStepMovesTheBarOneState_InMode1AndMode2()
+        {
+            using (var form = Host.Start())
+            {
+                GGT ggt = Open(form);
+                ggt.Step_Check_Checked = true;
+                foreach (bool auth in new[] { true, false })   // 授权：模式1；不授权：模式2
+                {
+                    ggt.Step_Auth_Check = auth;
+                    Raise(ggt.AllDGV, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                    Click(ggt, "button_NextStep");
+                    Assert.Equal(MISAREN.UI.StepViewer.FJYState.Checked, ggt.GGTStepViewer.CurrentState);
+                    Click(ggt, "button_NextStep");
+                    Assert.Equal(auth ? MISAREN.UI.StepViewer.FJYState.Authed : MISAREN.UI.StepViewer.FJYState.Sent, ggt.GGTStepViewer.CurrentState);
+                }
+            }
+        }
+
+        [Fact]
+        public void List_SendAllIsShown_AndRaisesItsEvent()
+        {
+            using (var form = Host.Start())
+            {
+                GGT ggt = Open(form);
+                Assert.True(ggt.SendAllButton.Visible);
+                Click(ggt, "List_SendAll_Button");
+                Assert.Contains("事件 SendAllButtonClick(GGT(GGT)", form.Log_TextBox.Text);
+            }
+        }
         #endregion
 
         #region 流程定制
@@ -331,6 +362,27 @@ namespace MISAREN.Tests
                 }
                 Click(ggt, "DJ_Handin_Button");
                 Assert.Contains("事件 DJ_Handin(GGT(GGT)", form.Log_TextBox.Text);
+            }
+        }
+
+        [Fact]
+        public void DJ_FillLaysTheDetailGridOutForTheType()
+        {
+            using (var form = Host.Start())
+            {
+                GGT ggt = Open(form, 1);
+                Click(ggt, "List_Fill_Button");
+                DataGridViewColumnCollection columns = ggt.DJ_DJMX.Columns;
+                // 解冻：冻结序号、权益类别显示，冻结期限、联动深度隐藏
+                Click(Open(form, 2), "List_Fill_Button");
+                Assert.True(columns["DJMX_DJXH"].Visible && columns["DJMX_QYLB"].Visible && !columns["DJMX_DJQX"].Visible && !columns["DJMX_LDSD"].Visible);
+                // 续冻：冻结期限显示，冻结数量、权益类别隐藏
+                Click(Open(form, 3), "List_Fill_Button");
+                Assert.True(columns["DJMX_DJQX"].Visible && !columns["DJMX_DJSL"].Visible && !columns["DJMX_QYLB"].Visible);
+                // 解除轮候：序号列为轮候编号，冻结期限隐藏
+                Click(Open(form, 4), "List_Fill_Button");
+                Assert.Equal("轮候编号", columns["DJMX_DJXH"].HeaderText);
+                Assert.False(columns["DJMX_DJQX"].Visible);
             }
         }
 

@@ -678,6 +678,22 @@ namespace GGTUC
                     break;
             }
         }
+
+        /// <summary>
+        /// 步骤视图推进到下一状态：按打开记录时选定的步骤模式走相应的路径（宿主在下一步按下时调用）
+        /// </summary>
+        public void GGTStepViewerMoveToNextState()
+        {
+            switch (GGTStepViewer.CurrentStepMode)
+            {
+                case MISAREN.UI.StepViewer.StepMode.Mode1:
+                    SetMode1NextStep();
+                    break;
+                case MISAREN.UI.StepViewer.StepMode.Mode2:
+                    SetMode2NextStep();
+                    break;
+            }
+        }
         #endregion
     }
 }

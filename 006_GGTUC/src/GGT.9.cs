@@ -83,6 +83,7 @@ namespace GGTUC
         {
             ResetTab(currentType);
             OnFillClick(e);
+            ResetDJMXDGV();
         }
         #endregion
 
