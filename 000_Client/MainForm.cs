@@ -110,13 +110,13 @@ namespace MISAREN.Client
         {
             var box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 160, Name = "Pages" };
             box.Items.AddRange(pages);
-            // 用户从下拉列表选择时由 SelectionChangeCommitted 打开：选框里仍显示的那一项（控件已自行换页）也要打开，
-            // 此时没有 SelectedIndexChanged；其余的选择变化（代码、键盘）由 SelectedIndexChanged 打开
-            bool picking = false;
-            box.DropDown += (s, e) => picking = true;
-            box.DropDownClosed += (s, e) => picking = false;
-            box.SelectedIndexChanged += (s, e) => { if (!picking) Run("打开页面 " + box.SelectedItem, () => open(box.SelectedIndex)); };
-            box.SelectionChangeCommitted += (s, e) => { if (picking) Run("打开页面 " + box.SelectedItem, () => open(box.SelectedIndex)); };
+            // 下拉列表打开时的选择（鼠标点选，含选框里仍显示的那一项；方向键加回车）在列表关闭时打开一次：
+            // Mono 下回车不发 SelectionChangeCommitted；其余的选择变化（代码、关闭时的方向键）由 SelectedIndexChanged 打开
+            bool picking = false, chosen = false;
+            box.DropDown += (s, e) => { picking = true; chosen = false; };
+            box.SelectionChangeCommitted += (s, e) => chosen = true;
+            box.SelectedIndexChanged += (s, e) => { if (picking) chosen = true; else Run("打开页面 " + box.SelectedItem, () => open(box.SelectedIndex)); };
+            box.DropDownClosed += (s, e) => { picking = false; if (chosen) Run("打开页面 " + box.SelectedItem, () => open(box.SelectedIndex)); };
             page.Controls["Bar"].Controls.Add(box);
             return box;
         }

@@ -49,11 +49,23 @@ namespace MISAREN.Tests
             }
         }
 
-        /// <summary>像用户一样打开下拉列表选一项。</summary>
-        static void Pick(ComboBox box, int index)
+        [Fact]
+        public void PagesBox_ArrowsAndEnterInTheOpenList_OpenTheChosenPage()
         {
-            foreach (string step in new[] { "OnDropDown", null, "OnSelectionChangeCommitted", "OnDropDownClosed" })
+            using (var form = Host.Start())
+            {
+                var config = Host.Find<ConfigUC.Config>(form, "Config");
+                Pick(Host.Find<ComboBox>(form.Parts_TabControl.TabPages["Config_Page"], "Pages"), 3, false);   // Mono 下回车不发 SelectionChangeCommitted
+                Assert.Equal(3, config.SelectedIndex);
+            }
+        }
+
+        /// <summary>像用户一样打开下拉列表选一项。</summary>
+        static void Pick(ComboBox box, int index, bool commit = true)
+        {
+            foreach (string step in new[] { "OnDropDown", null, commit ? "OnSelectionChangeCommitted" : "", "OnDropDownClosed" })
                 if (step == null) box.SelectedIndex = index;
+                else if (step == "") continue;
                 else typeof(ComboBox).GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
             Application.DoEvents();
         }
