@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ClearUC;
@@ -50,6 +51,9 @@ namespace MISAREN.Client
                 else { clear.CurrentZDYWBizType = i - 2; clear.SelectedIndex = 11; }
             }).Name = "BizTypes";
             Lookups(clear);
+            // 替身后台的结果即启动时交给表格的表（stubs/data/Clear.xml）：卖空预警的记录数随表给出，最高额度常规查询每次查询给出。
+            clear.SSACount = ((DataTable)clear.ShortSellingAlertDGV.DataSource).Rows.Count.ToString();
+            clear.CGCXInquire += (s, e) => clear.CGCXResultCount = ((DataTable)clear.CGCXDataGridView.DataSource).Rows.Count.ToString();
             clear.ListImport += (s, e) => clear.SelectedIndex = 24;
             // 列表的查找框和按钮在设计器里隐藏，控件未另行公开：由宿主显示（同非交易页）
             foreach (string name in new[] { "List_Search_Text", "List_Search_Button" })
@@ -79,8 +83,8 @@ namespace MISAREN.Client
 
         /// <summary>
         /// 后台代码表的替身：证券代码框的自动完成项为“代码 简称”，托管单元框为“6 位代码、两个空格、简称”
-        /// （控件从第 8 个字符起取简称）。最高额度各页的控制类别框与列表显示的控制类别同名；
-        /// 其中几个框只以文字属性（如 CGSB_ControlTp）公开，按名找到。7G 页另有资金划转类别框。
+        /// （控件从第 8 个字符起取简称）。最高额度各页的控制类别框（控件的公共字段）与列表显示的控制类别同名。
+        /// 7G 页另有资金划转类别框。
         /// </summary>
         static void Lookups(Clear clear)
         {
@@ -94,8 +98,8 @@ namespace MISAREN.Client
                 box.AutoCompleteCustomSource.AddRange(units);
                 box.Items.AddRange(units);
             }
-            foreach (string name in new[] { "ZJJK_CG_Control_comboBox", "JJSB_Control_ComboBox", "JJSBCancel_Control_ComboBox", "CGCX_Control_ComboBox", "JJCX_Control_ComboBox" })
-                ((ComboBox)clear.Controls.Find(name, true)[0]).Items.AddRange(controlTypes);
+            foreach (ComboBox box in new ComboBox[] { clear.ZJJK_CG_Control_comboBox, clear.JJSB_Control_ComboBox, clear.JJSBCancel_Control_ComboBox, clear.CGCX_Control_ComboBox, clear.JJCX_Control_ComboBox })
+                box.Items.AddRange(controlTypes);
             clear.FundTypeBox.Items.AddRange(new[] { "结算备付金利息", "结算保证金利息" });
         }
     }

@@ -26,6 +26,7 @@ namespace MISAREN.Client
             {
                 // 后台服务器公告文件的替身：stubs/notices 下以所选公告标题命名的正文文件；附件是附件栏列出（分号分隔）的同目录文件，大小取文件的字节数。
                 var row = notice.List_DGV.CurrentRow;
+                if (row == null) return;
                 string folder = Path.Combine(Path.GetDirectoryName(MainForm.DataDirectory()), "notices");
                 notice.NoticeContent = File.ReadAllText(Path.Combine(folder, Convert.ToString(row.Cells["Title"].Value)));
                 string[] names = Convert.ToString(row.Cells["Attach"].Value).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);

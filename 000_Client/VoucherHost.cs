@@ -50,7 +50,13 @@ namespace MISAREN.Client
         private static void AnswerEvents(Voucher v)
         {
             // 录入、复核清空摘要下拉框，由宿主重填
-            v.FillAddClick += (s, e) => v.Fill_HKZY_ComboBox.Items.AddRange(Zy);
+            // 录入还清空两个账户的名称和币种，再选第一个账户；该账户原已选中时没有变更事件，宿主在此从对照表填
+            v.FillAddClick += (s, e) =>
+            {
+                v.Fill_HKZY_ComboBox.Items.AddRange(Zy);
+                FromMap(v.ACInfoMap, v.Fill_BFJZH_ComboBox, "ZHMC", t => v.Fill_BFJZHMC_TextBox = t, null, v.Fill_BFJBZ_ComboBox);
+                FromMap(v.BankInfoMap, v.Fill_YHZH_ComboBox, "KHMC", t => v.Fill_YHZHMC_TextBox = t, t => v.Fill_YHYHMC_TextBox = t, v.Fill_YHBZ_ComboBox);
+            };
             // 修改、复核、查看：把当前行抄进表单，打开表单页；没有当前行时什么也不做
             v.FillModClick += (s, e) =>
             {

@@ -512,6 +512,25 @@ namespace MISAREN.Tests
         }
 
         [Fact]
+        public void FillAdd_FillsTheFirstAccountsNamesAndCurrency()
+        {
+            using (var form = Host.Start())
+            {
+                string[] fields = { "Fill_BFJZH_Combo", "Fill_BFJZHMC_Text", "Fill_BFJBZ_Combo", "Fill_YHZH_Combo", "Fill_YHZHMC_Text", "Fill_YHYHMC_Text", "Fill_YHBZ_Combo" };
+                string[] first = { "B001234567", "华信证券备付金", "人民币", "6222000011112222", "华信证券有限公司", "工商银行上海分行", "人民币" };
+                // 第一个账户原已选中（没有变更事件），再从第二个账户回到第一个
+                Open(form, 0);
+                Host.Click(Page(form), "Fill_Add_Button");
+                Assert.Equal(first, Texts(form, fields));
+                Select(form, "Fill_BFJZH_Combo", 1);
+                Select(form, "Fill_YHZH_Combo", 1);
+                Open(form, 0);
+                Host.Click(Page(form), "Fill_Add_Button");
+                Assert.Equal(first, Texts(form, fields));
+            }
+        }
+
+        [Fact]
         public void SummaryList_RefilledOnAddAndCheck()
         {
             using (var form = Host.Start())

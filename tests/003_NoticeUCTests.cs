@@ -212,6 +212,12 @@ namespace MISAREN.Tests
                 Command(form, "显示公告");
                 Assert.Equal(File.ReadAllText(Path.Combine(folder, "N20261202_01.txt")), notice.NoticeContent);
                 Assert.Empty(labels());
+                // 搜索不到的标题：没有当前行，显示公告什么也不做
+                Host.Find<TextBox>(notice, "Search_TextBox").Text = "没有这个标题";
+                Raise(Host.Find<PictureBox>(notice, "Search_Button"), "OnClick", EventArgs.Empty);
+                Command(form, "显示公告");
+                Assert.DoesNotContain("显示公告 失败", form.Log_TextBox.Text);
+                Assert.Equal(File.ReadAllText(Path.Combine(folder, "N20261202_01.txt")), notice.NoticeContent);
             }
         }
 

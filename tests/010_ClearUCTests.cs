@@ -491,6 +491,22 @@ namespace MISAREN.Tests
         }
 
         [Fact]
+        public void ShortSellingAlertAndCGCX_CountTheRowsTheyShow()
+        {
+            using (var form = Host.Start())
+            {
+                var clear = Open(form, 4);
+                Assert.Equal(2, clear.ShortSellingAlertDGV.Rows.Count);
+                Assert.Equal("2", clear.SSACount);
+                Choose(form, "Businesses", 4);
+                Open(form, 19);
+                Host.Click(clear, "CGCX_InuqireButton");
+                Assert.Equal(3, clear.CGCXDataGridView.Rows.Count);
+                Assert.Equal("3", clear.CGCXResultCount);
+            }
+        }
+
+        [Fact]
         public void ZDYWCheck_OneClickOnSelectAllTicksEveryRow()
         {
             using (var form = Host.Start())
