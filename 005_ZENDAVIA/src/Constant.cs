@@ -96,7 +96,7 @@ namespace ZENDAVIA
     internal const int Len_tbHLCLDSHLQR = 2;
     internal const int Len_tbHLCLDH = 8;
     internal const int Len_tbHLCLDTGDYDM = 6;
-    internal const int Len_tbHLCLDZQZH = 7;
+    internal const int Len_tbHLCLDZQZH = 8;
     internal const int Len_tbHLCLDZQDM = 6;
     /// <summary>
     /// Quantities allow 16 characters, which leaves room for the two decimals the leave handlers
