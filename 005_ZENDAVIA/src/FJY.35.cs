@@ -235,22 +235,23 @@ namespace ZENDAVIA
                 try
                 {
                     // The extension is taken as the text after the last dot, so "a.b.xlsx" yields
-                    // "xlsx". The comparison is case-sensitive, so ".XLSX" falls through to the
-                    // last branch.
+                    // "xlsx". The comparison ignores case, so ".XLSX" is treated as ".xlsx".
                     string[] Filenames = Import_SaveTemplet.FileName.Split('.');
-                    if (string.Compare("xlsx", Filenames[Filenames.Length - 1]) == 0)
+                    if (string.Compare("xlsx", Filenames[Filenames.Length - 1], true) == 0)
                     {
                         // The third argument lets an existing file at the target be overwritten.
                         File.Copy(TempletFilename_xlsx, Import_SaveTemplet.FileName, true);
-                        // The companion .csv path comes from replacing the extension text in the
+                        // The companion .csv path comes from replacing the extension of the
                         // chosen name, for example "模板.xlsx" becomes "模板.csv".
-                        File.Copy(TempletFilename_csv, Import_SaveTemplet.FileName.Replace("xlsx", "csv"), true);
+                        File.Copy(TempletFilename_csv, Path.ChangeExtension(Import_SaveTemplet.FileName, "csv"), true);
                     }
-                    else if (string.Compare("xls", Filenames[Filenames.Length - 1]) == 0)
+                    else if (string.Compare("xls", Filenames[Filenames.Length - 1], true) == 0)
                     {
                         File.Copy(TempletFilename, Import_SaveTemplet.FileName, true);
-                        File.Copy(TempletFilename_csv, Import_SaveTemplet.FileName.Replace("xls", "csv"), true);
+                        File.Copy(TempletFilename_csv, Path.ChangeExtension(Import_SaveTemplet.FileName, "csv"), true);
                     }
+                    else if (string.Compare("csv", Filenames[Filenames.Length - 1], true) == 0)
+                        File.Copy(TempletFilename_csv, Import_SaveTemplet.FileName, true);
                     else
                         File.Copy(TempletFilename, Import_SaveTemplet.FileName, true);
 
