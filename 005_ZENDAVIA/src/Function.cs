@@ -121,20 +121,21 @@ namespace ZENDAVIA
                 // Text yet. For example, Text "60" with the caret at 2 and key '0' gives "600".
                 if (strName.StartsWith( cbx.Text.Insert(cbx.SelectionStart, e.KeyChar.ToString()).ToUpper()))
                 {
-                    // When the combo box has its own autocomplete source, selection is left to it;
-                    // only the key is swallowed.
+                    // When the combo box has its own autocomplete source, selection and the key
+                    // are left to it.
                     if (cbx.AutoCompleteSource == AutoCompleteSource.None)
                     {
+                        int typedLength = cbx.Text.Length + 1;
                         cbx.SelectedIndex = i;
                         // Selects the completed tail so the next key press replaces it. For
                         // example, typing "60" toward "600000 NAME" selects the rest after the
                         // caret.
-                        cbx.SelectionStart = cbx.Text.Length;
-                        cbx.SelectionLength = strName.Length - cbx.SelectionStart;
+                        cbx.SelectionStart = cbx.Text.Length - strName.Length + typedLength;
+                        cbx.SelectionLength = cbx.Text.Length - cbx.SelectionStart;
+                        // The key is marked handled only on a match; when nothing matches, the
+                        // character is typed normally.
+                        e.Handled = true;
                     }
-                    // The key is marked handled only on a match; when nothing matches, the
-                    // character is typed normally.
-                    e.Handled = true;
                     break;
                 }
             }
