@@ -627,6 +627,7 @@ namespace GGTUC
 			this.Done_ID.ReadOnly = true;
 			this.Done_ID.Width = 56;
 			// Done_LSNo
+			this.Done_LSNo.DataPropertyName = "ggtLSNo";
 			this.Done_LSNo.HeaderText = "流水号";
 			this.Done_LSNo.Name = "Done_LSNo";
 			this.Done_LSNo.ReadOnly = true;
