@@ -69,6 +69,10 @@ namespace GGTUC
                 ZTG_cbGFXZ.SelectedIndex = -1;
                 ZTG_txtQYBH.Text = string.Empty;
                 ZTG_cbQYLB.SelectedIndex = -1;
+                ZTG_cbZCTGDY.SelectedIndex = -1;
+                ZTG_cbZCTGDY.Text = string.Empty;
+                ZTG_cbZRTGDY.SelectedIndex = -1;
+                ZTG_cbZRTGDY.Text = string.Empty;
                 ZTG_txtWTSL.Text = string.Empty;
                 ZTG_txtID.Text = string.Empty;
                 ZTG_lbZRTGDYJC.Text = string.Empty;
@@ -582,9 +586,9 @@ namespace GGTUC
             }
 
             ResetDJMXDGV();
-            // Cancel is raised only for the cancel column on "WT" rows. Unlike the formatting
-            // handler, an empty instruction-type cell throws here.
-            if (List_Done_DGV.Columns[e.ColumnIndex].Name.Equals("Done_Cancel") && List_Done_DGV.Rows[e.RowIndex].Cells["Done_InstrctnTp"].Value.ToString().Equals("WT"))
+            // Cancel is raised only for the cancel column on "WT" rows. An empty instruction-type
+            // cell is treated as not "WT".
+            if (List_Done_DGV.Columns[e.ColumnIndex].Name.Equals("Done_Cancel") && Convert.ToString(List_Done_DGV.Rows[e.RowIndex].Cells["Done_InstrctnTp"].Value).Equals("WT"))
             {
                 OnCancelClick(e);
             }
