@@ -540,11 +540,11 @@ namespace ClearUC
 
             // The search only covers the grid of the current state tab, and only its first column,
             // matching the trimmed text exactly and with case. The first matching row wins and
-            // later duplicates are never reached. A null value in the first cell would throw on
-            // ToString.
+            // later duplicates are never reached. Rows with a null value in the first cell are
+            // skipped.
             for (int i = 0; i < currentDGV.Rows.Count; i++)
             {
-                if (List_Search_Text.Text.Trim().Equals(currentDGV.Rows[i].Cells[0].Value.ToString()))
+                if (currentDGV.Rows[i].Cells[0].Value != null && List_Search_Text.Text.Trim().Equals(currentDGV.Rows[i].Cells[0].Value.ToString()))
                 {
                     // Selection is cleared first so exactly one row ends up selected, and
                     // CurrentCell is set so the grid scrolls to the match.
