@@ -65,11 +65,10 @@ namespace ClearUC
             bool bChgCount = false;
             foreach (DataGridViewRow row in this.ZDYW_Fill_DGV.Rows)
             {
-                // Boolean.Parse throws if any row's check cell is null or holds text other than
-                // "True" or "False", so every row must carry a real boolean before this button is
-                // pressed. The loop stops at the first ticked row; it only needs to know that at
-                // least one exists.
-                if (Boolean.Parse(row.Cells["ZDYW_Fill_check"].Value.ToString()))
+                // A null check cell counts as unticked; a cell holding text other than "True" or
+                // "False" still throws. The loop stops at the first ticked row; it only needs to
+                // know that at least one exists.
+                if (Convert.ToBoolean(row.Cells["ZDYW_Fill_check"].Value))
                 {
                     bChgCount = true;
                     break;
@@ -257,9 +256,9 @@ namespace ClearUC
             bool bChgCount = false;
             foreach (DataGridViewRow row in this.ZDYW_Fill_DGV.Rows)
             {
-                // Same rule as the designate button: each row's check cell must parse as a
-                // boolean, or the click throws before any warning is shown.
-                if (Boolean.Parse(row.Cells["ZDYW_Fill_check"].Value.ToString()))
+                // Same rule as the designate button: a null check cell counts as unticked, and any
+                // other value must parse as a boolean, or the click throws before any warning is shown.
+                if (Convert.ToBoolean(row.Cells["ZDYW_Fill_check"].Value))
                 {
                     bChgCount = true;
                     break;
