@@ -530,9 +530,9 @@ namespace ClearUC
             #region 币种设置
             if (e.ColumnIndex == this.RTGSSet_DGV.Columns["Set_dgvtbcCurrency"].Index)
             {
-                // This column has no try/catch, so a null value here throws out of CellFormatting.
+                // This column has no try/catch, so a null value is read as empty and left as it is.
                 // Codes other than 0, 1 and 2 are shown as stored.
-                switch (e.Value.ToString())
+                switch (Convert.ToString(e.Value))
                 {
                     case "0":
                         e.Value = "人民币";
