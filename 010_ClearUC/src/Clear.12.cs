@@ -365,6 +365,7 @@ namespace ClearUC
 			// 
 			// Cancel_WTSL
 			// 
+			this.Cancel_WTSL.DataPropertyName = "Qty";
 			dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.Cancel_WTSL.DefaultCellStyle = dataGridViewCellStyle14;
 			this.Cancel_WTSL.HeaderText = "委托数量";
