@@ -960,8 +960,8 @@ namespace ZENDAVIA
             {
                 // The match is exact and case-sensitive. The trimmed search text is compared with
                 // the text of column 0 (the hidden ID column), so typing a serial number or
-                // security code finds nothing.
-                if (List_Search_Text.Text.Trim().Equals(currentDGV.Rows[i].Cells[0].Value.ToString()))
+                // security code finds nothing. A row whose first cell is null is skipped.
+                if (currentDGV.Rows[i].Cells[0].Value != null && List_Search_Text.Text.Trim().Equals(currentDGV.Rows[i].Cells[0].Value.ToString()))
                 {
                     // Other selections are cleared first so only the matched row stays
                     // highlighted. Setting CurrentCell also scrolls that row into view.
