@@ -201,6 +201,7 @@ namespace MISAREN.Tests
                 Assert.Contains("事件 DoneDGVCellContentClick(GGT(GGT), DataGridViewCellEventArgs{ColumnIndex=" + cancel + ", RowIndex=1})", form.Log_TextBox.Text);
                 Raise(done, "OnCellContentClick", new DataGridViewCellEventArgs(cancel, 0));
                 Assert.Contains("事件 CancelClick(GGT(GGT), DataGridViewCellEventArgs{ColumnIndex=" + cancel + ", RowIndex=0})", form.Log_TextBox.Text);
+                Assert.Equal("GGT20261214003", done.Rows[0].Cells["Done_LSNo"].Value);
             }
         }
 
@@ -309,6 +310,9 @@ namespace MISAREN.Tests
                 Assert.Contains("事件 ZTG_Handin(GGT(GGT)", form.Log_TextBox.Text);
                 Click(ggt, "ZTG_Return_Button");
                 Assert.Equal(1, ggt.SelectedIndex);
+                // 再次录入：两个托管单元框也清空
+                Click(ggt, "List_Fill_Button");
+                Assert.Equal("", ggt.ZTG_ZCTGDY.Text + ggt.ZTG_ZRTGDY.Text);
             }
         }
         #endregion

@@ -152,6 +152,7 @@ namespace MISAREN.Tests
                 Raise(clear.DoneDGV, "OnCellContentClick", new DataGridViewCellEventArgs(cancel, 0));
                 Raise(clear.DoneDGV, "OnCellContentClick", new DataGridViewCellEventArgs(cancel, 1));
                 Assert.Equal(1, Count(form, "CancelClick"));
+                Assert.Equal("1000", Convert.ToString(clear.CancelDGV.Rows[0].Cells["Cancel_WTSL"].Value));
             }
         }
 
