@@ -29,7 +29,7 @@ namespace MISAREN.IRDFile
             // of this format.
             get
             {
-                return this.GetRecordNumber((uint)FDBIndexRecord.INDEXRECORD_LENGTH);
+                return this.GetRecordNumber(FDBIndexRecord.INDEXRECORD_LENGTH);
             }
         }
         
@@ -320,7 +320,7 @@ namespace MISAREN.IRDFile
         {
             // The base writer takes the abstract type; the record serializes itself through its
             // own override.
-            IndexRecord IDXRec=(IndexRecord)_FDBIdxRec;
+            IndexRecord IDXRec=_FDBIdxRec;
             return base.PutIndexRecordEx(_idx,IDXRec);
         }
     }

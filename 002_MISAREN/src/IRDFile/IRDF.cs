@@ -633,7 +633,7 @@ namespace MISAREN.IRDFile
                     // Each message is read under the lock separately, so records appended between
                     // iterations can be picked up. The total count `nums` is read only once,
                     // before the loop starts.
-                    ret = GetIdxRecData((UInt64)(_Idx + Convert.ToUInt64(i)), out msg, _idxRec);
+                    ret = GetIdxRecData(_Idx + Convert.ToUInt64(i), out msg, _idxRec);
                     //如果读取过程中发成错误，返回错误
                     if (ret != 0)
                     {

@@ -100,7 +100,7 @@ namespace MISAREN.ISF2
             try
             {
                 sStep = "new byte array";
-                byte[] ret = new byte[(int)MESSAGEHEADER_LENGTH];
+                byte[] ret = new byte[MESSAGEHEADER_LENGTH];
                 sStep = "Zero byte array";
                 // Unset fields stay zero so the reader can strip the padding.
                 for (int i = 0; i < ret.Length;i++ )

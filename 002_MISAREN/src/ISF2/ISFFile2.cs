@@ -74,12 +74,12 @@ namespace MISAREN.ISF2
                 }
 
                 ulong indexLen = (ulong)indexFile.Length;
-                if (0 != indexLen % (ulong)ISFMessageHeader2.MESSAGEHEADER_LENGTH)
+                if (0 != indexLen % ISFMessageHeader2.MESSAGEHEADER_LENGTH)
                 {
                     logger.PublishMsg(LogLevel.LOGLEVEL_ERROR, "获取ISF文件记录数失败，索引文件" + this.filePath + "数据损坏,索引文件长度:" + indexLen + ",MsgHeader长度:" + ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                     return 0;
                 }
-                return indexLen / (ulong)ISFMessageHeader2.MESSAGEHEADER_LENGTH;
+                return indexLen / ISFMessageHeader2.MESSAGEHEADER_LENGTH;
             }
         }
 
@@ -179,7 +179,7 @@ namespace MISAREN.ISF2
                     iLen = (ulong)indexFile.Length;
                     // A partial trailing header means the index cannot be split into records, so
                     // opening stops here.
-                    if (0 != iLen % (ulong)ISFMessageHeader2.MESSAGEHEADER_LENGTH)
+                    if (0 != iLen % ISFMessageHeader2.MESSAGEHEADER_LENGTH)
                     {
                         logger.PublishMsg(LogLevel.LOGLEVEL_ERROR, "初始化" + _path + "失败,索引文件长度:" + iLen + ",MsgHeader长度:" + ISFMessageHeader2.MESSAGEHEADER_LENGTH);
                         return -10;
