@@ -734,12 +734,8 @@ namespace MISAREN.OnlineUpgrade
 		/// <returns>true:if it is online upgrating files, false:is not online upgrating files.</returns>
 		private bool isOnlineUpgrateFiles(string _fileName)
 		{
-			string[] pattenNames;
-			string[] pattenNames1 = System.IO.Path.GetFileName(onlineUpgrateConfigFile.OnlineUpgrateFileName).Split('.');
-			pattenNames=pattenNames1;
-			string[] fileNames;
-			string[] fileNames1 = System.IO.Path.GetFileName(_fileName).Split('.');
-			fileNames=fileNames1;
+			string[] pattenNames = System.IO.Path.GetFileName(onlineUpgrateConfigFile.OnlineUpgrateFileName).Split('.');
+			string[] fileNames = System.IO.Path.GetFileName(_fileName).Split('.');
 			
 			if (fileNames.Length == 3 && 0 == string.Compare(fileNames[0], pattenNames[0], true)
 				&& 0 == string.Compare(fileNames[2], pattenNames[2], true))
