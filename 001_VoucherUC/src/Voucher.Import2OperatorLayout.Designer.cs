@@ -769,7 +769,7 @@ namespace VoucherUC
             this.AllClearButton.Text = "全部清空";
             this.AllClearButton.Theme = MISAREN.UI.MetroUI.MetroThemeStyle.Light;
             this.AllClearButton.UseSelectable = true;
-            this.AllClearButton.Click += new System.EventHandler(this.metroButton2_Click);
+            this.AllClearButton.Click += new System.EventHandler(this.AllClear_Click);
             //
             // OperatorRightsCopy
             // 

@@ -5,55 +5,55 @@ namespace VoucherUC {
     using System.Windows.Forms;
 
     public partial class Voucher : UserControl {
-        private FillHZLXComboBoxSelectedIndexChangedEventHandler bi;
-        private DlgImportDGVCellFormatting bj;
-        private FillBFJZHTextChanged bk;
-        private FillYHZHTextChanged bl;
-        private FillAddClickEventHandler bm;
-        private CopyReturnClickHandler bn;
-        private CopyHandinClickHandler bo;
-        private ListReturnClickHandler bp;
+        private FillHZLXComboBoxSelectedIndexChangedEventHandler fillHZLXComboBoxSelectedIndexChanged;
+        private DlgImportDGVCellFormatting importDGVCellFormatting;
+        private FillBFJZHTextChanged onFillBFJZHTextChanged;
+        private FillYHZHTextChanged onFillYHZHTextChanged;
+        private FillAddClickEventHandler cancelClick;
+        private CopyReturnClickHandler returnClick;
+        private CopyHandinClickHandler copyClick;
+        private ListReturnClickHandler listReturnClick;
 
         [Description("撤单事件")]
         public event FillAddClickEventHandler CancelClick {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { cancelClick += value; }
+            remove { cancelClick -= value; }
         }
         [Description("复制权限")]
         public event CopyReturnClickHandler ReturnClick {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { returnClick += value; }
+            remove { returnClick -= value; }
         }
         [Description("复制权限")]
         public event CopyHandinClickHandler CopyClick {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { copyClick += value; }
+            remove { copyClick -= value; }
         }
         [Description("凭证列表返回按钮点击事件")]
         public event ListReturnClickHandler ListReturnClick {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { listReturnClick += value; }
+            remove { listReturnClick -= value; }
         }
         public event FillHZLXComboBoxSelectedIndexChangedEventHandler FillHZLXComboBoxSelectedIndexChanged {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { fillHZLXComboBoxSelectedIndexChanged += value; }
+            remove { fillHZLXComboBoxSelectedIndexChanged -= value; }
         }
         public event DlgImportDGVCellFormatting ImportDGVCellFormatting {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { importDGVCellFormatting += value; }
+            remove { importDGVCellFormatting -= value; }
         }
         public event FillBFJZHTextChanged OnFillBFJZHTextChanged {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { onFillBFJZHTextChanged += value; }
+            remove { onFillBFJZHTextChanged -= value; }
         }
         public event FillYHZHTextChanged OnFillYHZHTextChanged {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { onFillYHZHTextChanged += value; }
+            remove { onFillYHZHTextChanged -= value; }
         }
 
         private void OnFillHZLXComboBoxSelectedIndexChanged(EventArgs e) {
-            if (bi != null) {
-                bi(this, e);
+            if (fillHZLXComboBoxSelectedIndexChanged != null) {
+                fillHZLXComboBoxSelectedIndexChanged(this, e);
             }
         }
 
@@ -139,29 +139,29 @@ namespace VoucherUC {
             this.OnImportDGVCellFormatting(e);
         }
         private void OnImportDGVCellFormatting(DataGridViewCellFormattingEventArgs e) {
-            if (this.bj != null) {
-                this.bj(this, e);
+            if (this.importDGVCellFormatting != null) {
+                this.importDGVCellFormatting(this, e);
             }
         }
 
 
         private void Fill_BFJZH_Combo_TextChanged(object sender, EventArgs e) {
-            if (this.bk != null) {
-                this.bk(this, e);
+            if (this.onFillBFJZHTextChanged != null) {
+                this.onFillBFJZHTextChanged(this, e);
             }
         }
 
         private void Fill_YHZH_Combo_TextChanged(object sender, EventArgs e) {
-            if (this.bl != null) {
-                this.bl(this, e);
+            if (this.onFillYHZHTextChanged != null) {
+                this.onFillYHZHTextChanged(this, e);
             }
         }
         private void Fill_Import_Button_Click(object sender, EventArgs e) {
             this.Main_TabControl.SelectedIndex = 18;
         }
         protected virtual void OnCancelClick(DataGridViewCellEventArgs e) {
-            if (bm != null) {
-                bm(this, e);
+            if (cancelClick != null) {
+                cancelClick(this, e);
             }
         }
         private void Send_Done_DGV_CellContentClick(object sender, DataGridViewCellEventArgs e) {
@@ -174,7 +174,7 @@ namespace VoucherUC {
             }
         }
 
-        private void BankInfo_ZHLX_Combo_SelectedIndexChanged_1(object sender, EventArgs e) {
+        private void BankInfo_ZHLX_Combo_SelectedIndexChanged(object sender, EventArgs e) {
             if (this.BankInfo_ZHLX_Combo.Text.Trim() == "跨市场上海账户" || this.BankInfo_ZHLX_Combo.Text.Trim() == "跨市场北京账户") {
                 this.BankInfo_SKYHMC_Label.Visible = false;
                 this.BankInfo_SKYHMC_Text.Visible = false;
@@ -277,7 +277,7 @@ namespace VoucherUC {
             }
         }
 
-        private void metroButton2_Click(object sender, EventArgs e) {
+        private void AllClear_Click(object sender, EventArgs e) {
             for (int i = 0; i < this.InquireDGV.Rows.Count; i++) {
                 this.InquireDGV.Rows[i].Cells["Operator_Inquire"].Value = false;
             }
@@ -290,8 +290,8 @@ namespace VoucherUC {
             this.Main_TabControl.SelectedIndex = 19;
         }
         protected virtual void OnReturnClick(EventArgs e) {
-            if (bn != null) {
-                bn(this, e);
+            if (returnClick != null) {
+                returnClick(this, e);
             }
         }
         private void Copy_return_Click(object sender, EventArgs e) {
@@ -299,8 +299,8 @@ namespace VoucherUC {
         }
 
         protected virtual void OnCopyClick(EventArgs e) {
-            if (bo != null) {
-                bo(this, e);
+            if (copyClick != null) {
+                copyClick(this, e);
             }
         }
         private void Copy_Handin_Click(object sender, EventArgs e) {
@@ -321,8 +321,8 @@ namespace VoucherUC {
             set { }
         }
         protected virtual void OnListReturnClick(EventArgs e) {
-            if (bp != null) {
-                bp(this, e);
+            if (listReturnClick != null) {
+                listReturnClick(this, e);
             }
         }
         private void reuturnButton_Click(object sender, EventArgs e) {

@@ -147,7 +147,7 @@ namespace VoucherUC
             this.BankInfo_ZHLX_Combo.Size = new System.Drawing.Size(219, 26);
             this.BankInfo_ZHLX_Combo.TabIndex = 3;
             this.BankInfo_ZHLX_Combo.UseSelectable = true;
-            this.BankInfo_ZHLX_Combo.SelectedIndexChanged += new System.EventHandler(this.BankInfo_ZHLX_Combo_SelectedIndexChanged_1);
+            this.BankInfo_ZHLX_Combo.SelectedIndexChanged += new System.EventHandler(this.BankInfo_ZHLX_Combo_SelectedIndexChanged);
             // 
             // BankInfo_Title
             // 
