@@ -250,21 +250,18 @@ namespace FileTransferUC
                 string fileName = fileTransferDetail.FileName;
                 // Only the part after the last backslash is shown; a name without a backslash
                 // gives LastIndexOf -1, and the +1 keeps the whole string.
-                string realFileName = fileName.Substring(fileName.LastIndexOf(@"\") + 1);
-                fileName = realFileName;
+                fileName = fileName.Substring(fileName.LastIndexOf(@"\") + 1);
                 ListViewItem item = new ListViewItem();//item定义为新增行的对象
                 item.SubItems[0].Text = fileName;
                 item.SubItems.Add(fileTransferDetail.LastWriteTime.ToString("yyyy'-'MM'-'dd' 'HH':'mm':'ss"));
                 string temp;
                 if (fileTransferDetail.FileLength > GBYTE)
                 {
-                    Single temp1 = (Single)fileTransferDetail.FileLength / (Single)GBYTE;
-                    temp = temp1.ToString("#.##") + "G";
+                    temp = ((Single)fileTransferDetail.FileLength / (Single)GBYTE).ToString("#.##") + "G";
                 }
                 else if (fileTransferDetail.FileLength > MBYTE)
                 {
-                    Single temp1 = (Single)fileTransferDetail.FileLength / (Single)MBYTE;
-                    temp = temp1.ToString("#.##") + "M";
+                    temp = ((Single)fileTransferDetail.FileLength / (Single)MBYTE).ToString("#.##") + "M";
                 }
                 else
                 {
