@@ -32,7 +32,7 @@ namespace FileTransferUC
 
         private void localPath_TextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Enter (character 13) runs the same refresh as leaving the box, with null sender
                 // and arguments.
