@@ -576,7 +576,7 @@ namespace GGTUC
         #endregion
 
         #region [投票征集]-切换tab
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void TP_txtZCSL_TextChanged(object sender, EventArgs e)
         {
         }
 
@@ -717,14 +717,14 @@ namespace GGTUC
             }
             if (this.GSXW_cbTGDY.Text.Length == 6)
             {
-                foreach (String xxx in this.GSXW_cbTGDY.AutoCompleteCustomSource)
+                foreach (String item in this.GSXW_cbTGDY.AutoCompleteCustomSource)
                 {
-                    if (xxx.StartsWith(this.GSXW_cbTGDY.Text))
+                    if (item.StartsWith(this.GSXW_cbTGDY.Text))
                     {
                         // Autocomplete entries are assumed to hold a 6-character code, two
                         // separator characters, and then the short name. For example, "123456
                         // NAME" yields "NAME".
-                        this.GSXW_lbTGDYJC.Text = xxx.Substring(8);
+                        this.GSXW_lbTGDYJC.Text = item.Substring(8);
                         break;
                     }
                 }
@@ -777,13 +777,13 @@ namespace GGTUC
             }
             if (this.TP_cbTGDY.Text.Length == 6)
             {
-                foreach (String xxx in this.TP_cbTGDY.AutoCompleteCustomSource)
+                foreach (String item in this.TP_cbTGDY.AutoCompleteCustomSource)
                 {
-                    if (xxx.StartsWith(this.TP_cbTGDY.Text))
+                    if (item.StartsWith(this.TP_cbTGDY.Text))
                     {
                         // This uses the same entry layout as above: a 6-character code plus two
                         // separator characters come before the short name.
-                        this.TP_lbTGDYJC.Text = xxx.Substring(8);
+                        this.TP_lbTGDYJC.Text = item.Substring(8);
                         break;
                     }
                 }

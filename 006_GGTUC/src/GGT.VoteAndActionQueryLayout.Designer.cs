@@ -353,7 +353,7 @@ namespace GGTUC
             this.TP_txtZCSL.TabIndex = 4;
             this.TP_txtZCSL.UseCustomBackColor = true;
             this.TP_txtZCSL.UseSelectable = true;
-            this.TP_txtZCSL.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.TP_txtZCSL.TextChanged += new System.EventHandler(this.TP_txtZCSL_TextChanged);
             // 
             // label49
             // 
