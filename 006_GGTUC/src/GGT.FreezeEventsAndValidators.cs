@@ -343,7 +343,7 @@ namespace GGTUC
                 String str;
                 for (int i = 0; i < this.DJMX_cbTGDY.AutoCompleteCustomSource.Count; i++)
                 {
-                    str = (String)this.DJMX_cbTGDY.AutoCompleteCustomSource[i];
+                    str = this.DJMX_cbTGDY.AutoCompleteCustomSource[i];
                     // The first entry that starts with the code wins, so if two entries share a
                     // code, only the earlier one supplies the short name.
                     if (str.StartsWith(this.DJMX_cbTGDY.Text))
