@@ -314,7 +314,7 @@ namespace GGTUC
         {
             // Each CurrentYW value from 1 to 4 has its own column layout for the freeze-detail
             // grid. Any other value leaves these four columns as they were.
-            if (CurrentYW == 1)
+            if (CurrentYW == YWType.MRYDJ)
             {
                 DJMX_DJXH.Visible = false;
                 DJMX_DJXH.HeaderText = "冻结序号";
@@ -322,7 +322,7 @@ namespace GGTUC
                 DJMX_DJSL.Visible = true;
                 DJMX_LDSD.Visible = true;
             }
-            else if (CurrentYW == 2)
+            else if (CurrentYW == YWType.MCYDJ)
             {
                 DJMX_DJXH.Visible = true;
                 DJMX_DJXH.HeaderText = "冻结序号";
@@ -330,7 +330,7 @@ namespace GGTUC
                 DJMX_DJSL.Visible = true;
                 DJMX_LDSD.Visible = false;
             }
-            else if (CurrentYW == 3)
+            else if (CurrentYW == YWType.MRZQF)
             {
                 DJMX_DJXH.Visible = true;
                 DJMX_DJXH.HeaderText = "冻结序号";
@@ -338,7 +338,7 @@ namespace GGTUC
                 DJMX_DJSL.Visible = false;
                 DJMX_LDSD.Visible = false;
             }
-            else if (CurrentYW == 4)
+            else if (CurrentYW == YWType.ZYDJ)
             {
                 DJMX_DJXH.Visible = true;
                 // For type 4 the sequence column is shown with a different header, so the header
@@ -349,7 +349,7 @@ namespace GGTUC
                 DJMX_LDSD.Visible = false;
             }
             //设置权益类别、权益编号列
-            if (CurrentYW == 2)
+            if (CurrentYW == YWType.MCYDJ)
             {
                 DJMX_QYLB.Visible = true;
                 DJMX_QYBH.Visible = true;

@@ -65,7 +65,7 @@ namespace GGTUC
             // Submission is blocked unless the row count matches the type. Freeze needs at least
             // one row, and unfreeze, renewal and release need exactly one. Any other value of
             // CurrentYW skips the check and submits anyway.
-            if (1 == this.CurrentYW)
+            if (YWType.MRYDJ == this.CurrentYW)
             {
                 // 港股通司法冻结
                 if (this.DJ_dgvDJMX.Rows.Count <= 0)
@@ -74,7 +74,7 @@ namespace GGTUC
                     return;
                 }
             }
-            else if (2 == this.CurrentYW)
+            else if (YWType.MCYDJ == this.CurrentYW)
             {
                 // 港股通司法解冻
                 if (this.DJ_dgvDJMX.Rows.Count != 1)
@@ -83,7 +83,7 @@ namespace GGTUC
                     return;
                 }
             }
-            else if (3 == this.CurrentYW)
+            else if (YWType.MRZQF == this.CurrentYW)
             {
                 // 港股通续冻
                 if (this.DJ_dgvDJMX.Rows.Count != 1)
@@ -92,7 +92,7 @@ namespace GGTUC
                     return;
                 }
             }
-            else if (4 == this.CurrentYW)
+            else if (YWType.ZYDJ == this.CurrentYW)
             {
                 // 解除轮候
                 if (this.DJ_dgvDJMX.Rows.Count != 1)
@@ -130,17 +130,17 @@ namespace GGTUC
             // 对只能包含一条明细数据的业务进行判断
             if (this.DJ_dgvDJMX.Rows.Count > 0)
             {
-                if (2 == this.CurrentYW)
+                if (YWType.MCYDJ == this.CurrentYW)
                 {
                     MetroMessageBox.Show(this, "港股通司法解冻业务只能包含1条明细数据", "港股通数据录入", 211);
                     return;
                 }
-                else if (3 == this.CurrentYW)
+                else if (YWType.MRZQF == this.CurrentYW)
                 {
                     MetroMessageBox.Show(this, "港股通续冻业务只能包含1条明细数据", "港股通数据录入", 211);
                     return;
                 }
-                else if (4 == this.CurrentYW)
+                else if (YWType.ZYDJ == this.CurrentYW)
                 {
                     MetroMessageBox.Show(this, "港股通解除轮候业务只能包含1条明细数据", "港股通数据录入", 211);
                     return;
@@ -157,7 +157,7 @@ namespace GGTUC
             // 359 and 384.
             int iHeight = 511;
             int iHeight2 = 536;
-            if (1 == this.CurrentYW)
+            if (YWType.MRYDJ == this.CurrentYW)
             {
                 // 港股通司法冻结
                 iHeight -= 114;
@@ -193,7 +193,7 @@ namespace GGTUC
                 this.DJMX_lbDJXH.Visible = false;
                 this.DJMX_txtDJXH.Visible = false;
             }
-            else if (2 == this.CurrentYW)
+            else if (YWType.MCYDJ == this.CurrentYW)
             {
                 // 港股通司法解冻
                 iHeight -= 76;
@@ -232,7 +232,7 @@ namespace GGTUC
                 this.DJMX_lbDJQX.Visible = false;
                 this.DJMX_txtDJQX.Visible = false;
             }
-            else if (3 == this.CurrentYW)
+            else if (YWType.MRZQF == this.CurrentYW)
             {
                 // 港股通续冻
                 iHeight -= 152;
@@ -265,7 +265,7 @@ namespace GGTUC
                 this.DJMX_lbQYLB.Visible = false;
                 this.DJMX_cbQYLB.Visible = false;
             }
-            else if (4 == this.CurrentYW)
+            else if (YWType.ZYDJ == this.CurrentYW)
             {
                 // 解除轮候
                 iHeight -= 152;
