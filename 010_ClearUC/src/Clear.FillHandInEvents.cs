@@ -237,14 +237,14 @@ namespace ClearUC
         [Description("录入提交")]
         public event ZDYWFillHandInHandler ZDYWFillHandIn2
         {
-            add { ZdywFillSubmit += value; }
-            remove { ZdywFillSubmit -= value; }
+            add { ZdywFillCancel += value; }
+            remove { ZdywFillCancel -= value; }
         }
         protected virtual void OnZDYWFillHandIn2(EventArgs e)
         {
-            if (ZdywFillSubmit != null)
+            if (ZdywFillCancel != null)
             {
-                ZdywFillSubmit(this, e);
+                ZdywFillCancel(this, e);
             }
         }
 
@@ -282,15 +282,15 @@ namespace ClearUC
         [Description("撤销确定")]
         public event FillHandInHandler FillHandIn2
         {
-            add { FillSubmit += value; }
-            remove { FillSubmit -= value; }
+            add { FillCancel += value; }
+            remove { FillCancel -= value; }
         }
         public delegate void FillHandInHandler(object sender, EventArgs e);
         protected virtual void OnFillHandIn2(EventArgs e)
         {
-            if (FillSubmit != null)
+            if (FillCancel != null)
             {
-                FillSubmit(this, e);
+                FillCancel(this, e);
             }
         }
         /// <summary>
@@ -311,15 +311,15 @@ namespace ClearUC
         [Description("录入查询")]
         public event FillSearchHandler FillSearch
         {
-            add { FillSearch2 += value; }
-            remove { FillSearch2 -= value; }
+            add { fillSearch += value; }
+            remove { fillSearch -= value; }
         }
         public delegate void FillSearchHandler(object sender, EventArgs e);
         protected virtual void OnFillSearch(EventArgs e)
         {
-            if (FillSearch2 != null)
+            if (fillSearch != null)
             {
-                FillSearch2(this, e);
+                fillSearch(this, e);
             }
         }
         private void Fill_Search_Button_Click(object sender, EventArgs e)
@@ -417,17 +417,17 @@ namespace ClearUC
         [Description("开始编辑事件")]
         public event FillCellBeginEditHandler FillCellBeginEdit
         {
-            add { FillCellBeginEdit2 += value; }
-            remove { FillCellBeginEdit2 -= value; }
+            add { fillCellBeginEdit += value; }
+            remove { fillCellBeginEdit -= value; }
         }
 
         public delegate void FillCellBeginEditHandler(object sender, DataGridViewCellCancelEventArgs e);
 
         protected virtual void OnFillCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
-            if (FillCellBeginEdit2 != null)
+            if (fillCellBeginEdit != null)
             {
-                FillCellBeginEdit2(this, e);
+                fillCellBeginEdit(this, e);
             }
         }
 
@@ -525,17 +525,17 @@ namespace ClearUC
         [Description("录入checkbox勾选事件")]
         public event FillCheckHandler FillCheck
         {
-            add { FillCheck2 += value; }
-            remove { FillCheck2 -= value; }
+            add { fillCheck += value; }
+            remove { fillCheck -= value; }
         }
 
         public delegate void FillCheckHandler(object sender, EventArgs e);
 
         protected virtual void OnFillCheck(EventArgs e)
         {
-            if (FillCheck2 != null)
+            if (fillCheck != null)
             {
-                FillCheck2(this, e);
+                fillCheck(this, e);
             }
         }
 
@@ -596,15 +596,15 @@ namespace ClearUC
         [Description("复核提交")]
         public event CheckHandInHandler CheckHandIn
         {
-            add { CheckHandIn2 += value; }
-            remove { CheckHandIn2 -= value; }
+            add { checkHandIn += value; }
+            remove { checkHandIn -= value; }
         }
         public delegate void CheckHandInHandler(object sender, EventArgs e);
         protected virtual void OnCheckHandIn(EventArgs e)
         {
-            if (CheckHandIn2 != null)
+            if (checkHandIn != null)
             {
-                CheckHandIn2(this, e);
+                checkHandIn(this, e);
             }
         }
 
@@ -646,16 +646,16 @@ namespace ClearUC
         [Description("取消录入")]
         public event CheckCancelHandler CheckCancel
         {
-            add { CheckCancel2 += value; }
-            remove { CheckCancel2 -= value; }
+            add { checkCancel += value; }
+            remove { checkCancel -= value; }
         }
         public delegate void CheckCancelHandler(object sender, EventArgs e);
 
         protected virtual void OnCheckCancel(EventArgs e)
         {
-            if (CheckCancel2 != null)
+            if (checkCancel != null)
             {
-                CheckCancel2(this, e);
+                checkCancel(this, e);
             }
         }
 

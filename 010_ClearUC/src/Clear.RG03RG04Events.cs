@@ -192,8 +192,8 @@ namespace ClearUC
         /// </summary>
         public event ClickHandler RG04btPrePageClick
         {
-            add { this.Rg04RefreshClick += value; }
-            remove { this.Rg04RefreshClick -= value; }
+            add { this.Rg04PrePageClick += value; }
+            remove { this.Rg04PrePageClick -= value; }
         }
 
         /// <summary>
@@ -204,9 +204,9 @@ namespace ClearUC
         {
             // Raised from the RG04 previous-page button. Subscribers attach through
             // RG04btPrePageClick.
-            if (Rg04RefreshClick != null)
+            if (Rg04PrePageClick != null)
             {
-                this.Rg04RefreshClick(this, e);
+                this.Rg04PrePageClick(this, e);
             }
         }
 
@@ -220,8 +220,8 @@ namespace ClearUC
         /// </summary>
         public event ClickHandler RG04btNexPageClick
         {
-            add { this.Rg04PreviousClick += value; }
-            remove { this.Rg04PreviousClick -= value; }
+            add { this.Rg04NextPageClick += value; }
+            remove { this.Rg04NextPageClick -= value; }
         }
 
         /// <summary>
@@ -232,9 +232,9 @@ namespace ClearUC
         {
             // Raised from the RG04 next-page button. Subscribers attach through
             // RG04btNexPageClick.
-            if (Rg04PreviousClick != null)
+            if (Rg04NextPageClick != null)
             {
-                this.Rg04PreviousClick(this, e);
+                this.Rg04NextPageClick(this, e);
             }
         }
         private void FJY_btNextPage_Click(object sender, EventArgs e)
@@ -254,8 +254,8 @@ namespace ClearUC
         /// </summary>
         public event ClickHandler ClearbtPrePageClick
         {
-            add { this.Rg04NextClick += value; }
-            remove { this.Rg04NextClick -= value; }
+            add { this.ClearPrePageClick += value; }
+            remove { this.ClearPrePageClick -= value; }
         }
 
         /// <summary>
@@ -266,9 +266,9 @@ namespace ClearUC
         {
             // Raised from the Clear previous-page button. Subscribers attach through
             // ClearbtPrePageClick.
-            if (Rg04NextClick != null)
+            if (ClearPrePageClick != null)
             {
-                this.Rg04NextClick(this, e);
+                this.ClearPrePageClick(this, e);
             }
         }
 
@@ -282,8 +282,8 @@ namespace ClearUC
         /// </summary>
         public event ClickHandler ClearbtNextPageClick
         {
-            add { this.CgcxRefreshClick += value; }
-            remove { this.CgcxRefreshClick -= value; }
+            add { this.ClearNextPageClick += value; }
+            remove { this.ClearNextPageClick -= value; }
         }
 
         /// <summary>
@@ -294,9 +294,9 @@ namespace ClearUC
         {
             // Raised from the Clear next-page button. Subscribers attach through
             // ClearbtNextPageClick.
-            if (CgcxRefreshClick != null)
+            if (ClearNextPageClick != null)
             {
-                this.CgcxRefreshClick(this, e);
+                this.ClearNextPageClick(this, e);
             }
         }
 
@@ -310,8 +310,8 @@ namespace ClearUC
         /// </summary>
         public event ClickHandler ClearbtRefreshClick
         {
-            add { this.JjcxRefreshClick += value; }
-            remove { this.JjcxRefreshClick -= value; }
+            add { this.ClearRefreshClick += value; }
+            remove { this.ClearRefreshClick -= value; }
         }
 
         /// <summary>
@@ -322,9 +322,9 @@ namespace ClearUC
         {
             // Raised from the Clear refresh button. Subscribers attach through
             // ClearbtRefreshClick.
-            if (JjcxRefreshClick != null)
+            if (ClearRefreshClick != null)
             {
-                this.JjcxRefreshClick(this, e);
+                this.ClearRefreshClick(this, e);
             }
         }
 
@@ -341,8 +341,8 @@ namespace ClearUC
         /// </summary>
         public event ClickHandler RTGSRG03btExportClick
         {
-            add { this.ListRefreshAllClick += value; }
-            remove { this.ListRefreshAllClick -= value; }
+            add { this.RtgsRg03ExportClick += value; }
+            remove { this.RtgsRg03ExportClick -= value; }
         }
 
         /// <summary>
@@ -353,9 +353,9 @@ namespace ClearUC
         {
             // Raised from the RTGS RG03 export button. Subscribers attach through
             // RTGSRG03btExportClick.
-            if (ListRefreshAllClick != null)
+            if (RtgsRg03ExportClick != null)
             {
-                this.ListRefreshAllClick(this, e);
+                this.RtgsRg03ExportClick(this, e);
             }
         }
 

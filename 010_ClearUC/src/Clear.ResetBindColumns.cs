@@ -35,15 +35,15 @@ namespace ClearUC
         [System.ComponentModel.Description("全选/取消全选事件")]
         public event FillAllCheckChangedHandler FillAllCheckChanged
         {
-            add { this.FillAllCheckChanged2 += value; }
-            remove { this.FillAllCheckChanged2 -= value; }
+            add { this.fillAllCheckChanged += value; }
+            remove { this.fillAllCheckChanged -= value; }
         }
 
         protected virtual void OnFillAllCheckChanged(EventArgs e)
         {
-            if (FillAllCheckChanged2 != null)
+            if (fillAllCheckChanged != null)
             {
-                FillAllCheckChanged2(this, e);
+                fillAllCheckChanged(this, e);
             }
         }
 

@@ -90,16 +90,16 @@ namespace ClearUC
         private Clear.ZDYWFillNextPageClickHandler ZdywFillNextPage;
         private Clear.ZDYWSentNextPageClickHandler ZdywSentNextPage;
         /// <summary>
-        /// Has the same type as ZdywFillHandIn, so the hand-in and submit actions for ZDYW share
+        /// Has the same type as ZdywFillHandIn, so the hand-in and cancel actions for ZDYW share
         /// one signature.
         /// </summary>
-        private Clear.ZDYWFillHandInHandler ZdywFillSubmit;
+        private Clear.ZDYWFillHandInHandler ZdywFillCancel;
         /// <summary>
-        /// Has the same type as FillHandIn3, so hand-in and submit on the RTGS fill grid share one
+        /// Has the same type as FillHandIn3, so hand-in and cancel on the RTGS fill grid share one
         /// signature.
         /// </summary>
-        private Clear.FillHandInHandler FillSubmit;
-        private Clear.FillSearchHandler FillSearch2;
+        private Clear.FillHandInHandler FillCancel;
+        private Clear.FillSearchHandler fillSearch;
         private Clear.ZDYWFillSearchHandler ZdywFillSearch;
         private Clear.ZDYWCheckSearchHandler ZdywCheckSearch;
         private Clear.ZDYWSendSearchHandler ZdywSendSearch;
@@ -107,14 +107,14 @@ namespace ClearUC
         /// Starts false and is meant to stay true only while a grid cell is being edited.
         /// </summary>
         private bool isEditing = false;
-        private Clear.FillCellBeginEditHandler FillCellBeginEdit2;
+        private Clear.FillCellBeginEditHandler fillCellBeginEdit;
         private Clear.FillHFXHEditedHandler FillHfxhEdited;
         private Clear.FillHFXHValidatingHandler FillHfxhValidating;
-        private Clear.FillCheckHandler FillCheck2;
+        private Clear.FillCheckHandler fillCheck;
         private Clear.ZDYWFillCheckHandler ZdywFillCheck;
-        private Clear.CheckHandInHandler CheckHandIn2;
+        private Clear.CheckHandInHandler checkHandIn;
         private Clear.ZDYWCheckHandInHandler ZdywCheckHandIn;
-        private Clear.CheckCancelHandler CheckCancel2;
+        private Clear.CheckCancelHandler checkCancel;
         private Clear.ZDYWCheckCancelHandler ZdywCheckCancel;
         private Clear.RTGSSetHandinButtonClickHandler RtgsSetHandinClick;
         /// <summary>
@@ -179,22 +179,22 @@ namespace ClearUC
         private Clear.RG04QueryHandler Rg04Query;
         private Clear.OnRG04ExportAllRecClickHandler Rg04ExportAllRecords;
         /// <summary>
-        /// RG04, CGCX and JJCX refresh and paging clicks use the plain ClickHandler type rather
-        /// than ClickEventHandler.
+        /// RG04 paging, list paging and refresh, and RG03 export clicks use the plain ClickHandler
+        /// type rather than ClickEventHandler.
         /// </summary>
-        private Clear.ClickHandler Rg04RefreshClick;
-        private Clear.ClickHandler Rg04PreviousClick;
-        private Clear.ClickHandler Rg04NextClick;
-        private Clear.ClickHandler CgcxRefreshClick;
-        private Clear.ClickHandler JjcxRefreshClick;
-        private Clear.ClickHandler ListRefreshAllClick;
+        private Clear.ClickHandler Rg04PrePageClick;
+        private Clear.ClickHandler Rg04NextPageClick;
+        private Clear.ClickHandler ClearPrePageClick;
+        private Clear.ClickHandler ClearNextPageClick;
+        private Clear.ClickHandler ClearRefreshClick;
+        private Clear.ClickHandler RtgsRg03ExportClick;
         /// <summary>
         /// Container for the non-control parts of the screen; under the usual Windows Forms
         /// designer pattern, whatever is added to it is released when the control is disposed.
         /// </summary>
         private IContainer components;
         private Clear.ZDYWFillAllCheckChangedHandler ZdywFillAllCheckChanged;
-        private Clear.FillAllCheckChangedHandler FillAllCheckChanged2;
+        private Clear.FillAllCheckChangedHandler fillAllCheckChanged;
 
         #endregion
 
