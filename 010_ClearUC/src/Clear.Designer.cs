@@ -49,7 +49,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 22)
+                if (currentType == (int)ZJHBType._7G)
                 {
                     if (e.ColumnIndex == List_All_DGV.Columns["All_WTZJ"].Index)//委托总价
                     {
@@ -63,7 +63,7 @@ namespace ClearUC
                         }
                     }
                 }
-                if (currentType == 38 || currentType == 40 || currentType == 42)
+                if (currentType == (int)ZJJKType.EDCG || currentType == (int)ZJJKType.EDJJ || currentType == (int)ZJJKType.JJCD)
                 {
                     if (e.ColumnIndex == List_All_DGV.Columns["All_CrtlTp"].Index)
                     {
@@ -129,7 +129,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 22)
+                if (currentType == (int)ZJHBType._7G)
                 {
                     if (e.ColumnIndex == List_Filled_DGV.Columns["Filled_WTZJ"].Index)//委托总价
                     {
@@ -143,7 +143,7 @@ namespace ClearUC
                         }
                     }
                 }
-                if (currentType == 38 || currentType == 40 || currentType == 42)
+                if (currentType == (int)ZJJKType.EDCG || currentType == (int)ZJJKType.EDJJ || currentType == (int)ZJJKType.JJCD)
                 {
                     if (e.ColumnIndex == List_Filled_DGV.Columns["Filled_CrtlTp"].Index)
                     {
@@ -209,7 +209,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 22)
+                if (currentType == (int)ZJHBType._7G)
                 {
                     if (e.ColumnIndex == List_Checked_DGV.Columns["Checked_WTZJ"].Index)//委托总价
                     {
@@ -223,7 +223,7 @@ namespace ClearUC
                         }
                     }
                 }
-                if (currentType == 38 || currentType == 40 || currentType == 42)
+                if (currentType == (int)ZJJKType.EDCG || currentType == (int)ZJJKType.EDJJ || currentType == (int)ZJJKType.JJCD)
                 {
                     if (e.ColumnIndex == List_Checked_DGV.Columns["Checked_CrtlTp"].Index)
                     {
@@ -289,7 +289,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 22)
+                if (currentType == (int)ZJHBType._7G)
                 {
                     if (e.ColumnIndex == List_Authed_DGV.Columns["Authed_WTZJ"].Index)//委托总价
                     {
@@ -303,7 +303,7 @@ namespace ClearUC
                         }
                     }
                 }
-                if (currentType == 38 || currentType == 40 || currentType == 42)
+                if (currentType == (int)ZJJKType.EDCG || currentType == (int)ZJJKType.EDJJ || currentType == (int)ZJJKType.JJCD)
                 {
                     if (e.ColumnIndex == List_Authed_DGV.Columns["Authed_CrtlTp"].Index)
                     {
@@ -369,7 +369,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 22)
+                if (currentType == (int)ZJHBType._7G)
                 {
                     if (e.ColumnIndex == List_Sent_DGV.Columns["Sent_WTZJ"].Index)//委托总价
                     {
@@ -383,7 +383,7 @@ namespace ClearUC
                         }
                     }
                 }
-                if (currentType == 38 || currentType == 40 || currentType == 42)
+                if (currentType == (int)ZJJKType.EDCG || currentType == (int)ZJJKType.EDJJ || currentType == (int)ZJJKType.JJCD)
                 {
                     if (e.ColumnIndex == List_Sent_DGV.Columns["Sent_CrtlTp"].Index)
                     {
@@ -449,7 +449,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 22)
+                if (currentType == (int)ZJHBType._7G)
                 {
                     if (e.ColumnIndex == List_Done_DGV.Columns["Done_WTZJ"].Index)//委托总价
                     {
@@ -480,7 +480,7 @@ namespace ClearUC
                     {
                     }
                 }
-                if (currentType == 38 || currentType == 40 || currentType == 42)
+                if (currentType == (int)ZJJKType.EDCG || currentType == (int)ZJJKType.EDJJ || currentType == (int)ZJJKType.JJCD)
                 {
                     if (e.ColumnIndex == List_Done_DGV.Columns["Done_CrtlTp"].Index)
                     {
@@ -546,7 +546,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 22)
+                if (currentType == (int)ZJHBType._7G)
                 {
                     if (e.ColumnIndex == List_Cancel_DGV.Columns["Cancel_WTZJ"].Index)//委托总价
                     {
@@ -579,7 +579,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 39)
+                if (currentType == (int)ZJJKType.CGCX)
                 {
                     if (e.ColumnIndex == CGCXDataGridView.Columns["CGCX_CrtlTp"].Index)
                     {
@@ -649,7 +649,7 @@ namespace ClearUC
         {
             try
             {
-                if (currentType == 41)
+                if (currentType == (int)ZJJKType.JJCX)
                 {
                     if (e.ColumnIndex == JJCXDataGridView.Columns["JJCX_CrtlTp"].Index)
                     {

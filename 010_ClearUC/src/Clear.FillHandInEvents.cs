@@ -27,12 +27,12 @@ namespace ClearUC
             // Business type 1 does not raise an event. It clears the reason box and switches to
             // tab 8 so staff enter a reason first. Type 0 raises the event at once, and any other
             // value does nothing.
-            if (1 == CurrentRTGSBizType)
+            if ((int)RTGSBizType.QDBJS == CurrentRTGSBizType)
             {
                 this.txtQDBJSReason.Text = "";
                 SelectedIndex = 8;
             }
-            else if (0 == CurrentRTGSBizType)
+            else if ((int)RTGSBizType.RTGSJS == CurrentRTGSBizType)
             {
                 OnFillHandIn(e);
             }
@@ -84,12 +84,12 @@ namespace ClearUC
             // Note that the mapping is the reverse of the clearing submit: here type 0 opens tab
             // 14 for a reason, and type 1 raises the event directly. Values other than 0 or 1
             // leave the click with no effect.
-            if (0 == CurrentZDYWBizType)
+            if ((int)ZDYWBizType.ZDBJS == CurrentZDYWBizType)
             {
                 this.txtZDBJSReason.Text = "";
                 SelectedIndex = 14;
             }
-            else if (1 == CurrentZDYWBizType)
+            else if ((int)ZDYWBizType.ZDZJYT == CurrentZDYWBizType)
             {
                 OnZDYWFillHandIn(e);
             }

@@ -60,28 +60,28 @@ namespace ClearUC
         {
             switch (clearType)
             {
-                case 5:
+                case (int)ClearType.S1:
                     this.ResetS1();
                     break;
-                case 6:
+                case (int)ClearType.S2:
                     this.ResetS2();
                     break;
-                case 22:
+                case (int)ZJHBType._7G:
                     this.Reset7G();
                     break;
-                case 38:
+                case (int)ZJJKType.EDCG:
                     this.ResetCGSB();
                     break;
-                case 40:
+                case (int)ZJJKType.EDJJ:
                     this.ResetJJSB();
                     break;
-                case 42:
+                case (int)ZJJKType.JJCD:
                     this.ResetJJSBCancel();
                     break;
-                case 39:
+                case (int)ZJJKType.CGCX:
                     this.ResetCGCX();
                     break;
-                case 41:
+                case (int)ZJJKType.JJCX:
                     this.ResetJJCX();
                     break;
             }
@@ -301,27 +301,27 @@ namespace ClearUC
             // way.
             switch (clearType)
             {
-                case 5:
+                case (int)ClearType.S1:
                     this.BindColumnsS1();
                     break;
-                case 6:
+                case (int)ClearType.S2:
                     this.BindColumnsS2();
                     break;
-                case 22:
+                case (int)ZJHBType._7G:
                     this.BindColumns7G();
                     break;
-                case 38:
+                case (int)ZJJKType.EDCG:
                     this.BindColumnsCGSB();
                     break;
-                case 40:
+                case (int)ZJJKType.EDJJ:
                     this.BindColumnsPZJJSB();
                     break;
-                case 42:
+                case (int)ZJJKType.JJCD:
                     this.BindColumnsPZJJSBCancel();
                     break;
-                case 39:
+                case (int)ZJJKType.CGCX:
                     break;
-                case 41:
+                case (int)ZJJKType.JJCX:
                     break;
             }
 
