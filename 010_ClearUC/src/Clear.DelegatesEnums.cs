@@ -183,11 +183,9 @@ namespace ClearUC
             // so a sort over rows with such values still completes instead of failing partway.
             try
             {
-                int num = int.Parse(_row1.HFXH);
-                int num2 = int.Parse(_row2.HFXH);
                 // A negative result puts the first row earlier, a positive one later, and zero
                 // treats the two rows as equal. For example, 3 against 7 gives -4.
-                return (num - num2);
+                return int.Parse(_row1.HFXH) - int.Parse(_row2.HFXH);
             }
             catch (Exception)
             {

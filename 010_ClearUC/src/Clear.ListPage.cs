@@ -377,7 +377,7 @@ namespace ClearUC
         public int CurrentYW
         {
             get { return currentType; }
-            set { currentType = (int)value; }
+            set { currentType = value; }
         }
         [Description("指定不交收原因")]
         public String ZDYW_ZDBJSFill_JSYY
