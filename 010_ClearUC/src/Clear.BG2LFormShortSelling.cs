@@ -137,18 +137,18 @@ namespace ClearUC
             if (this.BG_2L_ZQDM_TextBox.Text.IndexOf(" ") >= 0)
                 if (!this.BG_2L_ZQDM_TextBox.Text.Equals(string.Empty))
                 {
-                    // For "600000 ABC", index is 6 and comma is 7. The box then keeps "600000" and
-                    // both labels show "ABC".
+                    // For "600000 ABC", index is 6 and lastIndex is 7. The box then keeps "600000"
+                    // and both labels show "ABC".
                     int index = this.BG_2L_ZQDM_TextBox.Text.IndexOf(" ");
-                    int comma = this.BG_2L_ZQDM_TextBox.Text.LastIndexOf(" ") + 1;
+                    int lastIndex = this.BG_2L_ZQDM_TextBox.Text.LastIndexOf(" ") + 1;
                     // Only the first matching entry is used. With duplicates in the auto-complete
                     // source, the earlier one wins.
                     foreach (string cur in this.BG_2L_ZQDM_TextBox.AutoCompleteCustomSource)
                         if (cur.StartsWith(this.BG_2L_ZQDM_TextBox.Text.PadLeft(index, 'x')))
                         {
                             this.BG_2L_ZQDM_TextBox.Text = this.BG_2L_ZQDM_TextBox.Text.Substring(0, index);
-                            this.BG_2L_ZQDM_Label.Text = cur.Substring(comma);
-                            this.BG_2L_ZQJC_label.Text = cur.Substring(comma);
+                            this.BG_2L_ZQDM_Label.Text = cur.Substring(lastIndex);
+                            this.BG_2L_ZQJC_label.Text = cur.Substring(lastIndex);
                             break;
                         }
                 }
