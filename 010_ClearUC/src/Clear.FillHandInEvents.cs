@@ -27,12 +27,12 @@ namespace ClearUC
             // Business type 1 does not raise an event. It clears the reason box and switches to
             // tab 8 so staff enter a reason first. Type 0 raises the event at once, and any other
             // value does nothing.
-            if (1 == CurrentRTGSBizType)
+            if ((int)RTGSBizType.QDBJS == CurrentRTGSBizType)
             {
                 this.txtQDBJSReason.Text = "";
                 SelectedIndex = 8;
             }
-            else if (0 == CurrentRTGSBizType)
+            else if ((int)RTGSBizType.RTGSJS == CurrentRTGSBizType)
             {
                 OnFillHandIn(e);
             }
@@ -83,12 +83,12 @@ namespace ClearUC
             // Note that the mapping is the reverse of the clearing submit: here type 0 opens tab
             // 14 for a reason, and type 1 raises the event directly. Values other than 0 or 1
             // leave the click with no effect.
-            if (0 == CurrentZDYWBizType)
+            if ((int)ZDYWBizType.ZDBJS == CurrentZDYWBizType)
             {
                 this.txtZDBJSReason.Text = "";
                 SelectedIndex = 14;
             }
-            else if (1 == CurrentZDYWBizType)
+            else if ((int)ZDYWBizType.ZDZJYT == CurrentZDYWBizType)
             {
                 OnZDYWFillHandIn(e);
             }
@@ -236,14 +236,14 @@ namespace ClearUC
         [Description("录入提交")]
         public event ZDYWFillHandInHandler ZDYWFillHandIn2
         {
-            add { ZdywFillSubmit += value; }
-            remove { ZdywFillSubmit -= value; }
+            add { ZdywFillCancel += value; }
+            remove { ZdywFillCancel -= value; }
         }
         protected virtual void OnZDYWFillHandIn2(EventArgs e)
         {
-            if (ZdywFillSubmit != null)
+            if (ZdywFillCancel != null)
             {
-                ZdywFillSubmit(this, e);
+                ZdywFillCancel(this, e);
             }
         }
 
@@ -281,15 +281,15 @@ namespace ClearUC
         [Description("撤销确定")]
         public event FillHandInHandler FillHandIn2
         {
-            add { FillSubmit += value; }
-            remove { FillSubmit -= value; }
+            add { FillCancel += value; }
+            remove { FillCancel -= value; }
         }
         public delegate void FillHandInHandler(object sender, EventArgs e);
         protected virtual void OnFillHandIn2(EventArgs e)
         {
-            if (FillSubmit != null)
+            if (FillCancel != null)
             {
-                FillSubmit(this, e);
+                FillCancel(this, e);
             }
         }
         /// <summary>
@@ -310,15 +310,15 @@ namespace ClearUC
         [Description("录入查询")]
         public event FillSearchHandler FillSearch
         {
-            add { FillSearch2 += value; }
-            remove { FillSearch2 -= value; }
+            add { fillSearch += value; }
+            remove { fillSearch -= value; }
         }
         public delegate void FillSearchHandler(object sender, EventArgs e);
         protected virtual void OnFillSearch(EventArgs e)
         {
-            if (FillSearch2 != null)
+            if (fillSearch != null)
             {
-                FillSearch2(this, e);
+                fillSearch(this, e);
             }
         }
         private void Fill_Search_Button_Click(object sender, EventArgs e)
@@ -416,17 +416,17 @@ namespace ClearUC
         [Description("开始编辑事件")]
         public event FillCellBeginEditHandler FillCellBeginEdit
         {
-            add { FillCellBeginEdit2 += value; }
-            remove { FillCellBeginEdit2 -= value; }
+            add { fillCellBeginEdit += value; }
+            remove { fillCellBeginEdit -= value; }
         }
 
         public delegate void FillCellBeginEditHandler(object sender, DataGridViewCellCancelEventArgs e);
 
         protected virtual void OnFillCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
-            if (FillCellBeginEdit2 != null)
+            if (fillCellBeginEdit != null)
             {
-                FillCellBeginEdit2(this, e);
+                fillCellBeginEdit(this, e);
             }
         }
 
@@ -524,17 +524,17 @@ namespace ClearUC
         [Description("录入checkbox勾选事件")]
         public event FillCheckHandler FillCheck
         {
-            add { FillCheck2 += value; }
-            remove { FillCheck2 -= value; }
+            add { fillCheck += value; }
+            remove { fillCheck -= value; }
         }
 
         public delegate void FillCheckHandler(object sender, EventArgs e);
 
         protected virtual void OnFillCheck(EventArgs e)
         {
-            if (FillCheck2 != null)
+            if (fillCheck != null)
             {
-                FillCheck2(this, e);
+                fillCheck(this, e);
             }
         }
 
@@ -595,15 +595,15 @@ namespace ClearUC
         [Description("复核提交")]
         public event CheckHandInHandler CheckHandIn
         {
-            add { CheckHandIn2 += value; }
-            remove { CheckHandIn2 -= value; }
+            add { checkHandIn += value; }
+            remove { checkHandIn -= value; }
         }
         public delegate void CheckHandInHandler(object sender, EventArgs e);
         protected virtual void OnCheckHandIn(EventArgs e)
         {
-            if (CheckHandIn2 != null)
+            if (checkHandIn != null)
             {
-                CheckHandIn2(this, e);
+                checkHandIn(this, e);
             }
         }
 
@@ -645,16 +645,16 @@ namespace ClearUC
         [Description("取消录入")]
         public event CheckCancelHandler CheckCancel
         {
-            add { CheckCancel2 += value; }
-            remove { CheckCancel2 -= value; }
+            add { checkCancel += value; }
+            remove { checkCancel -= value; }
         }
         public delegate void CheckCancelHandler(object sender, EventArgs e);
 
         protected virtual void OnCheckCancel(EventArgs e)
         {
-            if (CheckCancel2 != null)
+            if (checkCancel != null)
             {
-                CheckCancel2(this, e);
+                checkCancel(this, e);
             }
         }
 
