@@ -6,7 +6,7 @@ namespace MISAREN.Client
     /// <summary>005_ZENDAVIA：非交易控件 FJY 的宿主页。</summary>
     static class FJYHost
     {
-        /// <summary>Main_TabControl 各页（顺序同 FJY.8.Designer.cs）。</summary>
+        /// <summary>Main_TabControl 各页（顺序同 FJY.MainTabsStepConfigDJJDLayout.Designer.cs）。</summary>
         static readonly string[] Pages =
         {
             "流程定制", "列表", "冻结", "冻结解冻", "冻结续冻", "轮候冻结", "轮候冻结解除", "一类指令修改", "二类指令",
