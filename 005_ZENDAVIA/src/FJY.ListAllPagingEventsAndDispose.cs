@@ -235,24 +235,24 @@ namespace ZENDAVIA
             add
             {
                 TestHandler handler2;
-                TestHandler testEvent = this.test;
+                TestHandler testEvent = this.testClick;
                 do
                 {
                     handler2 = testEvent;
                     TestHandler handler3 = (TestHandler)Delegate.Combine(handler2, value);
-                    testEvent = Interlocked.CompareExchange<TestHandler>(ref this.test, handler3, handler2);
+                    testEvent = Interlocked.CompareExchange<TestHandler>(ref this.testClick, handler3, handler2);
                 }
                 while (testEvent != handler2);
             }
             remove
             {
                 TestHandler handler2;
-                TestHandler testEvent = this.test;
+                TestHandler testEvent = this.testClick;
                 do
                 {
                     handler2 = testEvent;
                     TestHandler handler3 = (TestHandler)Delegate.Remove(handler2, value);
-                    testEvent = Interlocked.CompareExchange<TestHandler>(ref this.test, handler3, handler2);
+                    testEvent = Interlocked.CompareExchange<TestHandler>(ref this.testClick, handler3, handler2);
                 }
                 while (testEvent != handler2);
             }
@@ -260,9 +260,9 @@ namespace ZENDAVIA
 
         protected virtual void OnTestClick(EventArgs e)
         {
-            if (this.test != null)
+            if (this.testClick != null)
             {
-                this.test(this, e);
+                this.testClick(this, e);
             }
         }
 
@@ -276,33 +276,33 @@ namespace ZENDAVIA
             add
             {
                 ClickHandler handler2;
-                ClickHandler bTPrePageClick = this.click1;
+                ClickHandler bTPrePageClick = this.prePageClick;
                 do
                 {
                     handler2 = bTPrePageClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Combine(handler2, value);
-                    bTPrePageClick = Interlocked.CompareExchange<ClickHandler>(ref this.click1, handler3, handler2);
+                    bTPrePageClick = Interlocked.CompareExchange<ClickHandler>(ref this.prePageClick, handler3, handler2);
                 }
                 while (bTPrePageClick != handler2);
             }
             remove
             {
                 ClickHandler handler2;
-                ClickHandler bTPrePageClick = this.click1;
+                ClickHandler bTPrePageClick = this.prePageClick;
                 do
                 {
                     handler2 = bTPrePageClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Remove(handler2, value);
-                    bTPrePageClick = Interlocked.CompareExchange<ClickHandler>(ref this.click1, handler3, handler2);
+                    bTPrePageClick = Interlocked.CompareExchange<ClickHandler>(ref this.prePageClick, handler3, handler2);
                 }
                 while (bTPrePageClick != handler2);
             }
         }
         protected virtual void OnbtPrePageClick(EventArgs e)
         {
-            if (this.click1 != null)
+            if (this.prePageClick != null)
             {
-                this.click1(this, e);
+                this.prePageClick(this, e);
             }
         }
 
@@ -316,33 +316,33 @@ namespace ZENDAVIA
             add
             {
                 ClickHandler handler2;
-                ClickHandler bTNextPageClick = this.click2;
+                ClickHandler bTNextPageClick = this.nextPageClick;
                 do
                 {
                     handler2 = bTNextPageClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Combine(handler2, value);
-                    bTNextPageClick = Interlocked.CompareExchange<ClickHandler>(ref this.click2, handler3, handler2);
+                    bTNextPageClick = Interlocked.CompareExchange<ClickHandler>(ref this.nextPageClick, handler3, handler2);
                 }
                 while (bTNextPageClick != handler2);
             }
             remove
             {
                 ClickHandler handler2;
-                ClickHandler bTNextPageClick = this.click2;
+                ClickHandler bTNextPageClick = this.nextPageClick;
                 do
                 {
                     handler2 = bTNextPageClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Remove(handler2, value);
-                    bTNextPageClick = Interlocked.CompareExchange<ClickHandler>(ref this.click2, handler3, handler2);
+                    bTNextPageClick = Interlocked.CompareExchange<ClickHandler>(ref this.nextPageClick, handler3, handler2);
                 }
                 while (bTNextPageClick != handler2);
             }
         }
         protected virtual void OnbtNextPageClick(EventArgs e)
         {
-            if (this.click2 != null)
+            if (this.nextPageClick != null)
             {
-                this.click2(this, e);
+                this.nextPageClick(this, e);
             }
         }
         private void FJY_btNextPage_Click(object sender, EventArgs e)
@@ -355,33 +355,33 @@ namespace ZENDAVIA
             add
             {
                 ClickHandler handler2;
-                ClickHandler bTRefreshClick = this.click3;
+                ClickHandler bTRefreshClick = this.pageRefreshClick;
                 do
                 {
                     handler2 = bTRefreshClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Combine(handler2, value);
-                    bTRefreshClick = Interlocked.CompareExchange<ClickHandler>(ref this.click3, handler3, handler2);
+                    bTRefreshClick = Interlocked.CompareExchange<ClickHandler>(ref this.pageRefreshClick, handler3, handler2);
                 }
                 while (bTRefreshClick != handler2);
             }
             remove
             {
                 ClickHandler handler2;
-                ClickHandler bTRefreshClick = this.click3;
+                ClickHandler bTRefreshClick = this.pageRefreshClick;
                 do
                 {
                     handler2 = bTRefreshClick;
                     ClickHandler handler3 = (ClickHandler)Delegate.Remove(handler2, value);
-                    bTRefreshClick = Interlocked.CompareExchange<ClickHandler>(ref this.click3, handler3, handler2);
+                    bTRefreshClick = Interlocked.CompareExchange<ClickHandler>(ref this.pageRefreshClick, handler3, handler2);
                 }
                 while (bTRefreshClick != handler2);
             }
         }
         protected virtual void OnbtRefreshClick(EventArgs e)
         {
-            if (this.click3 != null)
+            if (this.pageRefreshClick != null)
             {
-                this.click3(this, e);
+                this.pageRefreshClick(this, e);
             }
         }
         private void RTGS_Fill_btRefresh_Click(object sender, EventArgs e)

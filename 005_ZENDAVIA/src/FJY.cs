@@ -54,14 +54,14 @@ namespace ZENDAVIA
         private ButtonNextStepClickHandler buttonNextStepClick;
         private ListDGVCellFormattingHandler listDGVCellFormatting7;
         private BJXSZKXSLeaveEventHandler bjxsZKXSLeave;
-        private TestHandler test;
+        private TestHandler testClick;
 
         /// <summary>
         /// Three fields share the ClickHandler type, so each can hold a different click method.
         /// </summary>
-        private ClickHandler click1;
-        private ClickHandler click2;
-        private ClickHandler click3;
+        private ClickHandler prePageClick;
+        private ClickHandler nextPageClick;
+        private ClickHandler pageRefreshClick;
 
         /// <summary>
         /// Holds the components created with this control, so they can be disposed along with it.
