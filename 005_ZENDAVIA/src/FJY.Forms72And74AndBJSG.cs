@@ -253,7 +253,7 @@ namespace ZENDAVIA
                     index = _72_ZQDM_TextBox.Text.Length;
                     // Codes shorter than 6 characters are not looked up, so the label stays empty
                     // for them.
-                    if (index >= 6)
+                    if (index >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string item in _72_ZQDM_TextBox.AutoCompleteCustomSource)
                         {

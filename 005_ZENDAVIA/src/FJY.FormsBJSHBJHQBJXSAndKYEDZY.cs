@@ -568,7 +568,7 @@ namespace ZENDAVIA{
                 if (!this.GGYW_KYEDZY_ZQDM_TextBox.Text.Trim().Equals(string.Empty))
                 {
                     temp = this.GGYW_KYEDZY_ZQDM_TextBox.Text.Length;
-                    if (temp >= 6)//如果少于6位 说明输入还没完成
+                    if (temp >= Constant.DefZQDM_LENGTH)//如果少于6位 说明输入还没完成
                     {
                         foreach (string s in this.GGYW_KYEDZY_ZQDM_TextBox.AutoCompleteCustomSource)
                         {

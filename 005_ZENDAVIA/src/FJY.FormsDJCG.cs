@@ -281,7 +281,7 @@ namespace ZENDAVIA
                 {
                     Int32 i = this.DJCG_ZQKSC_ZQDM_TextBox.Text.Length;
                     // Codes shorter than 6 characters get no name lookup.
-                    if (i >= 6)
+                    if (i >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (String autoComplete in this.DJCG_ZQKSC_ZQDM_TextBox.AutoCompleteCustomSource)
                         {
@@ -548,7 +548,7 @@ namespace ZENDAVIA
                 if (!this.DJCG_ZTGCC_ZQDM_TextBox.Text.Equals(String.Empty))
                 {
                     Int32 i = this.DJCG_ZTGCC_ZQDM_TextBox.Text.Length;
-                    if (i >= 6)
+                    if (i >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (String autoComplete in this.DJCG_ZTGCC_ZQDM_TextBox.AutoCompleteCustomSource)
                         {

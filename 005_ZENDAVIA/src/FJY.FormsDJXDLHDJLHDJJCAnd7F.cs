@@ -277,7 +277,7 @@ namespace ZENDAVIA
                     int nLength = LTGDJ_LHDJ_ZQDM_TextBox.Text.Length;
                     // Codes shorter than six characters are not looked up, so the label stays
                     // empty after Enter cleared it.
-                    if (nLength >= 6)
+                    if (nLength >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (String curStr in LTGDJ_LHDJ_ZQDM_TextBox.AutoCompleteCustomSource)
                         {

@@ -200,7 +200,7 @@ namespace ZENDAVIA
                     int zqdmLength = LTGDJ_DJ_ZQDM_TextBox.Text.Length;
                     // Codes under six characters are not looked up, and the label stays empty as
                     // Enter left it.
-                    if (zqdmLength >= 6)
+                    if (zqdmLength >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string str in LTGDJ_DJ_ZQDM_TextBox.AutoCompleteCustomSource)
                         {
@@ -829,7 +829,7 @@ namespace ZENDAVIA
                 if (!LTGDJ_DJJD_ZQDM_TextBox.Text.Equals(String.Empty))
                 {
                     int zqdmLength = LTGDJ_DJJD_ZQDM_TextBox.Text.Length;
-                    if (zqdmLength >= 6)
+                    if (zqdmLength >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string str in LTGDJ_DJJD_ZQDM_TextBox.AutoCompleteCustomSource)
                         {

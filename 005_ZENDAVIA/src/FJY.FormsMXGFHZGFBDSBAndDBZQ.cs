@@ -551,7 +551,7 @@ namespace ZENDAVIA
                     int curZQDMLen = MXGFHZ_ZQDM_textBox.Text.Length;
                     // A bare code shorter than six characters is not looked up, and the name label
                     // stays empty.
-                    if (curZQDMLen >= 6)
+                    if (curZQDMLen >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string curDetail in this.MXGFHZ_ZQDM_textBox.AutoCompleteCustomSource)
                         {
@@ -625,7 +625,7 @@ namespace ZENDAVIA
                     // Only codes of six or more characters are looked up. The first entry that
                     // begins with the typed text supplies the name.
                     int curZQDMLen = GFBDSB_ZQDM_textBox.Text.Length;
-                    if (curZQDMLen >= 6)
+                    if (curZQDMLen >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string curDetail in this.GFBDSB_ZQDM_textBox.AutoCompleteCustomSource)
                         {
@@ -740,7 +740,7 @@ namespace ZENDAVIA
                 if (!RZRQ_DBZQ_ZQDM_TextBox.Text.Equals(string.Empty))
                 {
                     int curZQDMLen = RZRQ_DBZQ_ZQDM_TextBox.Text.Length;
-                    if (curZQDMLen >= 6)
+                    if (curZQDMLen >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string curDetail in this.RZRQ_DBZQ_ZQDM_TextBox.AutoCompleteCustomSource)
                         {

@@ -424,7 +424,7 @@ namespace ZENDAVIA
                     int bLength = this.GQJL_ZZXQ_ZQDM_TextBox.Text.Length;
                     // Codes shorter than six characters are not looked up, and the label stays
                     // empty.
-                    if (bLength >= 6)
+                    if (bLength >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string curItem in GQJL_ZZXQ_ZQDM_TextBox.AutoCompleteCustomSource)
                         {

@@ -342,7 +342,7 @@ namespace ZENDAVIA
                 // Typed codes shorter than six characters are not looked up, so the name label
                 // stays blank.
                 int tmp_start = RZRQ_RQQY_ZQDM_TextBox.Text.Length;
-                if (tmp_start >= 6)
+                if (tmp_start >= Constant.DefZQDM_LENGTH)
                 {
                     foreach (string str in RZRQ_RQQY_ZQDM_TextBox.AutoCompleteCustomSource)
                     {

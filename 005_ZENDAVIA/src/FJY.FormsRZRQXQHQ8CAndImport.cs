@@ -78,7 +78,7 @@ namespace ZENDAVIA
                     len = RZRQ_XQHQ_ZQDM_TextBox.Text.Length;
                     // Codes shorter than six characters are not looked up, and the label stays as
                     // Enter left it.
-                    if (len >= 6)
+                    if (len >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string tempstr in RZRQ_XQHQ_ZQDM_TextBox.AutoCompleteCustomSource)
                         {
@@ -782,7 +782,7 @@ namespace ZENDAVIA
                 {
                     len = _8C_ZQDM.Text.Length;
                     // Fewer than six characters are not looked up.
-                    if (len >= 6)
+                    if (len >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string tempstr in _8C_ZQDM.AutoCompleteCustomSource)
                         {

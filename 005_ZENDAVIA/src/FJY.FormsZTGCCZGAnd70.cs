@@ -250,7 +250,7 @@ namespace ZENDAVIA
                 tempCharLength = this.ZG_ZQDM_TextBox.Text.Length;
                 // A bare code is looked up only when it has at least six characters. Shorter input
                 // leaves the label empty.
-                if (tempCharLength >= 6)
+                if (tempCharLength >= Constant.DefZQDM_LENGTH)
                 {
                     foreach (string item in this.ZG_ZQDM_TextBox.AutoCompleteCustomSource)
                     {
@@ -541,7 +541,7 @@ namespace ZENDAVIA
             else if (!this._70_ZQDM_TextBox.Text.Equals(string.Empty))
             {
                 tempCharLength = this._70_ZQDM_TextBox.Text.Length;
-                if (tempCharLength >= 6)
+                if (tempCharLength >= Constant.DefZQDM_LENGTH)
                 {
                     foreach (string item in this._70_ZQDM_TextBox.AutoCompleteCustomSource)
                     {

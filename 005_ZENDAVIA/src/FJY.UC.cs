@@ -79,7 +79,7 @@ namespace ZENDAVIA
                 {
                     int nTxtLength = JJHLZT_txtZQDM.Text.Length;
                     // A typed code is only looked up once it has at least 6 characters.
-                    if (nTxtLength >= 6)
+                    if (nTxtLength >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string curStr in JJHLZT_txtZQDM.AutoCompleteCustomSource)
                             if (curStr.StartsWith(JJHLZT_txtZQDM.Text.PadLeft(nTxtLength, 'x')))
