@@ -17,8 +17,7 @@ namespace ZENDAVIA
             {
                 if (e.ColumnIndex == this.List_All_DGV.Columns["All_YWLB"].Index)
                 {
-                    int num = Array.IndexOf<object>(this.TypeCode, e.Value);
-                    e.Value = this.BizTpName.GetValue(num);
+                    e.Value = this.BizTpName.GetValue(Array.IndexOf<object>(this.TypeCode, e.Value));
                 }
                 if (e.ColumnIndex == this.List_All_DGV.Columns["All_WTLX"].Index)
                 {
