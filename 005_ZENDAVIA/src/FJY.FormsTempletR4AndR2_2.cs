@@ -433,7 +433,7 @@ namespace ZENDAVIA
                     int CodeLength = this.R4_ZQDM_TextBox.Text.Length;
                     // A bare code is only looked up once it has at least six characters. Shorter
                     // input leaves the label as it is.
-                    if (this.R4_ZQDM_TextBox.Text.Length >= 6)
+                    if (this.R4_ZQDM_TextBox.Text.Length >= Constant.DefZQDM_LENGTH)
                     {
                         foreach (string item in this.R4_ZQDM_TextBox.AutoCompleteCustomSource)
                         {
@@ -991,7 +991,7 @@ namespace ZENDAVIA
             // This is the same detach and reattach guard as in the other Leave handlers.
             this.R2_2_ZQDM_TextBox.TextChanged -= R2_2_ZQDM_TextBox_Leave;
             this.R2_2_ZQDM_TextBox.Text = this.R2_2_ZQDM_TextBox.Text.Trim();
-            if (this.R2_2_ZQDM_TextBox.Text.Length >= 6)
+            if (this.R2_2_ZQDM_TextBox.Text.Length >= Constant.DefZQDM_LENGTH)
             {
                 // Input is trimmed and cut to six characters, for example "600000 名称" becomes
                 // "600000", before it is looked up.
@@ -999,7 +999,7 @@ namespace ZENDAVIA
             }
             // Shorter codes are left as typed and the name fields are not touched, so they keep
             // any earlier values.
-            if (this.R2_2_ZQDM_TextBox.Text.Length == 6)
+            if (this.R2_2_ZQDM_TextBox.Text.Length == Constant.DefZQDM_LENGTH)
             {
                 foreach (string item in this.R2_2_ZQDM_TextBox.AutoCompleteCustomSource)
                 {
