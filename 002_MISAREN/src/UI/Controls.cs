@@ -34,7 +34,7 @@ namespace MISAREN.UI.MetroUI.Controls
         public bool UseCustomBackColor { get; set; }
         public bool IconRight { get; set; }
         public Font FontEx { get; set; }
-        // Read back by the validation code (FJY.2.cs, FJY.29.cs, Clear.16.cs...): marks a field in error.
+        // Read back by the validation code (FJY.ResetForms.cs, FJY.FormsBJSHBJHQBJXSAndKYEDZY.cs, Clear.ResetBindColumns.cs...): marks a field in error.
         private bool useCustomBorderColor;
         private Color savedBack;
         public bool UseCustomBorderColor
