@@ -107,6 +107,12 @@ namespace MISAREN.Tests
             return voucher.SelectedIndex;
         }
 
+        private static void Menu(Voucher voucher, string item)
+        {
+            ((ToolStripMenuItem)typeof(Voucher).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(voucher)).PerformClick();
+            Application.DoEvents();
+        }
+
         private static string[] Texts(MainForm form, params string[] names)
         {
             return names.Select(n => Host.Find<Control>(Page(form), n).Text).ToArray();
@@ -457,6 +463,19 @@ namespace MISAREN.Tests
                 Assert.Equal(7, Press(form, 4, grid, 0, "Account_Mod_Button"));
                 Assert.Equal(new[] { "1", "B001234567", "华信证券备付金", "备付金账户", "人民币" }, Texts(form, fields));
                 Assert.Equal(4, Press(form, 4, grid, -1, "Account_Mod_Button"));
+                // 添加时可选结算账户，编辑时（按钮、双击行、右键菜单）不可改。
+                var voucher = Open(form, 4);
+                var jszh = Host.Find<Control>(Page(form), "ACInfo_JSZH_comboBox");
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                foreach (Action edit in new Action[] { () => Raise(grid, "OnDoubleClick", EventArgs.Empty), () => Menu(voucher, "ToolStripMenuItem编辑账户") })
+                {
+                    Host.Click(Page(form), "Account_Add_Button");
+                    Assert.True(jszh.Enabled);
+                    edit();
+                    Assert.False(jszh.Enabled);
+                    Menu(voucher, "ToolStripMenuItem添加账户");
+                    Assert.True(jszh.Enabled);
+                }
             }
         }
 
@@ -472,6 +491,19 @@ namespace MISAREN.Tests
                 Assert.Equal(8, Press(form, 5, grid, 0, "Bank_Mod_Button"));
                 Assert.Equal(new[] { "11", "6222000011112222", "华信证券有限公司", "工商银行上海分行", "102100000001", "银行账户", "人民币" }, Texts(form, fields));
                 Assert.Equal(5, Press(form, 5, grid, -1, "Bank_Mod_Button"));
+                // 添加时可选收款账户和账户类型，编辑时（按钮、双击行、右键菜单）不可改。
+                var voucher = Open(form, 5);
+                var keys = new[] { Host.Find<Control>(Page(form), "BankInfo_SKYHZH_comboBox"), Host.Find<Control>(Page(form), "BankInfo_ZHLX_Combo") };
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                foreach (Action edit in new Action[] { () => Raise(grid, "OnDoubleClick", EventArgs.Empty), () => Menu(voucher, "编辑银行收款账户ToolStripMenuItem") })
+                {
+                    Host.Click(Page(form), "Bank_Add_Button");
+                    Assert.All(keys, k => Assert.True(k.Enabled));
+                    edit();
+                    Assert.All(keys, k => Assert.False(k.Enabled));
+                    Menu(voucher, "添加银行收款账户ToolStripMenuItem");
+                    Assert.All(keys, k => Assert.True(k.Enabled));
+                }
             }
         }
 

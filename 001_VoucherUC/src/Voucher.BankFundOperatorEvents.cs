@@ -40,6 +40,8 @@ namespace VoucherUC
 
         private void 添加银行收款账户ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            BankInfo_SKYHZH_comboBox.Enabled = true;
+            BankInfo_ZHLX_Combo.Enabled = true;
             OnBankAddClick(e);
         }
 
@@ -47,6 +49,8 @@ namespace VoucherUC
         {
             if (Bank_DGV.CurrentRow != null)
             {
+                BankInfo_SKYHZH_comboBox.Enabled = false;
+                BankInfo_ZHLX_Combo.Enabled = false;
                 OnBankModClick(e);
             }
         }

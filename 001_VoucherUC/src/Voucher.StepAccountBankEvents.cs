@@ -131,7 +131,7 @@ namespace VoucherUC
 				KSCAccountModClick(this,e);
 		}
 		private void KSCAccount_Mod_Button_Click (object sender, System.EventArgs e) {if (KSCAccount_DGV.CurrentRow != null){OnKSCAccountModClick (e);}}
-		private void Account_DGV_DoubleClick (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountModClick (e);}
+		private void Account_DGV_DoubleClick (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null){ACInfo_JSZH_comboBox.Enabled = false; OnAccountModClick (e);}}
 
 
 
@@ -154,9 +154,9 @@ namespace VoucherUC
 		}
 		private void KSCAccount_Del_Button_Click (object sender, System.EventArgs e) {if (KSCAccount_DGV.CurrentRow != null) OnKSCAccountDelClick (e);}
 
-		private void ToolStripMenuItem添加账户_Click (object sender, System.EventArgs e) {OnAccountAddClick (e);}
+		private void ToolStripMenuItem添加账户_Click (object sender, System.EventArgs e) {ACInfo_JSZH_comboBox.Enabled = true; OnAccountAddClick (e);}
 
-		private void ToolStripMenuItem编辑账户_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountModClick (e);}
+		private void ToolStripMenuItem编辑账户_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null){ACInfo_JSZH_comboBox.Enabled = false; OnAccountModClick (e);}}
 
 		private void ToolStripMenuItem删除账户_Click (object sender, System.EventArgs e) {if (Account_DGV.CurrentRow != null) OnAccountDelClick (e);}
 
@@ -387,6 +387,6 @@ namespace VoucherUC
 				BankModClick(this,e);
 		}
 		private void Bank_Mod_Button_Click (object sender, System.EventArgs e) {if (Bank_DGV.CurrentRow != null){BankInfo_SKYHZH_comboBox.Enabled = false;BankInfo_ZHLX_Combo.Enabled = false; OnBankModClick (e);}}
-		private void Bank_DGV_DoubleClick (object sender, System.EventArgs e) {if (Bank_DGV.CurrentRow != null) OnBankModClick (e);}
+		private void Bank_DGV_DoubleClick (object sender, System.EventArgs e) {if (Bank_DGV.CurrentRow != null){BankInfo_SKYHZH_comboBox.Enabled = false;BankInfo_ZHLX_Combo.Enabled = false; OnBankModClick (e);}}
 	}
 }
