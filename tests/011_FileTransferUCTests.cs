@@ -122,6 +122,10 @@ namespace MISAREN.Tests
                 DoubleClickItem(local, i => i.Text == Directory.GetLogicalDrives()[0]);
                 Assert.Equal(new DirectoryInfo(Directory.GetLogicalDrives()[0]).FullName, transfer.LocalPath);
                 Assert.Equal(-1, local.Items[0].ImageIndex);
+                // 不完整的网络路径：提示路径不存在或无法访问，列表清空。
+                box.Text = @"\\server";
+                Assert.Contains("选定的路径不存在", Host.Answer(DialogResult.OK, () => Raise(box, "OnLeave", EventArgs.Empty)));
+                Assert.Equal(0, local.Items.Count);
                 // 路径框输入目录后回车。
                 box.Text = program;
                 Raise(box, "OnKeyPress", new KeyPressEventArgs((char)13));

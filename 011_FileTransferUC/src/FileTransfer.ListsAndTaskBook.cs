@@ -65,7 +65,7 @@ namespace FileTransferUC
                 directoryInfo = new DirectoryInfo(strPath);
                 directoryInfos = directoryInfo.GetDirectories();
             }
-            catch (IOException) //不存在的路径引发的异常
+            catch (Exception ex) when (ex is IOException || ex is ArgumentException || ex is NotSupportedException) //不存在或不合法的路径引发的异常
             {
                 MetroMessageBox.Show(this,"选定的路径不存在，或者无法访问！", "文件传输路径", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, 211);
                 local_ListView.Items.Clear();
