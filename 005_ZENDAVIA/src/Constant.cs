@@ -21,11 +21,7 @@ namespace ZENDAVIA
         /// Local result codes are negative so they cannot collide with a success code of zero.
         /// </summary>
         internal const int  FJYRESULT_INCOMPLETE_FAIL     = -1; //数据不完整
-        /// <summary>
-        /// Shares the value -2 with FJYRESULT_CONNECT_FAIL, so a caller cannot tell these two
-        /// results apart by code alone.
-        /// </summary>
-        internal const int  FJYRESULT_INROLL_FAIL         = -2; //数据校验串未通过
+        internal const int  FJYRESULT_INROLL_FAIL         = -3; //数据校验串未通过
 
         /// <summary>
         /// Static, so one result code is shared by every instance of the control in the process.
