@@ -366,7 +366,7 @@ namespace NoticeUC
             // Selects the row under the pointer for any button, so a right-click acts on that row.
             // Type 0 gets the delete menu and type 1 gets the open/save menu. Other types and
             // header presses get no menu.
-            if (e.RowIndex >= 0)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {   
                 list_DataGridView.ClearSelection();
                 list_DataGridView.Rows[e.RowIndex].Selected = true;
