@@ -125,7 +125,7 @@ namespace MISAREN.Tests
                 // 不完整的网络路径：提示路径不存在或无法访问，列表清空。
                 box.Text = @"\\server";
                 Assert.Contains("选定的路径不存在", Host.Answer(DialogResult.OK, () => Raise(box, "OnLeave", EventArgs.Empty)));
-                Assert.Equal(0, local.Items.Count);
+                Assert.Empty(local.Items);
                 // 路径框输入目录后回车。
                 box.Text = program;
                 Raise(box, "OnKeyPress", new KeyPressEventArgs((char)13));
